@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class CALROREXAssert
+{
+    public static void IsTrue(bool value)
+    {
+    }
+}

@@ -1,0 +1,64 @@
+using UnityEngine;
+using MitaTec.Network;
+using hutongGames.PlayMaker;
+using PrologLib;
+using MitaTec;
+using PlayerMessage;
+using Jpath;
+using MitaTec.ContainerQuerier;
+using Protocol;
+
+[System.Serializable]
+public class GameManager : MonoBehaviour
+{
+	private BattleSceneMananger sceneManager;
+	private float countTime;
+    public GameManager()
+    {
+    }
+
+    void Awake()
+    {
+        sceneManager = BattleSceneMananger.Instance; 
+    }
+	void Start ()
+	{
+		// EnterBattle runs when the battle scene finishes loading.
+		sceneManager.AddLoadEndAction (EnterBattle);
+    }
+
+    void EnterBattle()
+    {
+        Singteion<DataInstance>.Instance().inBattle = true;
+        // Captured before the flag is cleared below, so the floor check still sees the original
+        // value.
+        bool fromTutorial = Singteion<DataInstance>.Instance().isReNeedSendEnterSceenOK;
+        if (Singteion<DataInstance>.Instance().isReNeedSendEnterSceenOK || Singteion<DataInstance>.Instance().isZombieMode())
+        {
+            CGEnterSceneOk ncMsg = new CGEnterSceneOk();
+            ncMsg.playerID = WorldSystem.Instance.PlayerSelfId;
+            ncMsg.isTutorial = false;
+            NetworkManager.Instance.Send(ncMsg);
+            Singteion<DataInstance>.Instance().isReNeedSendEnterSceenOK = false;
+        }
+
+
+		// In zombie mode, when not arriving through the re-send flag, a negative floor starts at
+		// MaxFloorNum.
+		if(fromTutorial == false && Singteion<DataInstance>.Instance().isZombieMode() && FloorManager.Instance.curFloorNum < 0)
+		{
+			FloorManager.Instance.curFloorNum = FloorManager.Instance.MaxFloorNum;
+		}
+
+        FloorNetWork.Instance.CGEnterFloorOk(WorldSystem.Instance.PlayerSelfId);
+    }
+
+
+
+    void OnDestroy()
+    {
+        // Battle data is reset whenever this object is destroyed.
+        Singteion<DataInstance>.Instance().resetGameData();
+    }
+
+}
