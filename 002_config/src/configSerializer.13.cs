@@ -24,7 +24,7 @@ public sealed partial class configSerializer : TypeModel
         int iD = obj.ID;
         if (iD != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Int32 goes out as a varint. For example, 300 takes two bytes, and any negative value
             // takes ten, because it is sign-extended to 64 bits.
             ProtoWriter.WriteInt32(iD, writer);
@@ -32,7 +32,7 @@ public sealed partial class configSerializer : TypeModel
         int num = obj.name;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         string text = obj.icon;
@@ -46,7 +46,7 @@ public sealed partial class configSerializer : TypeModel
         int tips = obj.tips;
         if (tips != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(tips, writer);
         }
         string text2 = obj.modle;
@@ -58,31 +58,31 @@ public sealed partial class configSerializer : TypeModel
         int num2 = obj.quality;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         int type = obj.type;
         if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
         int effecttype = obj.effecttype;
         if (effecttype != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(effecttype, writer);
         }
         int effectnumber = obj.effectnumber;
         if (effectnumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(effectnumber, writer);
         }
         int durability = obj.durability;
         if (durability != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(durability, writer);
         }
         // Unknown fields captured by Read are written back after the known fields. Data from a
@@ -286,7 +286,7 @@ public sealed partial class configSerializer : TypeModel
         int iD = obj.ID;
         if (iD != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iD, writer);
         }
         float intervalTime = obj.IntervalTime;
@@ -302,7 +302,7 @@ public sealed partial class configSerializer : TypeModel
         int unitId = obj.UnitId;
         if (unitId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(unitId, writer);
         }
         string speakerName = obj.SpeakerName;
@@ -651,19 +651,19 @@ public sealed partial class configSerializer : TypeModel
         // An ID of 0 is not written, so 0 cannot be told apart from an absent ID when reading.
         if (iD != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iD, writer);
         }
         int sceneid = obj.sceneid;
         if (sceneid != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sceneid, writer);
         }
         int floor = obj.floor;
         if (floor != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(floor, writer);
         }
         // Position components that are exactly 0f are skipped. For example, (0, 1.5, 0) writes
@@ -703,13 +703,13 @@ public sealed partial class configSerializer : TypeModel
         int interactionTypes = obj.interactionTypes;
         if (interactionTypes != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(interactionTypes, writer);
         }
         int arg = obj.arg1;
         if (arg != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(arg, writer);
         }
         // Unknown fields from an earlier Read are written back last.
@@ -900,7 +900,7 @@ public sealed partial class configSerializer : TypeModel
         int iD = obj.ID;
         if (iD != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iD, writer);
         }
         string color = obj.color;
@@ -1007,7 +1007,7 @@ public sealed partial class configSerializer : TypeModel
         int iD = obj.ID;
         if (iD != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(iD, writer);
         }
         // Field 2 here is type and field 3 is name, which is a different order from
@@ -1015,13 +1015,13 @@ public sealed partial class configSerializer : TypeModel
         int type = obj.type;
         if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
         int name = obj.name;
         if (name != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(name, writer);
         }
         string icon = obj.icon;
@@ -1039,49 +1039,49 @@ public sealed partial class configSerializer : TypeModel
         int part = obj.part;
         if (part != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(part, writer);
         }
         int quality = obj.quality;
         if (quality != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(quality, writer);
         }
         int introduce = obj.introduce;
         if (introduce != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(introduce, writer);
         }
         int level = obj.level;
         if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(level, writer);
         }
         int nextlevelid = obj.nextlevelid;
         if (nextlevelid != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteInt32(nextlevelid, writer);
         }
         int maxlevel = obj.maxlevel;
         if (maxlevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(maxlevel, writer);
         }
         int upgradenumber = obj.upgradenumber;
         if (upgradenumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
             ProtoWriter.WriteInt32(upgradenumber, writer);
         }
         int goldnumber = obj.goldnumber;
         if (goldnumber != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
             ProtoWriter.WriteInt32(goldnumber, writer);
         }
         // Every element of effect, including 0, is written with its own field-14 varint header.
@@ -1093,7 +1093,7 @@ public sealed partial class configSerializer : TypeModel
             // The order of the elements is kept on the wire, so readers see them in list order.
             foreach (int item in list)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(item, writer);
             }
         }
@@ -1116,32 +1116,32 @@ public sealed partial class configSerializer : TypeModel
         int dressbaseprice = obj.dressbaseprice;
         if (dressbaseprice != 0)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dressbaseprice, writer);
         }
         int dressaddprice = obj.dressaddprice;
         if (dressaddprice != 0)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
             ProtoWriter.WriteInt32(dressaddprice, writer);
         }
         int sex = obj.sex;
         if (sex != 0)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sex, writer);
         }
         // isRandom is an int, not a bool, so any nonzero value is written as it is.
         int isRandom = obj.isRandom;
         if (isRandom != 0)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
             ProtoWriter.WriteInt32(isRandom, writer);
         }
         int suitsID = obj.suitsID;
         if (suitsID != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
             ProtoWriter.WriteInt32(suitsID, writer);
         }
         // Unknown fields captured when reading go out last, after field 20.

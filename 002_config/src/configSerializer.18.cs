@@ -19,14 +19,14 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
         // and absent mean the same after a round trip.
         if((id = obj.ID) != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         else {}
         int sex;
         if((sex = obj.sex) != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sex, writer);
         }
         else {}
@@ -43,14 +43,14 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
         int defaultValue;
         if((defaultValue = obj.@default) != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(defaultValue, writer);
         }
         else {}
         int giving;
         if((giving = obj.giving) != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(giving, writer);
         }
         else {}
@@ -188,7 +188,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
         int id;
         if((id = obj.Id) != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         else {}
@@ -206,7 +206,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
         int maxPeriodCount;
         if((maxPeriodCount = obj.MaxPeriodCount) != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(maxPeriodCount, writer);
         }
         else {}
@@ -301,7 +301,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
         int id;
         if((id = obj.ID) != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         else {}
@@ -634,7 +634,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
         int id;
         if((id = obj.ID) != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
         }
         else {}
@@ -950,5 +950,244 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
             obj = created;
         }
         return obj;
+    }
+
+    /// <summary>
+    /// Writes a ImpactData. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.ImpactData obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.ImpactData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.ImpactData), obj.GetType());
+        if (obj.Id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.Id, writer);
+        }
+        if (obj.LogicId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.LogicId, writer);
+        }
+        if (obj.GfxLogicId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.GfxLogicId, writer);
+        }
+        if (obj.Description != null && obj.Description != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.Description, writer);
+        }
+        if (obj.ImpactType != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ImpactType, writer);
+        }
+        if (obj.ImpactTime != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ImpactTime, writer);
+        }
+        if (obj.BreakSuperArmor != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.BreakSuperArmor, writer);
+        }
+        if (obj.BreakParry != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.BreakParry, writer);
+        }
+        foreach (int item in obj.TargetFigure)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        if (obj.DamageType != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.DamageType, writer);
+        }
+        if (obj.ElementType != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ElementType, writer);
+        }
+        if (obj.DamageValue != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.DamageValue, writer);
+        }
+        if (obj.DamageRate != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.DamageRate, writer);
+        }
+        if (obj.LevelRate != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.LevelRate, writer);
+        }
+        if (obj.BuffDataId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.BuffDataId, writer);
+        }
+        if (obj.MaxRank != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.MaxRank, writer);
+        }
+        if (obj.AnimationInfo != null && obj.AnimationInfo != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.AnimationInfo, writer);
+        }
+        if (obj.LockFrameInfo != null && obj.LockFrameInfo != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.LockFrameInfo, writer);
+        }
+        foreach (int item in obj.AnimationType)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        if (obj.MoveMode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.MoveMode, writer);
+        }
+        if (obj.CurveMove != null && obj.CurveMove != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.CurveMove, writer);
+        }
+        if (obj.AdjustPoint != null && obj.AdjustPoint != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.AdjustPoint, writer);
+        }
+        if (obj.AdjustAppend != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.AdjustAppend, writer);
+        }
+        if (obj.AdjustDegreeXZ != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.AdjustDegreeXZ, writer);
+        }
+        if (obj.AdjustDegreeY != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.AdjustDegreeY, writer);
+        }
+        if (obj.MaxDist != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.MaxDist, writer);
+        }
+        if (obj.FallDownTime != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.FallDownTime, writer);
+        }
+        if (obj.OnGroundTime != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.OnGroundTime, writer);
+        }
+        if (obj.GetUpTime != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.GetUpTime, writer);
+        }
+        if (obj.IsDeadDisappear != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.IsDeadDisappear, writer);
+        }
+        if (obj.CanBeCancel != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.CanBeCancel, writer);
+        }
+        if (obj.IsAbsorbHurt != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.IsAbsorbHurt, writer);
+        }
+        if (obj.IsReflect != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.IsReflect, writer);
+        }
+        if (obj.IsDamageDisappear != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.IsDamageDisappear, writer);
+        }
+        if (obj.IsFightDisappear != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.IsFightDisappear, writer);
+        }
+        if (obj.IsShootDisappear != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(36, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.IsShootDisappear, writer);
+        }
+        if (obj.IsSkillDisappear != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(37, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.IsSkillDisappear, writer);
+        }
+        foreach (int item in obj.Effect0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(38, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        foreach (int item in obj.Effect1)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(39, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        foreach (int item in obj.Effect2)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(40, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        foreach (int item in obj.Effect3)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(41, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        foreach (int item in obj.Effect4)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(42, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        if (obj.HitSoundProb != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.HitSoundProb, writer);
+        }
+        if (obj.ParamNum != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(44, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ParamNum, writer);
+        }
+        foreach (string item in obj.ParamDesc)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(item, writer);
+        }
+        foreach (string item in obj.Param)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(46, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(item, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -434,7 +434,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		// A zero Id writes nothing, so a zero Id and a missing Id read back the same.
 		if (id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 		}
 		string title = obj.Title;
@@ -591,7 +591,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		int id = obj.Id;
 		if (id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(id, dest);
 		}
 		string remarks = obj.Remarks;
@@ -610,25 +610,25 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		bool showName = obj.ShowName;
 		if (showName)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(showName, dest);
 		}
 		int level = obj.Level;
 		if (level != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 		}
 		int npcType = obj.NpcType;
 		if (npcType != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(npcType, dest);
 		}
 		int npcFigure = obj.NpcFigure;
 		if (npcFigure != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(npcFigure, dest);
 		}
 		// Negative ints are still written, because only zero is skipped. As Int32 varints they
@@ -636,55 +636,55 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		int hp = obj.hp;
 		if (hp != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(hp, dest);
 		}
 		int attack = obj.attack;
 		if (attack != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(attack, dest);
 		}
 		int defense = obj.defense;
 		if (defense != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(defense, dest);
 		}
 		int warnrange = obj.warnrange;
 		if (warnrange != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(warnrange, dest);
 		}
 		int runspeed = obj.runspeed;
 		if (runspeed != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(runspeed, dest);
 		}
 		int movespeed = obj.movespeed;
 		if (movespeed != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(movespeed, dest);
 		}
 		int attackinterval = obj.attackinterval;
 		if (attackinterval != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(attackinterval, dest);
 		}
 		int attackrange = obj.attackrange;
 		if (attackrange != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(attackrange, dest);
 		}
 		int attackeffect = obj.attackeffect;
 		if (attackeffect != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(attackeffect, dest);
 		}
 		string portrait = obj.Portrait;
@@ -711,19 +711,19 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		bool causeStiff = obj.CauseStiff;
 		if (causeStiff)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(causeStiff, dest);
 		}
 		bool acceptStiff = obj.AcceptStiff;
 		if (acceptStiff)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(acceptStiff, dest);
 		}
 		bool acceptStiffEffect = obj.AcceptStiffEffect;
 		if (acceptStiffEffect)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(acceptStiffEffect, dest);
 		}
 		// attrData is a nested message written as a length-delimited sub-item. StartSubItem and
@@ -742,7 +742,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		bool superArmor = obj.SuperArmor;
 		if (superArmor)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(superArmor, dest);
 		}
 		float viewRange = obj.ViewRange;
@@ -762,13 +762,13 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		long releaseTime = obj.ReleaseTime;
 		if (releaseTime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(releaseTime, dest);
 		}
 		bool isRange = obj.IsRange;
 		if (isRange)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(isRange, dest);
 		}
 		// A null list writes nothing. An empty list also writes nothing, so the two cannot be told
@@ -786,7 +786,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 					int current = enumerator.Current;
 					// Each element gets its own field 29 header, and zero elements are written
 					// too. A list such as [5, 0, 7] takes three headers and three varints.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
 				}
 			}
@@ -798,25 +798,25 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		int deadSkill = obj.DeadSkill;
 		if (deadSkill != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(deadSkill, dest);
 		}
 		bool canMove = obj.CanMove;
 		if (canMove)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(canMove, dest);
 		}
 		bool canHitMove = obj.CanHitMove;
 		if (canHitMove)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(canHitMove, dest);
 		}
 		bool canRotate = obj.CanRotate;
 		if (canRotate)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(canRotate, dest);
 		}
 		string model = obj.Model;
@@ -835,7 +835,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 				while (enumerator.MoveNext())
 				{
 					int current2 = enumerator.Current;
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(current2, dest);
 				}
 			}
@@ -859,26 +859,26 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		int bornAnimTime = obj.BornAnimTime;
 		if (bornAnimTime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(bornAnimTime, dest);
 		}
 		int meetEnemyImpact = obj.MeetEnemyImpact;
 		if (meetEnemyImpact != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(meetEnemyImpact, dest);
 		}
 		int meetEnemyStayTime = obj.MeetEnemyStayTime;
 		if (meetEnemyStayTime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(meetEnemyStayTime, dest);
 		}
 		// MeetEnemyWalkTime is a long, the same as ReleaseTime, and is written with WriteInt64.
 		long meetEnemyWalkTime = obj.MeetEnemyWalkTime;
 		if (meetEnemyWalkTime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(meetEnemyWalkTime, dest);
 		}
 		string tauntSound = obj.TauntSound;
@@ -910,7 +910,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		bool isAttachControler = obj.IsAttachControler;
 		if (isAttachControler)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(44, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(isAttachControler, dest);
 		}
 		string attachNodeName = obj.AttachNodeName;
@@ -922,7 +922,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		bool canBomb = obj.CanBomb;
 		if (canBomb)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(canBomb, dest);
 		}
 		float cross2StandTime = obj.Cross2StandTime;
@@ -946,7 +946,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		int avoidanceRadius = obj.AvoidanceRadius;
 		if (avoidanceRadius != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(50, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(avoidanceRadius, dest);
 		}
 		string shapeType = obj.ShapeType;
@@ -960,7 +960,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 		int shapeParamNum = obj.ShapeParamNum;
 		if (shapeParamNum != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(52, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(52, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(shapeParamNum, dest);
 		}
 		// ShapeParamName and ShapeParam are written as separate repeated fields, 53 and 54. Any

@@ -1143,4 +1143,619 @@ public sealed partial class configSerializer : TypeModel
 		// round trip.
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
+
+    /// <summary>
+    /// Reads a PartnerLevelUpConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.PartnerLevelUpConfig Read(global::config.PartnerLevelUpConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PartnerLevelUpConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.Id = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.Level = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.ItemCost = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.GoldCost = reader.ReadInt32();
+                    continue;
+                case 5:
+                    obj.Rate = reader.ReadSingle();
+                    continue;
+                case 6:
+                    obj.FailedDemote = reader.ReadBoolean();
+                    continue;
+                case 7:
+                    obj.PartnerRank = reader.ReadString() ?? obj.PartnerRank;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PartnerLevelUpConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a PartnerStageUpConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.PartnerStageUpConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.PartnerStageUpConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.PartnerStageUpConfig), obj.GetType());
+        if (obj.Id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.Id, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a PartnerStageUpConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.PartnerStageUpConfig Read(global::config.PartnerStageUpConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PartnerStageUpConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.Id = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PartnerStageUpConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a PlayerConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.PlayerConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.PlayerConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.PlayerConfig), obj.GetType());
+        if (obj.Id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.Id, writer);
+        }
+        if (obj.sex != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.sex, writer);
+        }
+        if (obj.MaxHp != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.MaxHp, writer);
+        }
+        if (obj.stamina != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.stamina, writer);
+        }
+        if (obj.Name != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.Name, writer);
+        }
+        if (obj.Model != null && obj.Model != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.Model, writer);
+        }
+        if (obj.tips != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.tips, writer);
+        }
+        if (obj.icon != null && obj.icon != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.icon, writer);
+        }
+        if (obj.halfbody != null && obj.halfbody != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.halfbody, writer);
+        }
+        if (obj.body != null && obj.body != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.body, writer);
+        }
+        if (obj.uimodel != null && obj.uimodel != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.uimodel, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a PlayerConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.PlayerConfig Read(global::config.PlayerConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PlayerConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.Id = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.sex = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.MaxHp = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.stamina = reader.ReadInt32();
+                    continue;
+                case 5:
+                    obj.Name = reader.ReadInt32();
+                    continue;
+                case 6:
+                    obj.Model = reader.ReadString() ?? obj.Model;
+                    continue;
+                case 7:
+                    obj.tips = reader.ReadInt32();
+                    continue;
+                case 8:
+                    obj.icon = reader.ReadString() ?? obj.icon;
+                    continue;
+                case 9:
+                    obj.halfbody = reader.ReadString() ?? obj.halfbody;
+                    continue;
+                case 10:
+                    obj.body = reader.ReadString() ?? obj.body;
+                    continue;
+                case 11:
+                    obj.uimodel = reader.ReadString() ?? obj.uimodel;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PlayerConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a PlayerLevelupConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.PlayerLevelupConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.PlayerLevelupConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.PlayerLevelupConfig), obj.GetType());
+        if (obj.Id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.Id, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a PlayerLevelupConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.PlayerLevelupConfig Read(global::config.PlayerLevelupConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PlayerLevelupConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.Id = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PlayerLevelupConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a PlayerLevelupExpConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.PlayerLevelupExpConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.PlayerLevelupExpConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.PlayerLevelupExpConfig), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a PlayerLevelupExpConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.PlayerLevelupExpConfig Read(global::config.PlayerLevelupExpConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PlayerLevelupExpConfig(), reader);
+            // The table has no known fields: every field is kept as extension data.
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PlayerLevelupExpConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a PopupWindow. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.PopupWindow obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.PopupWindow)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.PopupWindow), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a PopupWindow, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.PopupWindow Read(global::config.PopupWindow obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PopupWindow(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.PopupWindow(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a RandomGoods. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.RandomGoods obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.RandomGoods)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.RandomGoods), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a RandomGoods, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.RandomGoods Read(global::config.RandomGoods obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RandomGoods(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RandomGoods(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a RandomLibrary. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.RandomLibrary obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.RandomLibrary)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.RandomLibrary), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a RandomLibrary, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.RandomLibrary Read(global::config.RandomLibrary obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RandomLibrary(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RandomLibrary(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a RandSceneConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.RandSceneConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.RandSceneConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.RandSceneConfig), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a RandSceneConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.RandSceneConfig Read(global::config.RandSceneConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RandSceneConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RandSceneConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a ResPoolConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.ResPoolConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.ResPoolConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.ResPoolConfig), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a ResPoolConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.ResPoolConfig Read(global::config.ResPoolConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.ResPoolConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.ResPoolConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a Reward. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.Reward obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.Reward)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.Reward), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        if (obj.gold != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.gold, writer);
+        }
+        if (obj.diamond != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.diamond, writer);
+        }
+        foreach (string item in obj.item)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(item, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a Reward, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.Reward Read(global::config.Reward obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.Reward(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.gold = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.diamond = reader.ReadInt32();
+                    continue;
+                case 4:
+                    do { obj.item.Add(reader.ReadString()); } while (reader.TryReadFieldHeader(num));
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.Reward(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a RobotDressConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.RobotDressConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.RobotDressConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.RobotDressConfig), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a RobotDressConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.RobotDressConfig Read(global::config.RobotDressConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RobotDressConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RobotDressConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a RobotsName. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.RobotsName obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.RobotsName)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.RobotsName), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a RobotsName, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.RobotsName Read(global::config.RobotsName obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RobotsName(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.RobotsName(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a RubbishInfo. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.RubbishInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.RubbishInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.RubbishInfo), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        if (obj.sceneid != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.sceneid, writer);
+        }
+        if (obj.floor != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.floor, writer);
+        }
+        if (obj.x != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.x, writer);
+        }
+        if (obj.z != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.z, writer);
+        }
+        if (obj.time != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.time, writer);
+        }
+        foreach (int item in obj.item)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        if (obj.y != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.y, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
 }

@@ -18,67 +18,67 @@ public sealed partial class configSerializer : TypeModel
     int num1 = objectValue.ID;
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
     }
     int num2 = objectValue.GoldSum;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
     }
     int num3 = objectValue.GoldMin;
     if (num3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num3, writer);
     }
     int num4 = objectValue.GoldMax;
     if (num4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num4, writer);
     }
     int num5 = objectValue.Exp;
     if (num5 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num5, writer);
     }
     int num6 = objectValue.Diamond;
     if (num6 != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num6, writer);
     }
     int num7 = objectValue.PartnerId;
     if (num7 != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num7, writer);
     }
     int num8 = objectValue.HpCount;
     if (num8 != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num8, writer);
     }
     int num9 = objectValue.HpPercent;
     if (num9 != 0)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num9, writer);
     }
     int num10 = objectValue.MpCount;
     if (num10 != 0)
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num10, writer);
     }
     int num11 = objectValue.MpPercent;
     if (num11 != 0)
     {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num11, writer);
     }
     string goldModel = objectValue.GoldModel;
@@ -120,7 +120,7 @@ public sealed partial class configSerializer : TypeModel
     int num12 = objectValue.ItemCount;
     if (num12 != 0)
     {
-      ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num12, writer);
     }
     // Repeated ints are written unpacked: one header and one varint per element, in list order. A
@@ -130,7 +130,7 @@ public sealed partial class configSerializer : TypeModel
     {
       foreach (int num13 in warriorItem)
       {
-        ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num13, writer);
       }
     }
@@ -139,7 +139,7 @@ public sealed partial class configSerializer : TypeModel
     {
       foreach (int num13 in rogueItem)
       {
-        ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num13, writer);
       }
     }
@@ -148,7 +148,7 @@ public sealed partial class configSerializer : TypeModel
     {
       foreach (int num13 in mageItem)
       {
-        ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num13, writer);
       }
     }
@@ -159,7 +159,7 @@ public sealed partial class configSerializer : TypeModel
     {
       foreach (int num13 in count)
       {
-        ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num13, writer);
       }
     }
@@ -168,7 +168,7 @@ public sealed partial class configSerializer : TypeModel
     {
       foreach (int num13 in weight)
       {
-        ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num13, writer);
       }
     }
@@ -342,7 +342,7 @@ public sealed partial class configSerializer : TypeModel
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
             // Inside a packed block, values are read as varints until the block's length is used
             // up. EndSubItem then checks that the reader ended exactly at the block boundary.
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
               warriorItem.Add(source.ReadInt32());
             ProtoReader.EndSubItem(subItemToken, source);
             break;
@@ -366,7 +366,7 @@ public sealed partial class configSerializer : TypeModel
           if (source.WireType == WireType.String)
           {
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
               rogueItem.Add(source.ReadInt32());
             ProtoReader.EndSubItem(subItemToken, source);
             break;
@@ -387,7 +387,7 @@ public sealed partial class configSerializer : TypeModel
           if (source.WireType == WireType.String)
           {
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
               mageItem.Add(source.ReadInt32());
             ProtoReader.EndSubItem(subItemToken, source);
             break;
@@ -408,7 +408,7 @@ public sealed partial class configSerializer : TypeModel
           if (source.WireType == WireType.String)
           {
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
               count.Add(source.ReadInt32());
             ProtoReader.EndSubItem(subItemToken, source);
             break;
@@ -429,7 +429,7 @@ public sealed partial class configSerializer : TypeModel
           if (source.WireType == WireType.String)
           {
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-            while (ProtoReader.HasSubValue(WireType.Varint, source))
+            while (ProtoReader.HasSubValue(WireType.Variant, source))
               weight.Add(source.ReadInt32());
             ProtoReader.EndSubItem(subItemToken, source);
             break;
@@ -468,13 +468,13 @@ public sealed partial class configSerializer : TypeModel
     int num1 = objectValue.ID;
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
     }
     int num2 = objectValue.FloorId;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
     }
     string description = objectValue.Description;
@@ -486,7 +486,7 @@ public sealed partial class configSerializer : TypeModel
     int num3 = objectValue.LogicId;
     if (num3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num3, writer);
     }
     // Booleans are written only when true. A false value has no header and reads back as the
@@ -494,19 +494,19 @@ public sealed partial class configSerializer : TypeModel
     bool isClient = objectValue.IsClient;
     if (isClient)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isClient, writer);
     }
     bool isServer = objectValue.IsServer;
     if (isServer)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(isServer, writer);
     }
     int num4 = objectValue.ParamNum;
     if (num4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num4, writer);
     }
     List<string> paramName = objectValue.ParamName;
@@ -728,7 +728,7 @@ public sealed partial class configSerializer : TypeModel
     int num1 = objectValue.ID;
     if (num1 != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num1, writer);
     }
     string desc = objectValue.Desc;
@@ -740,37 +740,37 @@ public sealed partial class configSerializer : TypeModel
     int num2 = objectValue.Week;
     if (num2 != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num2, writer);
     }
     int num3 = objectValue.StartHour;
     if (num3 != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num3, writer);
     }
     int num4 = objectValue.StartMinute;
     if (num4 != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num4, writer);
     }
     int num5 = objectValue.EndHour;
     if (num5 != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num5, writer);
     }
     int num6 = objectValue.EndMinute;
     if (num6 != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num6, writer);
     }
     int num7 = objectValue.Interval;
     if (num7 != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num7, writer);
     }
     // The message text follows the same rule as Desc: null and "" are both omitted, and on read
@@ -784,7 +784,7 @@ public sealed partial class configSerializer : TypeModel
     int num8 = objectValue.ScrollCount;
     if (num8 != 0)
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num8, writer);
     }
     // Extension data is appended last, after field 10, so that any preserved unknown fields are

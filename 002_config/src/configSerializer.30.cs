@@ -924,4 +924,500 @@ private static void Write(global::config.SoundConfig instance, ProtoWriter dest)
 	}
 	ProtoWriter.AppendExtensionData(instance, dest);
 }
+
+    /// <summary>
+    /// Reads a SoundConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.SoundConfig Read(global::config.SoundConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SoundConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.Id = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.Name = reader.ReadString() ?? obj.Name;
+                    continue;
+                case 3:
+                    obj.IsMusic = reader.ReadBoolean();
+                    continue;
+                case 4:
+                    obj.Priority = reader.ReadInt32();
+                    continue;
+                case 5:
+                    obj.Volume = reader.ReadSingle();
+                    continue;
+                case 6:
+                    obj.IsLoop = reader.ReadBoolean();
+                    continue;
+                case 7:
+                    obj.Position = reader.ReadString() ?? obj.Position;
+                    continue;
+                case 8:
+                    obj.Description = reader.ReadString() ?? obj.Description;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SoundConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a SoundData. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.SoundData obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.SoundData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.SoundData), obj.GetType());
+        if (obj.Id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.Id, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a SoundData, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.SoundData Read(global::config.SoundData obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SoundData(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.Id = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SoundData(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a StrDictionary. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.StrDictionary obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.StrDictionary)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.StrDictionary), obj.GetType());
+        if (obj.Id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.Id, writer);
+        }
+        if (obj.String != null && obj.String != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.String, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a StrDictionary, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.StrDictionary Read(global::config.StrDictionary obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.StrDictionary(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.Id = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.String = reader.ReadString() ?? obj.String;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.StrDictionary(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a SwitchFunctionConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.SwitchFunctionConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.SwitchFunctionConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.SwitchFunctionConfig), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        if (obj.isOpen != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.isOpen, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a SwitchFunctionConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.SwitchFunctionConfig Read(global::config.SwitchFunctionConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SwitchFunctionConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.isOpen = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SwitchFunctionConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a SystemData. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.SystemData obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.SystemData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.SystemData), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        if (obj.name != null && obj.name != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
+        }
+        if (obj.icon != null && obj.icon != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.icon, writer);
+        }
+        if (obj.condition != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.condition, writer);
+        }
+        if (obj.order != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.order, writer);
+        }
+        if (obj.music != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.music, writer);
+        }
+        if (obj.tips != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.tips, writer);
+        }
+        if (obj.internationalname != null && obj.internationalname != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.internationalname, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a SystemData, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.SystemData Read(global::config.SystemData obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SystemData(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.name = reader.ReadString() ?? obj.name;
+                    continue;
+                case 3:
+                    obj.icon = reader.ReadString() ?? obj.icon;
+                    continue;
+                case 4:
+                    obj.condition = reader.ReadInt32();
+                    continue;
+                case 5:
+                    obj.order = reader.ReadInt32();
+                    continue;
+                case 6:
+                    obj.music = reader.ReadInt32();
+                    continue;
+                case 7:
+                    obj.tips = reader.ReadInt32();
+                    continue;
+                case 8:
+                    obj.internationalname = reader.ReadString() ?? obj.internationalname;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SystemData(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a SystemGuideConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.SystemGuideConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.SystemGuideConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.SystemGuideConfig), obj.GetType());
+        if (obj.Id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.Id, writer);
+        }
+        foreach (int item in obj.Operation)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a SystemGuideConfig, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.SystemGuideConfig Read(global::config.SystemGuideConfig obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SystemGuideConfig(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.Id = reader.ReadInt32();
+                    continue;
+                case 2:
+                    if (reader.WireType == ProtoBuf.WireType.String)
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) obj.Operation.Add(reader.ReadInt32());
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    else
+                    {
+                        do { obj.Operation.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(num));
+                    }
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.SystemGuideConfig(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a TeamBanttlerank. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.TeamBanttlerank obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.TeamBanttlerank)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.TeamBanttlerank), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        if (obj.rank != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.rank, writer);
+        }
+        if (obj.exp != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.exp, writer);
+        }
+        if (obj.gamemoney != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.gamemoney, writer);
+        }
+        if (obj.gameextramoney != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.gameextramoney, writer);
+        }
+        if (obj.killerboxid != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.killerboxid, writer);
+        }
+        if (obj.scenesId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.scenesId, writer);
+        }
+        if (obj.teamType != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.teamType, writer);
+        }
+        if (obj.mailFormwork != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.mailFormwork, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a TeamBanttlerank, filling obj or a new one made at the first field. Repeated fields append;
+    /// numeric lists are taken packed or unpacked; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::config.TeamBanttlerank Read(global::config.TeamBanttlerank obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.TeamBanttlerank(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.ID = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.rank = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.exp = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.gamemoney = reader.ReadInt32();
+                    continue;
+                case 5:
+                    obj.gameextramoney = reader.ReadInt32();
+                    continue;
+                case 6:
+                    obj.killerboxid = reader.ReadInt32();
+                    continue;
+                case 7:
+                    obj.scenesId = reader.ReadInt32();
+                    continue;
+                case 8:
+                    obj.teamType = reader.ReadInt32();
+                    continue;
+                case 9:
+                    obj.mailFormwork = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::config.TeamBanttlerank(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a ThrowingItemConfig. Members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::config.ThrowingItemConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::config.ThrowingItemConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.ThrowingItemConfig), obj.GetType());
+        if (obj.ID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.ID, writer);
+        }
+        if (obj.name != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.name, writer);
+        }
+        if (obj.frefab != null && obj.frefab != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.frefab, writer);
+        }
+        if (obj.icon != null && obj.icon != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.icon, writer);
+        }
+        if (obj.introduce != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.introduce, writer);
+        }
+        if (obj.maxCarryNum != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.maxCarryNum, writer);
+        }
+        if (obj.triggerTime != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.triggerTime, writer);
+        }
+        if (obj.boomRange != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.boomRange, writer);
+        }
+        if (obj.boomLastTime != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.boomLastTime, writer);
+        }
+        if (obj.boomInitialDamge != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.boomInitialDamge, writer);
+        }
+        if (obj.effectLastTime != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.effectLastTime, writer);
+        }
+        if (obj.effectTimeInterval != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.effectTimeInterval, writer);
+        }
+        if (obj.effectdamage != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.effectdamage, writer);
+        }
+        if (obj.expParticle != null && obj.expParticle != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.expParticle, writer);
+        }
+        if (obj.effectParticle != null && obj.effectParticle != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.effectParticle, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
 }

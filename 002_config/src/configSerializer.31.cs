@@ -130,7 +130,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.ID;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     // WriteInt32 encodes as a varint. A negative value is sign-extended to 64 bits
                     // and takes ten bytes, while small positive values such as 5 take one.
                     ProtoWriter.WriteInt32(val, dest);
@@ -144,7 +144,7 @@ public sealed partial class configSerializer : TypeModel
                     // Each header pairs a field number with a wire type. The numbers here must
                     // stay the same as the case labels in the ToolBoxConfig Read method, or values
                     // end up in the wrong member.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -169,7 +169,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.opentime;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -178,7 +178,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.goldmin;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -187,7 +187,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.goldmax;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -196,7 +196,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.dressnumbermax;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -253,7 +253,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.dropTimes;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -262,7 +262,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.extraChance;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -404,7 +404,7 @@ public sealed partial class configSerializer : TypeModel
                 {
                     // Field 1 is only written when nonzero, so a record with ID 0 goes out with no
                     // ID field and reads back as 0 from the default.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -413,7 +413,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.name;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -422,7 +422,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.tips;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -447,7 +447,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.type;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -456,7 +456,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.quality;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -465,7 +465,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.laydistance;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -474,7 +474,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.laytime;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -483,7 +483,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.triggerdistance;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -492,7 +492,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.triggertime;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -501,7 +501,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.attackdistance;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -510,7 +510,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.sector;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -519,7 +519,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.damage;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -528,7 +528,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.quantity;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -537,7 +537,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.interval1;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -546,7 +546,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.interval2;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -555,7 +555,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.capacity;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -564,7 +564,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.reload;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -573,7 +573,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.durability;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -582,7 +582,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.durabilitynumber;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -591,7 +591,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.perception;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -600,7 +600,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.damagetime;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -609,7 +609,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.proficiency;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
@@ -618,7 +618,7 @@ public sealed partial class configSerializer : TypeModel
                 int val = instance.stuntime;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }

@@ -7,7 +7,7 @@ using global::config;
 /// Hand-written protobuf-net model for the config tables. Each Read method fills or creates an
 /// instance, and each Write method emits only non-default fields, in ascending field-number order.
 /// </summary>
-public sealed class configSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads TrapConfig fields until the end of the message. A null obj is created only when it is
@@ -359,70 +359,70 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
         // Zero is skipped, so a reader sees a missing field rather than 0. Negative ints are
         // written as plain Int32 varints: -1 takes 10 bytes, while 1 takes 1 byte.
         if (id != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         else {
         }
         int rank = obj.rank;
         if (rank != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
         }
         else {
         }
         int playerNumber = obj.playernumber;
         if (playerNumber != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(playerNumber, writer);
         }
         else {
         }
         int lessPlayerKillNumber = obj.lessplayerkillnumber;
         if (lessPlayerKillNumber != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lessPlayerKillNumber, writer);
         }
         else {
         }
         int morePlayerKillNumber = obj.moreplayerkillnumber;
         if (morePlayerKillNumber != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(morePlayerKillNumber, writer);
         }
         else {
         }
         int exp = obj.exp;
         if (exp != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
         }
         else {
         }
         int gameMoney = obj.gamemoney;
         if (gameMoney != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gameMoney, writer);
         }
         else {
         }
         int gameExtraMoney = obj.gameextramoney;
         if (gameExtraMoney != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gameExtraMoney, writer);
         }
         else {
         }
         int moreKillerBoxId = obj.morekillerboxid;
         if (moreKillerBoxId != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(moreKillerBoxId, writer);
         }
         else {
         }
         int lessKillerBoxId = obj.lesskillerboxid;
         if (lessKillerBoxId != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(lessKillerBoxId, writer);
         }
         else {
@@ -572,7 +572,7 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
         if ((object)((object)(obj)).GetType() != (object)typeof(global::config.UiConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.UiConfig), ((object)(obj)).GetType());
         int id = obj.ID;
         if (id != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         else {
@@ -599,28 +599,28 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
         }
         int offsetLeft = obj.OffsetLeft;
         if (offsetLeft != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(offsetLeft, writer);
         }
         else {
         }
         int offsetRight = obj.OffsetRight;
         if (offsetRight != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(offsetRight, writer);
         }
         else {
         }
         int offsetTop = obj.OffsetTop;
         if (offsetTop != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(offsetTop, writer);
         }
         else {
         }
         int offsetBottom = obj.OffsetBottom;
         if (offsetBottom != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(offsetBottom, writer);
         }
         else {
@@ -628,14 +628,14 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
         bool isExclusion = obj.IsExclusion;
         // false is the default, so only true is written, as varint 1.
         if (isExclusion != default(bool)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(isExclusion, writer);
         }
         else {
         }
         int showType = obj.ShowType;
         if (showType != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(showType, writer);
         }
         else {
@@ -652,7 +652,7 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
                     int item = enumerator.Current;
                     // Each element gets its own header (unpacked repeated field). For example, [3,
                     // 5] becomes two field-10 entries, not one length-prefixed block.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
@@ -662,7 +662,7 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
         }
         int group = obj.Group;
         if (group != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(group, writer);
         }
         else {
@@ -812,7 +812,7 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
                     // The String wire type means a packed block: one length-prefixed run of
                     // varints, read until the sub-item ends.
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader)) list.Add(reader.ReadInt32());
+                    while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 continue;
@@ -847,28 +847,28 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
         if ((object)((object)(obj)).GetType() != (object)typeof(global::config.Unit)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::config.Unit), ((object)(obj)).GetType());
         int id = obj.ID;
         if (id != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         else {
         }
         int floorId = obj.FloorId;
         if (floorId != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(floorId, writer);
         }
         else {
         }
         int linkId = obj.LinkId;
         if (linkId != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(linkId, writer);
         }
         else {
         }
         int campId = obj.CampId;
         if (campId != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(campId, writer);
         }
         else {
@@ -904,7 +904,7 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
         }
         bool isEnable = obj.IsEnable;
         if (isEnable != default(bool)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(isEnable, writer);
         }
         else {
@@ -920,7 +920,7 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
             try {
                 while (enumerator.MoveNext()) {
                     int item = enumerator.Current;
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
@@ -930,14 +930,14 @@ public sealed class configSerializer : ProtoBuf.Meta.TypeModel
         }
         int aiLogic = obj.AiLogic;
         if (aiLogic != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(aiLogic, writer);
         }
         else {
         }
         int aiParamDesc0 = obj.AiParamDesc0;
         if (aiParamDesc0 != default(int)) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(aiParamDesc0, writer);
         }
         else {

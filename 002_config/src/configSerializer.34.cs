@@ -362,7 +362,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel {
 	/// A key outside that range matches no case and writes nothing, and a value whose runtime type
 	/// does not fit the key throws on the cast.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoWriter dest) {
+	protected override void Serialize(int key, object value, ProtoWriter dest) {
 		switch (key)
 		{
 			// The list is kept in type-name order. Inserting a type in the middle shifts the

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// This serializer handles only config.AppendAttributeConfig, through the static Write and Read
 /// methods, both of which use protobuf-net's ProtoWriter and ProtoReader.
 /// </summary>
-public sealed class configSerializer : TypeModel {
+public sealed partial class configSerializer : TypeModel {
 	/// <summary>
 	/// Writes one AppendAttributeConfig as a protobuf message. Field numbers 1 to 47 are fixed by
 	/// this method and the matching Read cases. Renumbering or reusing a number breaks data that

@@ -241,7 +241,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel {
         // Only the exact type is accepted. A derived instance would lose its extra members without
         // warning, so it throws instead.
         if (((object) (a.GetType())) != (object)(typeof(config.BattleScenes))){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BattleScenes), ((object) (a.GetType())));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BattleScenes), a.GetType());
         }
 
         int c=a.ID;
@@ -619,7 +619,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(config.BirthPos a, ProtoBuf.ProtoWriter b) {
         if (((object) (a.GetType())) != (object)(typeof(config.BirthPos))){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BirthPos), ((object) (a.GetType())));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BirthPos), a.GetType());
         }
 
         int c=a.ID;
@@ -834,7 +834,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(config.BonceParam a, ProtoBuf.ProtoWriter b) {
         if (((object) (a.GetType())) != (object)(typeof(config.BonceParam))){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BonceParam), ((object) (a.GetType())));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BonceParam), a.GetType());
         }
 
         int c=a.ID;
@@ -1210,7 +1210,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(config.BoxDrop a, ProtoBuf.ProtoWriter b) {
         if (((object) (a.GetType())) != (object)(typeof(config.BoxDrop))){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BoxDrop), ((object) (a.GetType())));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BoxDrop), a.GetType());
         }
 
         int c=a.ID;
@@ -1370,7 +1370,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(config.BuffConfig a, ProtoBuf.ProtoWriter b) {
         if (((object) (a.GetType())) != (object)(typeof(config.BuffConfig))){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BuffConfig), ((object) (a.GetType())));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BuffConfig), a.GetType());
         }
 
         int c=a.ID;
@@ -1521,7 +1521,7 @@ public sealed partial class configSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static void Write(config.BuffData a, ProtoBuf.ProtoWriter b) {
         if (((object) (a.GetType())) != (object)(typeof(config.BuffData))){
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BuffData), ((object) (a.GetType())));
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(config.BuffData), a.GetType());
         }
 
         int d=a.Id;

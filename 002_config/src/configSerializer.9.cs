@@ -114,19 +114,19 @@ public sealed partial class configSerializer : TypeModel
 		{
 			// Negative values are still valid, but a negative Int32 varint takes 10 bytes. For
 			// example, -1 becomes 10 bytes, while 1 takes 1 byte.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(buyCount, writer);
 		}
 		int costGold = obj.CostGold;
 		if (costGold != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(costGold, writer);
 		}
 		int gainMoney = obj.GainMoney;
 		if (gainMoney != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(gainMoney, writer);
 		}
 		// Unknown fields captured on read go out last. Their position in the stream can differ
@@ -217,19 +217,19 @@ public sealed partial class configSerializer : TypeModel
 		int buyCount = obj.BuyCount;
 		if (buyCount != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(buyCount, writer);
 		}
 		int costGold = obj.CostGold;
 		if (costGold != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(costGold, writer);
 		}
 		int gainStamina = obj.GainStamina;
 		if (gainStamina != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(gainStamina, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -314,7 +314,7 @@ public sealed partial class configSerializer : TypeModel
 		int id = obj.Id;
 		if (id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
 		bool isActive = obj.IsActive;
@@ -322,19 +322,19 @@ public sealed partial class configSerializer : TypeModel
 		// place.
 		if (isActive)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(isActive, writer);
 		}
 		int enterBattleTime = obj.EnterBattleTime;
 		if (enterBattleTime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(enterBattleTime, writer);
 		}
 		int leaveBattleTime = obj.LeaveBattleTime;
 		if (leaveBattleTime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(leaveBattleTime, writer);
 		}
 		float heightInMainCity = obj.HeightInMainCity;
@@ -540,13 +540,13 @@ public sealed partial class configSerializer : TypeModel
 		int unitId = obj.UnitId;
 		if (unitId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(unitId, writer);
 		}
 		int storyId = obj.StoryId;
 		if (storyId != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(storyId, writer);
 		}
 		string uIName = obj.UIName;
@@ -559,7 +559,7 @@ public sealed partial class configSerializer : TypeModel
 		int currency = obj.Currency;
 		if (currency != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(currency, writer);
 		}
 		string currencySprite = obj.CurrencySprite;
@@ -783,7 +783,7 @@ public sealed partial class configSerializer : TypeModel
 		int iD = obj.ID;
 		if (iD != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(iD, writer);
 		}
 		string number = obj.number;
@@ -864,7 +864,7 @@ public sealed partial class configSerializer : TypeModel
 		int iD = obj.ID;
 		if (iD != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(iD, writer);
 		}
 		List<int> type = obj.type;
@@ -876,14 +876,14 @@ public sealed partial class configSerializer : TypeModel
 			// example, [3, 5] becomes header 2 with 3, then header 2 with 5.
 			foreach (int item in list)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 			}
 		}
 		int squat = obj.squat;
 		if (squat != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(squat, writer);
 		}
 		float squatwalk = obj.squatwalk;
@@ -913,19 +913,19 @@ public sealed partial class configSerializer : TypeModel
 		int colddowntime = obj.colddowntime;
 		if (colddowntime != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(colddowntime, writer);
 		}
 		int minR = obj.minR;
 		if (minR != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(minR, writer);
 		}
 		int maxR = obj.maxR;
 		if (maxR != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(maxR, writer);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -973,7 +973,7 @@ public sealed partial class configSerializer : TypeModel
 				{
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 					// HasSubValue stops at the end of the packed block.
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 					{
 						list.Add(reader.ReadInt32());
 					}
@@ -1124,7 +1124,7 @@ public sealed partial class configSerializer : TypeModel
 		int id = obj.Id;
 		if (id != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
 		}
 		string lastName = obj.LastName;

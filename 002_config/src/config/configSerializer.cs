@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace config {
     public sealed partial class configSerializer : TypeModel {
         /// <summary>
         /// Reads a FloorConfig from the stream. Each case creates the object on first use, so a
@@ -166,7 +165,7 @@ namespace config {
             // A false value is not written, because absence already means false to the reader.
             if(@bool)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(@bool, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -218,7 +217,7 @@ namespace config {
             int @int = obj.GiftId;
             if(@int != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(@int, writer);
             }
             string str = obj.GiftName;
@@ -236,7 +235,7 @@ namespace config {
             int int0 = obj.ItemCount;
             if(int0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int0, writer);
             }
             // A null list writes nothing, and so does an empty list. Each element gets its own
@@ -246,7 +245,7 @@ namespace config {
             {
                 foreach(int i in obj.ItemId)
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(i, writer);
                 }
             }
@@ -257,7 +256,7 @@ namespace config {
             {
                 foreach(int i0 in obj.ItemNum)
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(i0, writer);
                 }
             }
@@ -313,7 +312,7 @@ namespace config {
 							// this same token, or the reader's position will not match the block
 							// length.
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Varint, reader)) list.Add(reader.ReadInt32());
+							while (ProtoReader.HasSubValue(WireType.Variant, reader)) list.Add(reader.ReadInt32());
 							// This closes the packed block opened above. It must run before the
 							// next field header is read.
 							ProtoReader.EndSubItem(token, reader);
@@ -337,7 +336,7 @@ namespace config {
 						if (reader.WireType == WireType.String)
 						{
 							SubItemToken token0 = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Varint, reader)) list0.Add(reader.ReadInt32());
+							while (ProtoReader.HasSubValue(WireType.Variant, reader)) list0.Add(reader.ReadInt32());
 							ProtoReader.EndSubItem(token0, reader);
 						} else {
 							snum = reader.FieldNumber;
@@ -365,7 +364,7 @@ namespace config {
             int @int = obj.Id;
             if(@int != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(@int, writer);
             }
             string str = obj.Account;
@@ -420,7 +419,7 @@ namespace config {
             int @int = obj.TotalPoint;
             if(@int != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(@int, writer);
             }
             float @float = obj.HighRate;
@@ -489,7 +488,7 @@ namespace config {
             int @int = obj.Index;
             if(@int != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(@int, writer);
             }
             string str = obj.Name;
@@ -501,7 +500,7 @@ namespace config {
             int int0 = obj.Value;
             if(int0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int0, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -554,19 +553,19 @@ namespace config {
             int @int = obj.Ranking;
             if(@int != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(@int, writer);
             }
             int int0 = obj.Money;
             if(int0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int0, writer);
             }
             int int1 = obj.Gold;
             if(int1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int1, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -621,13 +620,13 @@ namespace config {
             int @int = obj.ID;
             if(@int != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(@int, writer);
             }
             int int0 = obj.Type;
             if(int0 != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int0, writer);
             }
             string str = obj.Desc;
@@ -639,37 +638,37 @@ namespace config {
             int int1 = obj.StartHour;
             if(int1 != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int1, writer);
             }
             int int2 = obj.StartMinute;
             if(int2 != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int2, writer);
             }
             int int3 = obj.StartSecond;
             if(int3 != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int3, writer);
             }
             int int4 = obj.EndHour;
             if(int4 != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int4, writer);
             }
             int int5 = obj.EndMinute;
             if(int5 != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int5, writer);
             }
             int int6 = obj.EndSecond;
             if(int6 != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(int6, writer);
             }
             ProtoWriter.AppendExtensionData(obj, writer);
@@ -748,7 +747,6 @@ namespace config {
 
     }
 
-}
 
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
