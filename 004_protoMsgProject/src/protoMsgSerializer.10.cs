@@ -648,4 +648,921 @@ public sealed partial class protoMsgSerializer : TypeModel {
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
+
+    /// <summary>
+    /// Reads a CGLogin, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.CGLogin Read(global::LoginMessage.CGLogin obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.CGLogin(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.uid = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.checkout = reader.ReadString() ?? obj.checkout;
+                    continue;
+                case 3:
+                    obj.currAppversion = reader.ReadString() ?? obj.currAppversion;
+                    continue;
+                case 4:
+                    obj.currCountry = reader.ReadString() ?? obj.currCountry;
+                    continue;
+                case 5:
+                    obj.currGaid = reader.ReadString() ?? obj.currGaid;
+                    continue;
+                case 6:
+                    obj.currPlatform = reader.ReadString() ?? obj.currPlatform;
+                    continue;
+                case 7:
+                    obj.currDeviceid = reader.ReadString() ?? obj.currDeviceid;
+                    continue;
+                case 8:
+                    obj.token = reader.ReadString() ?? obj.token;
+                    continue;
+                case 9:
+                    obj.t = reader.ReadString() ?? obj.t;
+                    continue;
+                case 10:
+                    obj.deviceModel = reader.ReadString() ?? obj.deviceModel;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.CGLogin(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCBindAccount. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCBindAccount obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCBindAccount)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCBindAccount), obj.GetType());
+        if (obj.bindType != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.bindType, writer);
+        }
+        if (obj.id != null && obj.id != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.id, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCBindAccount, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCBindAccount Read(global::LoginMessage.GCBindAccount obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCBindAccount(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.bindType = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.id = reader.ReadString() ?? obj.id;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCBindAccount(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCBindAccountResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCBindAccountResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCBindAccountResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCBindAccountResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.errorCode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCBindAccountResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCBindAccountResult Read(global::LoginMessage.GCBindAccountResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCBindAccountResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.errorCode = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCBindAccountResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCBindInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCBindInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCBindInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCBindInfo), obj.GetType());
+        if (obj.facebookAccount != null && obj.facebookAccount != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.facebookAccount, writer);
+        }
+        if (obj.googleAccount != null && obj.googleAccount != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.googleAccount, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCBindInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCBindInfo Read(global::LoginMessage.GCBindInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCBindInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.facebookAccount = reader.ReadString() ?? obj.facebookAccount;
+                    continue;
+                case 2:
+                    obj.googleAccount = reader.ReadString() ?? obj.googleAccount;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCBindInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCChangeBindAccount. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCChangeBindAccount obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCChangeBindAccount)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCChangeBindAccount), obj.GetType());
+        if (obj.bindType != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.bindType, writer);
+        }
+        if (obj.id != null && obj.id != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.id, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCChangeBindAccount, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCChangeBindAccount Read(global::LoginMessage.GCChangeBindAccount obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeBindAccount(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.bindType = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.id = reader.ReadString() ?? obj.id;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeBindAccount(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCChangeBindAccountResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCChangeBindAccountResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCChangeBindAccountResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCChangeBindAccountResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.errorCode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCChangeBindAccountResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCChangeBindAccountResult Read(global::LoginMessage.GCChangeBindAccountResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeBindAccountResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.errorCode = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeBindAccountResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCChangeHeadPhoto. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCChangeHeadPhoto obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCChangeHeadPhoto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCChangeHeadPhoto), obj.GetType());
+        if (obj.id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCChangeHeadPhoto, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCChangeHeadPhoto Read(global::LoginMessage.GCChangeHeadPhoto obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeHeadPhoto(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.id = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeHeadPhoto(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCChangeName. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCChangeName obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCChangeName)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCChangeName), obj.GetType());
+        if (obj.name != null && obj.name != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCChangeName, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCChangeName Read(global::LoginMessage.GCChangeName obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeName(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.name = reader.ReadString() ?? obj.name;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeName(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCChangeRoleResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCChangeRoleResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCChangeRoleResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCChangeRoleResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.roleId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.roleId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCChangeRoleResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCChangeRoleResult Read(global::LoginMessage.GCChangeRoleResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeRoleResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.roleId = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCChangeRoleResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCCreaePlayerResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCCreaePlayerResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCCreaePlayerResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCCreaePlayerResult), obj.GetType());
+        if (obj.rewult != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.rewult, writer);
+        }
+        if (obj.errorCode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCCreaePlayerResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCCreaePlayerResult Read(global::LoginMessage.GCCreaePlayerResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCCreaePlayerResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.rewult = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.errorCode = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCCreaePlayerResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCEnterLobbiesResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCEnterLobbiesResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCEnterLobbiesResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCEnterLobbiesResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.errorCode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
+        }
+        if (obj.roleInfo != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.roleInfo, writer);
+            Write(obj.roleInfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCEnterLobbiesResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCEnterLobbiesResult Read(global::LoginMessage.GCEnterLobbiesResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCEnterLobbiesResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.errorCode = reader.ReadInt32();
+                    continue;
+                case 3:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.roleInfo = Read(obj.roleInfo, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCEnterLobbiesResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCLoginResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCLoginResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCLoginResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCLoginResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.errorCode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
+        }
+        if (obj.roleInfo != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.roleInfo, writer);
+            Write(obj.roleInfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.switchFunctionInfo != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.switchFunctionInfo, writer);
+            Write(obj.switchFunctionInfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCLoginResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCLoginResult Read(global::LoginMessage.GCLoginResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCLoginResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.errorCode = reader.ReadInt32();
+                    continue;
+                case 3:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.roleInfo = Read(obj.roleInfo, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 4:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.switchFunctionInfo = Read(obj.switchFunctionInfo, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCLoginResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCLoginSuccess. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCLoginSuccess obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCLoginSuccess)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCLoginSuccess), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCLoginSuccess, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCLoginSuccess Read(global::LoginMessage.GCLoginSuccess obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCLoginSuccess(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCLoginSuccess(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushGuideMarks. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCPushGuideMarks obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCPushGuideMarks)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCPushGuideMarks), obj.GetType());
+        foreach (global::InnerMessage.GuideMarkInfo item in obj.guideMarks)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.isUpdate != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.isUpdate, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushGuideMarks, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCPushGuideMarks Read(global::LoginMessage.GCPushGuideMarks obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCPushGuideMarks(), reader);
+            switch (num)
+            {
+                case 1:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.guideMarks.Add(Read((global::InnerMessage.GuideMarkInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+                case 2:
+                    obj.isUpdate = reader.ReadBoolean();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCPushGuideMarks(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushRoles. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCPushRoles obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCPushRoles)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCPushRoles), obj.GetType());
+        foreach (int item in obj.roleIds)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        if (obj.useRoleId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.useRoleId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushRoles, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCPushRoles Read(global::LoginMessage.GCPushRoles obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCPushRoles(), reader);
+            switch (num)
+            {
+                case 1:
+                    if (reader.WireType == ProtoBuf.WireType.String)
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) obj.roleIds.Add(reader.ReadInt32());
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    else
+                    {
+                        do { obj.roleIds.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(num));
+                    }
+                    continue;
+                case 2:
+                    obj.useRoleId = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCPushRoles(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCUpdateRoleInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.GCUpdateRoleInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.GCUpdateRoleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.GCUpdateRoleInfo), obj.GetType());
+        if (obj.roleInfo != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.roleInfo, writer);
+            Write(obj.roleInfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCUpdateRoleInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::LoginMessage.GCUpdateRoleInfo Read(global::LoginMessage.GCUpdateRoleInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCUpdateRoleInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.roleInfo = Read(obj.roleInfo, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::LoginMessage.GCUpdateRoleInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a RoleInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::LoginMessage.RoleInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::LoginMessage.RoleInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.RoleInfo), obj.GetType());
+        if (obj.playerID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerID, writer);
+        }
+        if (obj.name != null && obj.name != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
+        }
+        if (obj.level != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
+        }
+        if (obj.exp != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.exp, writer);
+        }
+        if (obj.roleId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.roleId, writer);
+        }
+        if (obj.diamond != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.diamond, writer);
+        }
+        if (obj.gold != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.gold, writer);
+        }
+        if (obj.killMoney != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.killMoney, writer);
+        }
+        if (obj.glove != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.glove, writer);
+        }
+        if (obj.shoes != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.shoes, writer);
+        }
+        if (obj.coat != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.coat, writer);
+        }
+        if (obj.trousers != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.trousers, writer);
+        }
+        if (obj.belt != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.belt, writer);
+        }
+        if (obj.glasses != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.glasses, writer);
+        }
+        if (obj.hat != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.hat, writer);
+        }
+        if (obj.tattoo != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.tattoo, writer);
+        }
+        if (obj.guide != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.guide, writer);
+        }
+        if (obj.baseGlove != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.baseGlove, writer);
+        }
+        if (obj.baseShoes != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.baseShoes, writer);
+        }
+        if (obj.baseCoat != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.baseCoat, writer);
+        }
+        if (obj.baseTrousers != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.baseTrousers, writer);
+        }
+        if (obj.baseBelt != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.baseBelt, writer);
+        }
+        if (obj.baseGlasses != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.baseGlasses, writer);
+        }
+        if (obj.baseHat != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.baseHat, writer);
+        }
+        if (obj.baseTattoo != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.baseTattoo, writer);
+        }
+        if (obj.headPhoto != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.headPhoto, writer);
+        }
+        if (obj.changeNameNum != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.changeNameNum, writer);
+        }
+        if (obj.battleNum != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(28, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.battleNum, writer);
+        }
+        if (obj.vipInfo != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(29, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.vipInfo, writer);
+            Write(obj.vipInfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.sex != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(30, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.sex, writer);
+        }
+        if (obj.cardContent != null && obj.cardContent != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.cardContent, writer);
+        }
+        if (obj.chickenNum != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.chickenNum, writer);
+        }
+        if (obj.allowFriendApply != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.allowFriendApply, writer);
+        }
+        if (obj.todayWatchAdTimes != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(34, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.todayWatchAdTimes, writer);
+        }
+        if (obj.headPhotoId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(35, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.headPhotoId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
 }

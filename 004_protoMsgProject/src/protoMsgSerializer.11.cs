@@ -64,13 +64,13 @@ public sealed partial class protoMsgSerializer : TypeModel
 		// default of zero, so zero round-trips without costing any bytes.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = obj.sceneLinkedId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		// Unknown fields saved by Read go out after the known ones, so data from a newer sender
@@ -138,7 +138,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		// sent, so a real player id of zero cannot be told apart from a missing one.
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -190,7 +190,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long num = obj.playerId;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		// type is written after playerId, but on read field order does not matter because each
@@ -198,7 +198,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int num2 = obj.type;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -260,7 +260,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int num = obj.type;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -312,7 +312,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long num = obj.playerId;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -404,7 +404,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long num = obj.playerId;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -528,7 +528,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long num = obj.playerId;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		// teamId uses field 2 and playerId field 1; both are 64-bit and skipped when zero, so an
@@ -536,7 +536,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long num2 = obj.teamId;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -600,7 +600,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int num = obj.autoAdditional;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -654,13 +654,13 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long num = obj.playerId;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		int num2 = obj.type;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -722,13 +722,13 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long num = obj.playerId;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		int num2 = obj.type;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -791,7 +791,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long num = obj.playerId;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -846,7 +846,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 			// Field number 2 here is deliberate, matching the Read side's case 2; writing playerId
 			// as field 1 would make this reader store it as unknown data and leave playerId at
 			// zero.
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

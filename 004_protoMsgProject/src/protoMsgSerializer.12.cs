@@ -21,7 +21,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		// writes nothing.
 		if(_field1 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field1, dest);
 		}
 		string _field2 = source.name;
@@ -87,7 +87,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long _field1 = source.playerID;
 		if(_field1 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_field1, dest);
 		}
 		string _field2 = source.msg;
@@ -135,7 +135,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long _field1 = source.playerID;
 		if(_field1 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_field1, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
@@ -169,38 +169,38 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int _field1 = source.result;
 		if(_field1 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field1, dest);
 		}
 		long _field2 = source.playerId;
 		if(_field2 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_field2, dest);
 		}
 		int _field3 = source.errorCode;
 		if(_field3 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field3, dest);
 		}
 		// False is the default, so only true is written, as header 0x20 followed by 0x01.
 		bool _field4 = source.accept;
 		if(_field4 != default(bool))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(_field4, dest);
 		}
 		int _field5 = source.type;
 		if(_field5 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field5, dest);
 		}
 		int _field6 = source.autoAdditional;
 		if(_field6 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field6, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
@@ -261,7 +261,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int _field1 = source.result;
 		if(_field1 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field1, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
@@ -296,7 +296,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		// With the value at default nothing is written, giving an empty body.
 		if(_field2 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_field2, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
@@ -332,7 +332,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long _field1 = source.playerID;
 		if(_field1 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_field1, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
@@ -366,19 +366,19 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int _field1 = source.result;
 		if(_field1 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field1, dest);
 		}
 		int _field2 = source.errorCode;
 		if(_field2 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field2, dest);
 		}
 		int _field3 = source.autoAdditional;
 		if(_field3 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field3, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
@@ -426,7 +426,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int _field1 = source.result;
 		if(_field1 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field1, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
@@ -458,7 +458,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int _field1 = source.result;
 		if(_field1 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field1, dest);
 		}
 		// Field numbers here must stay in step with the reader below. Renumbering one side alone
@@ -466,7 +466,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int _field2 = source.type;
 		if(_field2 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field2, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
@@ -503,7 +503,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int _field1 = source.result;
 		if(_field1 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field1, dest);
 		}
 		// type and autoAdditional are field numbers 2 and 3 in this message, but 5 and 6 in
@@ -511,13 +511,13 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int _field2 = source.type;
 		if(_field2 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field2, dest);
 		}
 		int _field3 = source.autoAdditional;
 		if(_field3 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field3, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);
@@ -559,7 +559,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int _field1 = source.result;
 		if(_field1 != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(_field1, dest);
 		}
 		// playerId is a long written as field 2. Changing it to int on one side would still parse
@@ -567,7 +567,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long _field2 = source.playerId;
 		if(_field2 != default(long))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(_field2, dest);
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(source, dest);

@@ -23,7 +23,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		// keeps result at 0, so the round trip still gives the same value.
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(result, b);
 		}
 		List<long> playerId = a.playerId;
@@ -34,7 +34,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 			List<long> list = playerId;
 			foreach (long value in list)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 				ProtoWriter.WriteInt64(value, b);
 			}
 		}
@@ -107,7 +107,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(b);
 				// In the packed form, values are read until the sub-item length is used up; an
 				// empty block adds nothing but still creates the list.
-				while (ProtoReader.HasSubValue(WireType.Varint, b))
+				while (ProtoReader.HasSubValue(WireType.Variant, b))
 				{
 					list.Add(b.ReadInt64());
 				}
@@ -136,13 +136,13 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int result = a.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(result, b);
 		}
 		long playerId = a.playerId;
 		if (playerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt64(playerId, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -282,19 +282,19 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int result = a.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(result, b);
 		}
 		long playerId = a.playerId;
 		if (playerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt64(playerId, b);
 		}
 		int errorCode = a.errorCode;
 		if (errorCode != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(errorCode, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -366,19 +366,19 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int result = a.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(result, b);
 		}
 		long playerID = a.playerID;
 		if (playerID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt64(playerID, b);
 		}
 		int errorCode = a.errorCode;
 		if (errorCode != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(errorCode, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -450,19 +450,19 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int result = a.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(result, b);
 		}
 		long playerId = a.playerId;
 		if (playerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt64(playerId, b);
 		}
 		int errorCode = a.errorCode;
 		if (errorCode != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(errorCode, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -534,7 +534,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long playerId = a.playerId;
 		if (playerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt64(playerId, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -585,13 +585,13 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int result = a.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(result, b);
 		}
 		long playerId = a.playerId;
 		if (playerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt64(playerId, b);
 		}
 		// type is written as a plain varint under field 3, and 0 is omitted like the other numeric
@@ -599,7 +599,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int type = a.type;
 		if (type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(type, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -672,7 +672,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int result = a.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(result, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -723,19 +723,19 @@ public sealed partial class protoMsgSerializer : TypeModel
 		int result = a.result;
 		if (result != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt32(result, b);
 		}
 		long playerId = a.playerId;
 		if (playerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 			ProtoWriter.WriteInt64(playerId, b);
 		}
 		int type = a.type;
 		if (type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteInt32(type, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
@@ -808,7 +808,7 @@ public sealed partial class protoMsgSerializer : TypeModel
 		long playerId = a.playerId;
 		if (playerId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			ProtoWriter.WriteInt64(playerId, b);
 		}
 		string playerName = a.playerName;
@@ -824,9 +824,447 @@ public sealed partial class protoMsgSerializer : TypeModel
 		// false result at zero bytes.
 		if (result)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
 			ProtoWriter.WriteBoolean(result, b);
 		}
 		ProtoWriter.AppendExtensionData(a, b);
 	}
+
+    /// <summary>
+    /// Reads a GCPushAcceptMultiBattleInvite, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushAcceptMultiBattleInvite Read(global::MultiplayerMessage.GCPushAcceptMultiBattleInvite obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushAcceptMultiBattleInvite(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.playerId = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.playerName = reader.ReadString() ?? obj.playerName;
+                    continue;
+                case 3:
+                    obj.result = reader.ReadBoolean();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushAcceptMultiBattleInvite(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushBeRemoveFriend. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushBeRemoveFriend obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushBeRemoveFriend)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushBeRemoveFriend), obj.GetType());
+        if (obj.playerId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushBeRemoveFriend, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushBeRemoveFriend Read(global::MultiplayerMessage.GCPushBeRemoveFriend obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushBeRemoveFriend(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.playerId = reader.ReadInt64();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushBeRemoveFriend(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushChangeAutoAdditional. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushChangeAutoAdditional obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushChangeAutoAdditional)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushChangeAutoAdditional), obj.GetType());
+        if (obj.teamId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.teamId, writer);
+        }
+        if (obj.autoAdditional != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.autoAdditional, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushChangeAutoAdditional, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushChangeAutoAdditional Read(global::MultiplayerMessage.GCPushChangeAutoAdditional obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushChangeAutoAdditional(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.teamId = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.autoAdditional = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushChangeAutoAdditional(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushChangeTeamType. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushChangeTeamType obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushChangeTeamType)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushChangeTeamType), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushChangeTeamType, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushChangeTeamType Read(global::MultiplayerMessage.GCPushChangeTeamType obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushChangeTeamType(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushChangeTeamType(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushFriendDetailedInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushFriendDetailedInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushFriendDetailedInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushFriendDetailedInfo), obj.GetType());
+        if (obj.friendInfo != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.friendInfo, writer);
+            Write(obj.friendInfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.battleNum != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.battleNum, writer);
+        }
+        if (obj.chickenNum != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.chickenNum, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushFriendDetailedInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushFriendDetailedInfo Read(global::MultiplayerMessage.GCPushFriendDetailedInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushFriendDetailedInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.friendInfo = Read(obj.friendInfo, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 2:
+                    obj.battleNum = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.chickenNum = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushFriendDetailedInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushFriends. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushFriends obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushFriends)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushFriends), obj.GetType());
+        foreach (global::InnerMessage.FriendInfo item in obj.friendsInfo)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushFriends, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushFriends Read(global::MultiplayerMessage.GCPushFriends obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushFriends(), reader);
+            switch (num)
+            {
+                case 1:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.friendsInfo.Add(Read((global::InnerMessage.FriendInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushFriends(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushInviteMultiBattle. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushInviteMultiBattle obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushInviteMultiBattle)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushInviteMultiBattle), obj.GetType());
+        if (obj.playerId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerId, writer);
+        }
+        if (obj.playerName != null && obj.playerName != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.playerName, writer);
+        }
+        if (obj.time != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.time, writer);
+        }
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushInviteMultiBattle, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushInviteMultiBattle Read(global::MultiplayerMessage.GCPushInviteMultiBattle obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushInviteMultiBattle(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.playerId = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.playerName = reader.ReadString() ?? obj.playerName;
+                    continue;
+                case 3:
+                    obj.time = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.type = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushInviteMultiBattle(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushMemberChange. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushMemberChange obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushMemberChange)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushMemberChange), obj.GetType());
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        foreach (global::InnerMessage.FriendInfo item in obj.memberInfo)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        foreach (global::InnerMessage.PlayerModelInfo item in obj.playerModelInfo)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushMemberChange, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushMemberChange Read(global::MultiplayerMessage.GCPushMemberChange obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushMemberChange(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 2:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.memberInfo.Add(Read((global::InnerMessage.FriendInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+                case 3:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.playerModelInfo.Add(Read((global::InnerMessage.PlayerModelInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushMemberChange(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushMultiBattleMatch. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushMultiBattleMatch obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushMultiBattleMatch)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushMultiBattleMatch), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushMultiBattleMatch, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushMultiBattleMatch Read(global::MultiplayerMessage.GCPushMultiBattleMatch obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushMultiBattleMatch(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushMultiBattleMatch(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushMultiBattleMatchConfirm. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushMultiBattleMatchConfirm obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushMultiBattleMatchConfirm)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushMultiBattleMatchConfirm), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushMultiBattleMatchConfirm, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushMultiBattleMatchConfirm Read(global::MultiplayerMessage.GCPushMultiBattleMatchConfirm obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushMultiBattleMatchConfirm(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushMultiBattleMatchConfirm(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushMultiBattleMatchConfirmResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::MultiplayerMessage.GCPushMultiBattleMatchConfirmResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::MultiplayerMessage.GCPushMultiBattleMatchConfirmResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MultiplayerMessage.GCPushMultiBattleMatchConfirmResult), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPushMultiBattleMatchConfirmResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::MultiplayerMessage.GCPushMultiBattleMatchConfirmResult Read(global::MultiplayerMessage.GCPushMultiBattleMatchConfirmResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushMultiBattleMatchConfirmResult(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::MultiplayerMessage.GCPushMultiBattleMatchConfirmResult(), reader);
+        return obj;
+    }
 }

@@ -21,7 +21,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             // current value, so zero and "not sent" look the same.
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // This is a plain varint with no zigzag step. 300 takes two bytes, while any
                 // negative id takes ten.
                 ProtoWriter.WriteInt64((long)val, dest);
@@ -31,7 +31,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             int val = obj.type;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -278,7 +278,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             long val = obj.playerId;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)val, dest);
             }
         }
@@ -337,7 +337,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             int val = obj.result;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Negative result codes still encode as ten bytes, because int32 is written
                 // without zigzag.
                 ProtoWriter.WriteInt32((int)val, dest);
@@ -347,7 +347,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             int val = obj.type;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -355,7 +355,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             long val = obj.playerId;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)val, dest);
             }
         }
@@ -422,7 +422,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             long val = obj.playerId;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)val, dest);
             }
         }
@@ -481,7 +481,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             long val = obj.teamId;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)val, dest);
             }
         }
@@ -552,7 +552,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             long val = obj.teamID;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)val, dest);
             }
         }
@@ -560,7 +560,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             int val = obj.type;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -603,7 +603,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             int val = obj.result;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -611,7 +611,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             long val = obj.playerId;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)val, dest);
             }
         }
@@ -654,7 +654,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             int val = obj.result;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((int)val, dest);
             }
         }
@@ -662,7 +662,7 @@ public sealed partial class protoMsgSerializer : TypeModel
             long val = obj.playerId;
             if (val != default(long))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt64((long)val, dest);
             }
         }

@@ -25,7 +25,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // A negative Int32 written as a varint is sign-extended to 64 bits. It takes 10 bytes on
         // the wire, so -1 costs 11 bytes with its tag.
         ProtoWriter.WriteInt32(activeType, writer);
@@ -39,7 +39,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       default:
         // Example: activeId = 300 is written as tag byte 0x10 ((2 << 3) | 0 for varint), followed
         // by 0xAC 0x02. That is 3 bytes in all.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activeId, writer);
         break;
     }
@@ -49,7 +49,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(buttonDescribe, writer);
         break;
     }
@@ -61,7 +61,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt64(startDate, writer);
         break;
     }
@@ -71,7 +71,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt64(endDate, writer);
         break;
     }
@@ -81,7 +81,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt64(recieveEndDate, writer);
         break;
     }
@@ -103,7 +103,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(iconDescrbe, writer);
         break;
     }
@@ -345,7 +345,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activeId, writer);
         break;
     }
@@ -355,7 +355,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activeTargetIndex, writer);
         break;
     }
@@ -611,7 +611,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(result, writer);
         break;
     }
@@ -621,7 +621,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         break;
     }
@@ -631,7 +631,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activeId, writer);
         break;
     }
@@ -641,7 +641,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(activeTargetIndex, writer);
         break;
     }
@@ -868,7 +868,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(status, writer);
         break;
     }
@@ -1043,7 +1043,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(result, writer);
         break;
     }
@@ -1053,7 +1053,7 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
       case 0:
         break;
       default:
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         break;
     }
@@ -1144,4 +1144,551 @@ public sealed partial class protoMsgSerializer: global::ProtoBuf.Meta.TypeModel
     }
     return obj;
   }
+
+    /// <summary>
+    /// Writes a CGPayNotify. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::OrderMessage.CGPayNotify obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::OrderMessage.CGPayNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::OrderMessage.CGPayNotify), obj.GetType());
+        if (obj.playerID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerID, writer);
+        }
+        if (obj.serverID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.serverID, writer);
+        }
+        if (obj.purchaseData != null && obj.purchaseData != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.purchaseData, writer);
+        }
+        if (obj.signData != null && obj.signData != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.signData, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGPayNotify, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::OrderMessage.CGPayNotify Read(global::OrderMessage.CGPayNotify obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::OrderMessage.CGPayNotify(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.playerID = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.serverID = reader.ReadInt64();
+                    continue;
+                case 3:
+                    obj.purchaseData = reader.ReadString() ?? obj.purchaseData;
+                    continue;
+                case 4:
+                    obj.signData = reader.ReadString() ?? obj.signData;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::OrderMessage.CGPayNotify(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGRequestOrder. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::OrderMessage.CGRequestOrder obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::OrderMessage.CGRequestOrder)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::OrderMessage.CGRequestOrder), obj.GetType());
+        if (obj.playerID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerID, writer);
+        }
+        if (obj.serverID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.serverID, writer);
+        }
+        if (obj.tbProductID != null && obj.tbProductID != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.tbProductID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGRequestOrder, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::OrderMessage.CGRequestOrder Read(global::OrderMessage.CGRequestOrder obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::OrderMessage.CGRequestOrder(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.playerID = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.serverID = reader.ReadInt64();
+                    continue;
+                case 3:
+                    obj.tbProductID = reader.ReadString() ?? obj.tbProductID;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::OrderMessage.CGRequestOrder(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPayNotifyResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::OrderMessage.GCPayNotifyResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::OrderMessage.GCPayNotifyResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::OrderMessage.GCPayNotifyResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.errorCode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
+        }
+        if (obj.googleProductID != null && obj.googleProductID != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.googleProductID, writer);
+        }
+        if (obj.curreny != null && obj.curreny != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.curreny, writer);
+        }
+        if (obj.amount != 0d)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed64, writer);
+            ProtoBuf.ProtoWriter.WriteDouble(obj.amount, writer);
+        }
+        if (obj.diamond != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.diamond, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCPayNotifyResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::OrderMessage.GCPayNotifyResult Read(global::OrderMessage.GCPayNotifyResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::OrderMessage.GCPayNotifyResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.errorCode = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.googleProductID = reader.ReadString() ?? obj.googleProductID;
+                    continue;
+                case 4:
+                    obj.curreny = reader.ReadString() ?? obj.curreny;
+                    continue;
+                case 5:
+                    obj.amount = reader.ReadDouble();
+                    continue;
+                case 6:
+                    obj.diamond = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::OrderMessage.GCPayNotifyResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCRequestOrderResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::OrderMessage.GCRequestOrderResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::OrderMessage.GCRequestOrderResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::OrderMessage.GCRequestOrderResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.errorCode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
+        }
+        if (obj.orderID != null && obj.orderID != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.orderID, writer);
+        }
+        if (obj.googleProductID != null && obj.googleProductID != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.googleProductID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCRequestOrderResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::OrderMessage.GCRequestOrderResult Read(global::OrderMessage.GCRequestOrderResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::OrderMessage.GCRequestOrderResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.errorCode = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.orderID = reader.ReadString() ?? obj.orderID;
+                    continue;
+                case 4:
+                    obj.googleProductID = reader.ReadString() ?? obj.googleProductID;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::OrderMessage.GCRequestOrderResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a BagInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.BagInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.BagInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.BagInfo), obj.GetType());
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        if (obj.templateId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.templateId, writer);
+        }
+        if (obj.num != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.num, writer);
+        }
+        if (obj.guid != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.guid, writer);
+        }
+        if (obj.playerID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerID, writer);
+        }
+        if (obj.trapId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.trapId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a BagInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.BagInfo Read(global::PlayerMessage.BagInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.BagInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.templateId = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.num = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.guid = reader.ReadInt64();
+                    continue;
+                case 5:
+                    obj.playerID = reader.ReadInt64();
+                    continue;
+                case 6:
+                    obj.trapId = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.BagInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGCalculatePing. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.CGCalculatePing obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.CGCalculatePing)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.CGCalculatePing), obj.GetType());
+        if (obj.id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
+        }
+        if (obj.clientTime != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.clientTime, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGCalculatePing, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.CGCalculatePing Read(global::PlayerMessage.CGCalculatePing obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGCalculatePing(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.id = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.clientTime = reader.ReadInt64();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGCalculatePing(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGChangeEquip. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.CGChangeEquip obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.CGChangeEquip)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.CGChangeEquip), obj.GetType());
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        if (obj.templateID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.templateID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGChangeEquip, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.CGChangeEquip Read(global::PlayerMessage.CGChangeEquip obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGChangeEquip(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.templateID = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGChangeEquip(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGChangeFashion. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.CGChangeFashion obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.CGChangeFashion)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.CGChangeFashion), obj.GetType());
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        if (obj.templateID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.templateID, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGChangeFashion, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.CGChangeFashion Read(global::PlayerMessage.CGChangeFashion obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGChangeFashion(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.templateID = reader.ReadInt64();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGChangeFashion(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGChangeHeadPhoto. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.CGChangeHeadPhoto obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.CGChangeHeadPhoto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.CGChangeHeadPhoto), obj.GetType());
+        if (obj.photoId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.photoId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGChangeHeadPhoto, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.CGChangeHeadPhoto Read(global::PlayerMessage.CGChangeHeadPhoto obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGChangeHeadPhoto(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.photoId = reader.ReadInt64();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGChangeHeadPhoto(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGCheat. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.CGCheat obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.CGCheat)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.CGCheat), obj.GetType());
+        if (obj.code != null && obj.code != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.code, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGCheat, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.CGCheat Read(global::PlayerMessage.CGCheat obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGCheat(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.code = reader.ReadString() ?? obj.code;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGCheat(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGDecvice. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.CGDecvice obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.CGDecvice)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.CGDecvice), obj.GetType());
+        if (obj.templateID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.templateID, writer);
+        }
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
 }

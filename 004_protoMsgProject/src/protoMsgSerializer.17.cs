@@ -94,7 +94,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         {
             // The header for field 1 as a varint is the single byte (1 << 3) | 0 = 0x08. The field
             // 2 header below is 0x10, and so on.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Int32 values go out as plain varints. A negative operate, for example -1, therefore
             // takes ten bytes because it is sign-extended to 64 bits.
             ProtoWriter.WriteInt32(num, writer);
@@ -103,21 +103,21 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num2 = value.guid;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
 
         int num3 = value.type;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
 
         int num4 = value.templateId;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
 
@@ -222,21 +222,21 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num = value.playerID;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
 
         int num2 = value.floorId;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
 
         int num3 = value.liftId;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
 
@@ -325,21 +325,21 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num = value.playerID;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
 
         int num2 = value.floorId;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
 
         int num3 = value.stairId;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
 
@@ -428,14 +428,14 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num = value.playerID;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
 
         long num2 = value.roomId;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
 
@@ -444,7 +444,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         bool flag = value.isTutorial;
         if (flag)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
 
@@ -462,7 +462,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         int num3 = value.sceneLinkId;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
 
@@ -476,14 +476,14 @@ public sealed partial class protoMsgSerializer : TypeModel
         int num4 = value.type;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
 
         long num5 = value.teamId;
         if (num5 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num5, writer);
         }
 
@@ -638,21 +638,21 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num = value.playerID;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
 
         bool flag = value.isTutorial;
         if (flag)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(flag, writer);
         }
 
         long num2 = value.serverTime;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
 
@@ -740,7 +740,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         int num = value.achievementId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
 
@@ -804,7 +804,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num = value.playerID;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
 
@@ -868,14 +868,14 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num = value.playerId;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
 
         int num2 = value.rankType;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
 
@@ -950,7 +950,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         int num = value.taskId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
 
@@ -1035,7 +1035,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num = value.playerID;
         if (num != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
 

@@ -15,7 +15,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         // 0 through the field's default.
         if((num = obj.result) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         // Unknown fields captured during Read are appended last, so a message passed through this
@@ -50,12 +50,12 @@ public sealed partial class protoMsgSerializer : TypeModel
         int num;
         if((num = obj.templateID) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if((num = obj.type) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         List<InnerMessage.DropInfo> listVal;
@@ -81,7 +81,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num2;
         if((num2 = obj.guid) != default(long))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -114,13 +114,13 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num;
         if((num = obj.guid) != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         int num2;
         if((num2 = obj.templateId) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -148,12 +148,12 @@ public sealed partial class protoMsgSerializer : TypeModel
         // goes on the wire as an explicit field 1. Reading code that treats an absent field as
         // zero gets the same value either way, but the byte output differs.
         int num = obj.moveType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(num, writer);
         long num2;
         if((num2 = obj.serverTime) != default(long))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -180,14 +180,14 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num;
         if((num = obj.playerID) != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         bool boolVal;
         // Only true is written; false is the default and produces no bytes.
         if(obj.guide)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(boolVal = obj.guide, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -255,12 +255,12 @@ public sealed partial class protoMsgSerializer : TypeModel
         int num;
         if((num = obj.direction) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         if((num = obj.moveType) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -293,7 +293,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         // changing it to int would alter the values accepted on read.
         if((num = obj.templateID) != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -319,20 +319,20 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num;
         if((num = obj.guid) != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         int num2;
         if((num2 = obj.type) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         // Field 3 reuses num2 after field 2 has been written, so the order of these blocks does
         // not matter for the values sent.
         if((num2 = obj.tempalateId) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -360,18 +360,18 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num;
         if((num = obj.guid) != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         int num2;
         if((num2 = obj.type) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         if((num2 = obj.tempalateId) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -399,7 +399,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         int num;
         if((num = obj.result) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
@@ -425,27 +425,487 @@ public sealed partial class protoMsgSerializer : TypeModel
         long num;
         if((num = obj.guid) != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(num, writer);
         }
         int num2;
         if((num2 = obj.type) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         // Fields are written in ascending field-number order, which protobuf readers do not
         // require but which keeps the output stable.
         if((num2 = obj.num) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         if((num2 = obj.templateId) != default(int))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGUseItem, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.CGUseItem Read(global::PlayerMessage.CGUseItem obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGUseItem(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.guid = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.num = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.templateId = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGUseItem(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGWatchAdByBoxId. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.CGWatchAdByBoxId obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.CGWatchAdByBoxId)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.CGWatchAdByBoxId), obj.GetType());
+        if (obj.boxId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.boxId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGWatchAdByBoxId, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.CGWatchAdByBoxId Read(global::PlayerMessage.CGWatchAdByBoxId obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGWatchAdByBoxId(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.boxId = reader.ReadInt64();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.CGWatchAdByBoxId(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCBroadPlayerMoveInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.GCBroadPlayerMoveInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.GCBroadPlayerMoveInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.GCBroadPlayerMoveInfo), obj.GetType());
+        if (obj.playerID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerID, writer);
+        }
+        if (obj.pos != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.pos, writer);
+            Write(obj.pos, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.direction != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.direction, writer);
+        }
+        if (obj.moveType != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.moveType, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCBroadPlayerMoveInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.GCBroadPlayerMoveInfo Read(global::PlayerMessage.GCBroadPlayerMoveInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCBroadPlayerMoveInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.playerID = reader.ReadInt64();
+                    continue;
+                case 2:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.pos = Read(obj.pos, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 3:
+                    obj.direction = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.moveType = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCBroadPlayerMoveInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCCalculatePingResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.GCCalculatePingResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.GCCalculatePingResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.GCCalculatePingResult), obj.GetType());
+        if (obj.id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
+        }
+        if (obj.time != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.time, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCCalculatePingResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.GCCalculatePingResult Read(global::PlayerMessage.GCCalculatePingResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCCalculatePingResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.id = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.time = reader.ReadInt64();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCCalculatePingResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCChangeEquipResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.GCChangeEquipResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.GCChangeEquipResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.GCChangeEquipResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCChangeEquipResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.GCChangeEquipResult Read(global::PlayerMessage.GCChangeEquipResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCChangeEquipResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCChangeEquipResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCChangeFashionResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.GCChangeFashionResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.GCChangeFashionResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.GCChangeFashionResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.errorCode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCChangeFashionResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.GCChangeFashionResult Read(global::PlayerMessage.GCChangeFashionResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCChangeFashionResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.errorCode = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCChangeFashionResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCChangeHeadPhotoResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.GCChangeHeadPhotoResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.GCChangeHeadPhotoResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.GCChangeHeadPhotoResult), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCChangeHeadPhotoResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.GCChangeHeadPhotoResult Read(global::PlayerMessage.GCChangeHeadPhotoResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCChangeHeadPhotoResult(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCChangeHeadPhotoResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCDeviceResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.GCDeviceResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.GCDeviceResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.GCDeviceResult), obj.GetType());
+        if (obj.templateID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.templateID, writer);
+        }
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        foreach (global::InnerMessage.DropInfo item in obj.dropInfos)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCDeviceResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.GCDeviceResult Read(global::PlayerMessage.GCDeviceResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCDeviceResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.templateID = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 3:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.dropInfos.Add(Read((global::InnerMessage.DropInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCDeviceResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCEnterFloorResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.GCEnterFloorResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.GCEnterFloorResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.GCEnterFloorResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.serverTime != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.serverTime, writer);
+        }
+        if (obj.floorId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.floorId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCEnterFloorResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.GCEnterFloorResult Read(global::PlayerMessage.GCEnterFloorResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCEnterFloorResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.serverTime = reader.ReadInt64();
+                    continue;
+                case 3:
+                    obj.floorId = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCEnterFloorResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCEnterSceneResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.GCEnterSceneResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.GCEnterSceneResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.GCEnterSceneResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.serverTime != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.serverTime, writer);
+        }
+        if (obj.sceneLinkId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.sceneLinkId, writer);
+        }
+        if (obj.battleSceneConfig != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.battleSceneConfig, writer);
+            Write(obj.battleSceneConfig, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCEnterSceneResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.GCEnterSceneResult Read(global::PlayerMessage.GCEnterSceneResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCEnterSceneResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.serverTime = reader.ReadInt64();
+                    continue;
+                case 3:
+                    obj.sceneLinkId = reader.ReadInt32();
+                    continue;
+                case 4:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.battleSceneConfig = Read(obj.battleSceneConfig, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCEnterSceneResult(), reader);
+        return obj;
     }
 }

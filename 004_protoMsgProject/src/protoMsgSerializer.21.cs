@@ -944,4 +944,433 @@ public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
             }
             return instance;
         }
+
+    /// <summary>
+    /// Writes a GCWeaponExpInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.GCWeaponExpInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.GCWeaponExpInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.GCWeaponExpInfo), obj.GetType());
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        foreach (global::PlayerMessage.WeaponExpInfo item in obj.weaponExpInfos)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCWeaponExpInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.GCWeaponExpInfo Read(global::PlayerMessage.GCWeaponExpInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCWeaponExpInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 2:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.weaponExpInfos.Add(Read((global::PlayerMessage.WeaponExpInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.GCWeaponExpInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a WeaponExpInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::PlayerMessage.WeaponExpInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::PlayerMessage.WeaponExpInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMessage.WeaponExpInfo), obj.GetType());
+        if (obj.templateId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.templateId, writer);
+        }
+        if (obj.level != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
+        }
+        if (obj.exp != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.exp, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a WeaponExpInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::PlayerMessage.WeaponExpInfo Read(global::PlayerMessage.WeaponExpInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.WeaponExpInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.templateId = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.level = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.exp = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::PlayerMessage.WeaponExpInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGBuyFashion. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::ShopMessage.CGBuyFashion obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::ShopMessage.CGBuyFashion)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ShopMessage.CGBuyFashion), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGBuyFashion, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::ShopMessage.CGBuyFashion Read(global::ShopMessage.CGBuyFashion obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGBuyFashion(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGBuyFashion(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGBuyItem. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::ShopMessage.CGBuyItem obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::ShopMessage.CGBuyItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ShopMessage.CGBuyItem), obj.GetType());
+        foreach (int item in obj.id)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(item, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGBuyItem, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::ShopMessage.CGBuyItem Read(global::ShopMessage.CGBuyItem obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGBuyItem(), reader);
+            switch (num)
+            {
+                case 1:
+                    if (reader.WireType == ProtoBuf.WireType.String)
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader)) obj.id.Add(reader.ReadInt32());
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    else
+                    {
+                        do { obj.id.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(num));
+                    }
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGBuyItem(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGGetToolBoxInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::ShopMessage.CGGetToolBoxInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::ShopMessage.CGGetToolBoxInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ShopMessage.CGGetToolBoxInfo), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGGetToolBoxInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::ShopMessage.CGGetToolBoxInfo Read(global::ShopMessage.CGGetToolBoxInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGGetToolBoxInfo(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGGetToolBoxInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGOpenToolBox. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::ShopMessage.CGOpenToolBox obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::ShopMessage.CGOpenToolBox)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ShopMessage.CGOpenToolBox), obj.GetType());
+        if (obj.guid != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.guid, writer);
+        }
+        if (obj.way != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.way, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGOpenToolBox, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::ShopMessage.CGOpenToolBox Read(global::ShopMessage.CGOpenToolBox obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGOpenToolBox(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.guid = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.way = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGOpenToolBox(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGRefreshFashion. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::ShopMessage.CGRefreshFashion obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::ShopMessage.CGRefreshFashion)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ShopMessage.CGRefreshFashion), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGRefreshFashion, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::ShopMessage.CGRefreshFashion Read(global::ShopMessage.CGRefreshFashion obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGRefreshFashion(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.CGRefreshFashion(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCBuyFashionResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::ShopMessage.GCBuyFashionResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::ShopMessage.GCBuyFashionResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ShopMessage.GCBuyFashionResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.fashionId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.fashionId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCBuyFashionResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::ShopMessage.GCBuyFashionResult Read(global::ShopMessage.GCBuyFashionResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.GCBuyFashionResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.fashionId = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.GCBuyFashionResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCBuyItemResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::ShopMessage.GCBuyItemResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::ShopMessage.GCBuyItemResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ShopMessage.GCBuyItemResult), obj.GetType());
+        if (obj.result != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.result, writer);
+        }
+        if (obj.errorCode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.errorCode, writer);
+        }
+        if (obj.id != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
+        }
+        if (obj.gold != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.gold, writer);
+        }
+        foreach (global::InnerMessage.BoxGoodsInfo item in obj.boxGoodsInfo)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCBuyItemResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::ShopMessage.GCBuyItemResult Read(global::ShopMessage.GCBuyItemResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.GCBuyItemResult(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.result = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.errorCode = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.id = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.gold = reader.ReadInt32();
+                    continue;
+                case 5:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.boxGoodsInfo.Add(Read((global::InnerMessage.BoxGoodsInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.GCBuyItemResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCOpenToolBoxResult. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::ShopMessage.GCOpenToolBoxResult obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::ShopMessage.GCOpenToolBoxResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ShopMessage.GCOpenToolBoxResult), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCOpenToolBoxResult, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::ShopMessage.GCOpenToolBoxResult Read(global::ShopMessage.GCOpenToolBoxResult obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.GCOpenToolBoxResult(), reader);
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::ShopMessage.GCOpenToolBoxResult(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCPushShopConfig. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::ShopMessage.GCPushShopConfig obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::ShopMessage.GCPushShopConfig)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ShopMessage.GCPushShopConfig), obj.GetType());
+        foreach (global::ShopMessage.ShopConfig item in obj.shopConfig)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
 }

@@ -1,5 +1,4 @@
 using InnerMessage;
-using SkillMessage;
 using TrapMessage;
 using ShopMessage;
 

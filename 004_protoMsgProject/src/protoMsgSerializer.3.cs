@@ -225,7 +225,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         {
             // The header is (field << 3) | wire type. Field 1 as a varint is the single byte 0x08,
             // and field 3 below is 0x18.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Varint size grows with the value: 1 takes one byte, 300 becomes 0xAC 0x02. A
             // negative int is sign-extended to 64 bits, so -1 takes ten bytes.
             ProtoWriter.WriteInt32((int)tmpdoorId, writer);
@@ -234,14 +234,14 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmpcurState = ((int)obj.curState);
         if (tmpcurState != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpcurState, writer);
         }
         
         int tmptoState = ((int)obj.toState);
         if (tmptoState != default(int))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmptoState, writer);
         }
         
@@ -312,7 +312,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmpfloor = ((int)obj.floor);
         if (tmpfloor != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpfloor, writer);
         }
         
@@ -362,7 +362,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmpweaponId = ((int)obj.weaponId);
         if (tmpweaponId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpweaponId, writer);
         }
         
@@ -409,7 +409,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmpresult = ((int)obj.result);
         if (tmpresult != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpresult, writer);
         }
         
@@ -456,7 +456,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmpsceneLinkId = ((int)obj.sceneLinkId);
         if (tmpsceneLinkId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpsceneLinkId, writer);
         }
         
@@ -503,7 +503,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmpfloor = ((int)obj.floor);
         if (tmpfloor != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpfloor, writer);
         }
         
@@ -550,7 +550,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmpkillNum = ((int)obj.killNum);
         if (tmpkillNum != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpkillNum, writer);
         }
         
@@ -631,7 +631,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmpfloorId = ((int)obj.floorId);
         if (tmpfloorId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpfloorId, writer);
         }
         
@@ -680,21 +680,21 @@ public sealed partial class protoMsgSerializer : TypeModel {
         long tmpplayerId = ((long)obj.playerId);
         if (tmpplayerId != default(long))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)tmpplayerId, writer);
         }
         
         int tmpcurFloorId = ((int)obj.curFloorId);
         if (tmpcurFloorId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpcurFloorId, writer);
         }
         
         long tmproomId = ((long)obj.roomId);
         if (tmproomId != default(long))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)tmproomId, writer);
         }
         
@@ -785,14 +785,14 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmpweaponId = ((int)obj.weaponId);
         if (tmpweaponId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmpweaponId, writer);
         }
         
         int tmptype = ((int)obj.type);
         if (tmptype != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmptype, writer);
         }
         
@@ -813,7 +813,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         long tmptargetId = ((long)obj.targetId);
         if (tmptargetId != default(long))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64((long)tmptargetId, writer);
         }
         // hurtInfo follows the same rule as targetPos: null is skipped, and anything else is
@@ -830,7 +830,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         int tmptargetType = ((int)obj.targetType);
         if (tmptargetType != default(int))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)tmptargetType, writer);
         }
         

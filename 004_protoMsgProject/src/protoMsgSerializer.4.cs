@@ -149,19 +149,19 @@ public sealed partial class protoMsgSerializer : TypeModel
         // 300 is written as the bytes 08 AC 02.
         if (playerID != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt64(playerID, writer);
         }
         long targetId = value.targetId;
         if (targetId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(targetId, writer);
         }
         int type = value.type;
         if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // A negative int32 is sign-extended to 64 bits as a varint, so it always takes 10
             // bytes.
             ProtoWriter.WriteInt32(type, writer);
@@ -169,13 +169,13 @@ public sealed partial class protoMsgSerializer : TypeModel
         long clientTime = value.clientTime;
         if (clientTime != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt64(clientTime, writer);
         }
         long serverTime = value.serverTime;
         if (serverTime != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt64(serverTime, writer);
         }
         InnerMessage.Vector3Info fromPos = value.fromPos;
@@ -199,13 +199,13 @@ public sealed partial class protoMsgSerializer : TypeModel
         int weaponId = value.weaponId;
         if (weaponId != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(weaponId, writer);
         }
         int attitude = value.attitude;
         if (attitude != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt32(attitude, writer);
         }
         List<BattleMessage.BulletInfo> bulletInfo = value.bulletInfo;
@@ -226,7 +226,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         int targetType = value.targetType;
         if (targetType != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteInt32(targetType, writer);
         }
         List<InnerMessage.GrenadeInfo> grenadeInfo = value.grenadeInfo;
@@ -458,7 +458,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         int result = value.result;
         if (result != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(result, writer);
         }
         string host = value.host;
@@ -475,7 +475,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         int port = value.port;
         if (port != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // Port is a plain int32 varint. A port of 443 takes two bytes after the header byte
             // 24, which is (3 << 3) | 0.
             ProtoWriter.WriteInt32(port, writer);
@@ -483,7 +483,7 @@ public sealed partial class protoMsgSerializer : TypeModel
         long battleId = value.battleId;
         if (battleId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             // battleId uses int64 varint encoding. A value of 0 is never sent, so a decoded 0
             // means it was absent.
             ProtoWriter.WriteInt64(battleId, writer);
@@ -491,25 +491,25 @@ public sealed partial class protoMsgSerializer : TypeModel
         int battleSceneId = value.battleSceneId;
         if (battleSceneId != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(battleSceneId, writer);
         }
         int type = value.type;
         if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(type, writer);
         }
         int teamType = value.teamType;
         if (teamType != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(teamType, writer);
         }
         long teamId = value.teamId;
         if (teamId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt64(teamId, writer);
         }
         ProtoWriter.AppendExtensionData(value, writer);
@@ -796,14 +796,14 @@ public sealed partial class protoMsgSerializer : TypeModel
         int result = value.result;
         if (result != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(result, writer);
         }
         int floor = value.floor;
         if (floor != 0)
         {
             // floor is written as a varint. A negative floor would take 10 bytes.
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(floor, writer);
         }
         ProtoWriter.AppendExtensionData(value, writer);
@@ -870,19 +870,19 @@ public sealed partial class protoMsgSerializer : TypeModel
         int doorId = value.doorId;
         if (doorId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(doorId, writer);
         }
         int curState = value.curState;
         if (curState != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(curState, writer);
         }
         int toState = value.toState;
         if (toState != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(toState, writer);
         }
         ProtoWriter.AppendExtensionData(value, writer);

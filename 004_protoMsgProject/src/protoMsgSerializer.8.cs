@@ -972,4 +972,1405 @@ private static global::InnerMessage.BoxGoodsInfo Read(global::InnerMessage.BoxGo
 		}
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
+
+    /// <summary>
+    /// Reads a BulluteInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.BulluteInfo Read(global::InnerMessage.BulluteInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.BulluteInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.templateID = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.num = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.BulluteInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a CGRequestMsg. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.CGRequestMsg obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.CGRequestMsg)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.CGRequestMsg), obj.GetType());
+        if (obj.packetId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.packetId, writer);
+        }
+        if (obj.requestMsg != null && obj.requestMsg != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.requestMsg, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a CGRequestMsg, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.CGRequestMsg Read(global::InnerMessage.CGRequestMsg obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.CGRequestMsg(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.packetId = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.requestMsg = reader.ReadString() ?? obj.requestMsg;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.CGRequestMsg(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a DoorInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.DoorInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.DoorInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.DoorInfo), obj.GetType());
+        if (obj.doorId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.doorId, writer);
+        }
+        if (obj.floor != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.floor, writer);
+        }
+        if (obj.state != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.state, writer);
+        }
+        if (obj.modelId != null && obj.modelId != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.modelId, writer);
+        }
+        if (obj.position != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.position, writer);
+            Write(obj.position, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.rotaY != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.rotaY, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a DoorInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.DoorInfo Read(global::InnerMessage.DoorInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.DoorInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.doorId = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.floor = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.state = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.modelId = reader.ReadString() ?? obj.modelId;
+                    continue;
+                case 5:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.position = Read(obj.position, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 6:
+                    obj.rotaY = reader.ReadSingle();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.DoorInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a DropEquip. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.DropEquip obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.DropEquip)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.DropEquip), obj.GetType());
+        if (obj.guid != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.guid, writer);
+        }
+        if (obj.templateId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.templateId, writer);
+        }
+        if (obj.pos != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.pos, writer);
+            Write(obj.pos, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.dirPos != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.dirPos, writer);
+            Write(obj.dirPos, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a DropEquip, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.DropEquip Read(global::InnerMessage.DropEquip obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.DropEquip(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.guid = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.templateId = reader.ReadInt32();
+                    continue;
+                case 3:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.pos = Read(obj.pos, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 4:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.dirPos = Read(obj.dirPos, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 5:
+                    obj.type = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.DropEquip(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a DropInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.DropInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.DropInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.DropInfo), obj.GetType());
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        if (obj.templateID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.templateID, writer);
+        }
+        if (obj.num != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.num, writer);
+        }
+        if (obj.playerID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerID, writer);
+        }
+        if (obj.trapId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.trapId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a DropInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.DropInfo Read(global::InnerMessage.DropInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.DropInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.templateID = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.num = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.playerID = reader.ReadInt64();
+                    continue;
+                case 5:
+                    obj.trapId = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.DropInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a FashionInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.FashionInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.FashionInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.FashionInfo), obj.GetType());
+        if (obj.guid != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.guid, writer);
+        }
+        if (obj.fashionID != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.fashionID, writer);
+        }
+        if (obj.fashionCount != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.fashionCount, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a FashionInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.FashionInfo Read(global::InnerMessage.FashionInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.FashionInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.guid = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.fashionID = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.fashionCount = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.FashionInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a FloorItemNum. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.FloorItemNum obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.FloorItemNum)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.FloorItemNum), obj.GetType());
+        if (obj.floor != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.floor, writer);
+        }
+        if (obj.num != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.num, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a FloorItemNum, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.FloorItemNum Read(global::InnerMessage.FloorItemNum obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.FloorItemNum(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.floor = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.num = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.FloorItemNum(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a FlyPathInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.FlyPathInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.FlyPathInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.FlyPathInfo), obj.GetType());
+        if (obj.pos != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.pos, writer);
+            Write(obj.pos, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.vec != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.vec, writer);
+            Write(obj.vec, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a FlyPathInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.FlyPathInfo Read(global::InnerMessage.FlyPathInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.FlyPathInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.pos = Read(obj.pos, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 2:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.vec = Read(obj.vec, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.FlyPathInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a FriendInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.FriendInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.FriendInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.FriendInfo), obj.GetType());
+        if (obj.playerId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerId, writer);
+        }
+        if (obj.level != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
+        }
+        if (obj.name != null && obj.name != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
+        }
+        if (obj.headPhoto != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.headPhoto, writer);
+        }
+        if (obj.sex != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.sex, writer);
+        }
+        if (obj.vip != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteBoolean(obj.vip, writer);
+        }
+        if (obj.loginTime != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.loginTime, writer);
+        }
+        if (obj.cardContent != null && obj.cardContent != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.cardContent, writer);
+        }
+        if (obj.headPhotoId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.headPhotoId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a FriendInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.FriendInfo Read(global::InnerMessage.FriendInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.FriendInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.playerId = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.level = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.name = reader.ReadString() ?? obj.name;
+                    continue;
+                case 4:
+                    obj.headPhoto = reader.ReadInt32();
+                    continue;
+                case 5:
+                    obj.sex = reader.ReadInt32();
+                    continue;
+                case 6:
+                    obj.vip = reader.ReadBoolean();
+                    continue;
+                case 7:
+                    obj.loginTime = reader.ReadInt64();
+                    continue;
+                case 8:
+                    obj.cardContent = reader.ReadString() ?? obj.cardContent;
+                    continue;
+                case 9:
+                    obj.headPhotoId = reader.ReadInt64();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.FriendInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCBroadcastInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.GCBroadcastInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.GCBroadcastInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.GCBroadcastInfo), obj.GetType());
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        if (obj.parameters != null && obj.parameters != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.parameters, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCBroadcastInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.GCBroadcastInfo Read(global::InnerMessage.GCBroadcastInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GCBroadcastInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.parameters = reader.ReadString() ?? obj.parameters;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GCBroadcastInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GCResponse. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.GCResponse obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.GCResponse)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.GCResponse), obj.GetType());
+        if (obj.packetId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.packetId, writer);
+        }
+        if (obj.resultMsg != null && obj.resultMsg != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.resultMsg, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GCResponse, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.GCResponse Read(global::InnerMessage.GCResponse obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GCResponse(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.packetId = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.resultMsg = reader.ReadString() ?? obj.resultMsg;
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GCResponse(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GoodsInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.GoodsInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.GoodsInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.GoodsInfo), obj.GetType());
+        if (obj.guid != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.guid, writer);
+        }
+        if (obj.goodsId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.goodsId, writer);
+        }
+        if (obj.num != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.num, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GoodsInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.GoodsInfo Read(global::InnerMessage.GoodsInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GoodsInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.guid = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.goodsId = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.num = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GoodsInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GrenadeInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.GrenadeInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.GrenadeInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.GrenadeInfo), obj.GetType());
+        if (obj.guid != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.guid, writer);
+        }
+        if (obj.playerId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerId, writer);
+        }
+        if (obj.configId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.configId, writer);
+        }
+        foreach (global::InnerMessage.FlyPathInfo item in obj.flyPath)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        foreach (global::InnerMessage.FlyPathInfo item in obj.checkPoint)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GrenadeInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.GrenadeInfo Read(global::InnerMessage.GrenadeInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GrenadeInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.guid = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.playerId = reader.ReadInt64();
+                    continue;
+                case 3:
+                    obj.configId = reader.ReadInt32();
+                    continue;
+                case 4:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.flyPath.Add(Read((global::InnerMessage.FlyPathInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+                case 5:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.checkPoint.Add(Read((global::InnerMessage.FlyPathInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GrenadeInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a GuideMarkInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.GuideMarkInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.GuideMarkInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.GuideMarkInfo), obj.GetType());
+        if (obj.guideMarkId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.guideMarkId, writer);
+        }
+        if (obj.status != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.status, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a GuideMarkInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.GuideMarkInfo Read(global::InnerMessage.GuideMarkInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GuideMarkInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.guideMarkId = reader.ReadInt32();
+                    continue;
+                case 2:
+                    obj.status = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.GuideMarkInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a HeadPhotoModelInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.HeadPhotoModelInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.HeadPhotoModelInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.HeadPhotoModelInfo), obj.GetType());
+        if (obj.guid != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.guid, writer);
+        }
+        if (obj.photoId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.photoId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a HeadPhotoModelInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.HeadPhotoModelInfo Read(global::InnerMessage.HeadPhotoModelInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.HeadPhotoModelInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.guid = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.photoId = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.HeadPhotoModelInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a MailInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.MailInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.MailInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.MailInfo), obj.GetType());
+        if (obj.id != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.id, writer);
+        }
+        if (obj.type != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
+        }
+        if (obj.senderName != null && obj.senderName != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.senderName, writer);
+        }
+        if (obj.title != null && obj.title != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.title, writer);
+        }
+        if (obj.content != null && obj.content != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.content, writer);
+        }
+        if (obj.rewards != null && obj.rewards != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.rewards, writer);
+        }
+        if (obj.createTime != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.createTime, writer);
+        }
+        if (obj.expireTime != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.expireTime, writer);
+        }
+        if (obj.status != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.status, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a MailInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.MailInfo Read(global::InnerMessage.MailInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.MailInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.id = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.type = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.senderName = reader.ReadString() ?? obj.senderName;
+                    continue;
+                case 4:
+                    obj.title = reader.ReadString() ?? obj.title;
+                    continue;
+                case 5:
+                    obj.content = reader.ReadString() ?? obj.content;
+                    continue;
+                case 6:
+                    obj.rewards = reader.ReadString() ?? obj.rewards;
+                    continue;
+                case 7:
+                    obj.createTime = reader.ReadInt64();
+                    continue;
+                case 8:
+                    obj.expireTime = reader.ReadInt64();
+                    continue;
+                case 9:
+                    obj.status = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.MailInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a NpcMapInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.NpcMapInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.NpcMapInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.NpcMapInfo), obj.GetType());
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(obj.npcId, writer);
+        if (obj.unitId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.unitId, writer);
+        }
+        if (obj.linkId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.linkId, writer);
+        }
+        if (obj.floorId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.floorId, writer);
+        }
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.curPosX, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.curPosY, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, writer);
+        ProtoBuf.ProtoWriter.WriteSingle(obj.curPosZ, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteBoolean(obj.isMoving, writer);
+        if (obj.moveDirection != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.moveDirection, writer);
+        }
+        if (obj.faceDirection != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.faceDirection, writer);
+        }
+        if (obj.targetPosX != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.targetPosX, writer);
+        }
+        if (obj.targetPosY != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.targetPosY, writer);
+        }
+        if (obj.targetPosZ != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.targetPosZ, writer);
+        }
+        if (obj.velocityCoefficient != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.velocityCoefficient, writer);
+        }
+        if (obj.velocity != 0f)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Fixed32, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(obj.velocity, writer);
+        }
+        if (obj.moveMode != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.moveMode, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a NpcMapInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.NpcMapInfo Read(global::InnerMessage.NpcMapInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.NpcMapInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.npcId = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.unitId = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.linkId = reader.ReadInt32();
+                    continue;
+                case 4:
+                    obj.floorId = reader.ReadInt32();
+                    continue;
+                case 5:
+                    obj.curPosX = reader.ReadSingle();
+                    continue;
+                case 6:
+                    obj.curPosY = reader.ReadSingle();
+                    continue;
+                case 7:
+                    obj.curPosZ = reader.ReadSingle();
+                    continue;
+                case 8:
+                    obj.isMoving = reader.ReadBoolean();
+                    continue;
+                case 9:
+                    obj.moveDirection = reader.ReadSingle();
+                    continue;
+                case 10:
+                    obj.faceDirection = reader.ReadSingle();
+                    continue;
+                case 11:
+                    obj.targetPosX = reader.ReadSingle();
+                    continue;
+                case 12:
+                    obj.targetPosY = reader.ReadSingle();
+                    continue;
+                case 13:
+                    obj.targetPosZ = reader.ReadSingle();
+                    continue;
+                case 14:
+                    obj.velocityCoefficient = reader.ReadSingle();
+                    continue;
+                case 15:
+                    obj.velocity = reader.ReadSingle();
+                    continue;
+                case 16:
+                    obj.moveMode = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.NpcMapInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a PlayerInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.PlayerInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.PlayerInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.PlayerInfo), obj.GetType());
+        if (obj.playerID != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerID, writer);
+        }
+        if (obj.level != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
+        }
+        if (obj.name != null && obj.name != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.name, writer);
+        }
+        if (obj.pos != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.pos, writer);
+            Write(obj.pos, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.direction != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.direction, writer);
+            Write(obj.direction, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        foreach (global::InnerMessage.WeaponInfo item in obj.weapons)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        foreach (global::InnerMessage.BulluteInfo item in obj.bulluteInfos)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.attrInfo != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.attrInfo, writer);
+            Write(obj.attrInfo, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.roleId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.roleId, writer);
+        }
+        if (obj.floor != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.floor, writer);
+        }
+        if (obj.glove != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.glove, writer);
+        }
+        if (obj.shoes != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.shoes, writer);
+        }
+        if (obj.coat != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.coat, writer);
+        }
+        if (obj.trousers != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.trousers, writer);
+        }
+        if (obj.belt != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.belt, writer);
+        }
+        if (obj.glasses != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.glasses, writer);
+        }
+        if (obj.hat != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.hat, writer);
+        }
+        if (obj.tattoo != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.tattoo, writer);
+        }
+        foreach (global::InnerMessage.WeaponInfo item in obj.keepGrenadeInfo)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+            Write(item, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+        if (obj.survivalState != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.survivalState, writer);
+        }
+        if (obj.teamIndex != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.teamIndex, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    /// <summary>
+    /// Reads a PlayerInfo, filling obj or a new one made at the first field; an empty body still gives
+    /// a new one. Repeated fields append; unknown fields are kept as extension data.
+    /// </summary>
+    private static global::InnerMessage.PlayerInfo Read(global::InnerMessage.PlayerInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.PlayerInfo(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.playerID = reader.ReadInt64();
+                    continue;
+                case 2:
+                    obj.level = reader.ReadInt32();
+                    continue;
+                case 3:
+                    obj.name = reader.ReadString() ?? obj.name;
+                    continue;
+                case 4:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.pos = Read(obj.pos, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 5:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.direction = Read(obj.direction, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 6:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.weapons.Add(Read((global::InnerMessage.WeaponInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+                case 7:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.bulluteInfos.Add(Read((global::InnerMessage.BulluteInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+                case 8:
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.attrInfo = Read(obj.attrInfo, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    continue;
+                case 9:
+                    obj.roleId = reader.ReadInt32();
+                    continue;
+                case 10:
+                    obj.floor = reader.ReadInt32();
+                    continue;
+                case 11:
+                    obj.glove = reader.ReadInt32();
+                    continue;
+                case 12:
+                    obj.shoes = reader.ReadInt32();
+                    continue;
+                case 13:
+                    obj.coat = reader.ReadInt32();
+                    continue;
+                case 14:
+                    obj.trousers = reader.ReadInt32();
+                    continue;
+                case 15:
+                    obj.belt = reader.ReadInt32();
+                    continue;
+                case 16:
+                    obj.glasses = reader.ReadInt32();
+                    continue;
+                case 17:
+                    obj.hat = reader.ReadInt32();
+                    continue;
+                case 18:
+                    obj.tattoo = reader.ReadInt32();
+                    continue;
+                case 19:
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        obj.keepGrenadeInfo.Add(Read((global::InnerMessage.WeaponInfo)null, reader));
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    }
+                    while (reader.TryReadFieldHeader(num));
+                    continue;
+                case 20:
+                    obj.survivalState = reader.ReadInt32();
+                    continue;
+                case 21:
+                    obj.teamIndex = reader.ReadInt32();
+                    continue;
+            }
+            reader.AppendExtensionData(obj);
+        }
+        if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new global::InnerMessage.PlayerInfo(), reader);
+        return obj;
+    }
+
+    /// <summary>
+    /// Writes a PlayerModelInfo. Optional members at their default are left out; kept unknown fields follow.
+    /// </summary>
+    private static void Write(global::InnerMessage.PlayerModelInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::InnerMessage.PlayerModelInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::InnerMessage.PlayerModelInfo), obj.GetType());
+        if (obj.roleId != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.roleId, writer);
+        }
+        if (obj.glove != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.glove, writer);
+        }
+        if (obj.shoes != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.shoes, writer);
+        }
+        if (obj.coat != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.coat, writer);
+        }
+        if (obj.trousers != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.trousers, writer);
+        }
+        if (obj.belt != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.belt, writer);
+        }
+        if (obj.glasses != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.glasses, writer);
+        }
+        if (obj.hat != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.hat, writer);
+        }
+        if (obj.tattoo != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.tattoo, writer);
+        }
+        if (obj.playerId != 0L)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt64(obj.playerId, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
 }

@@ -296,7 +296,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         // Zero is omitted on the wire, so a playerId of 0 cannot be told apart from an absent one
         // after reading.
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(playerId, dest);
         }
         string playerName = instance.playerName;
@@ -308,7 +308,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int rank = instance.rank;
         if (rank != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rank, dest);
         }
         double score = instance.score;
@@ -400,12 +400,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int itemId = instance.itemId;
         if (itemId != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemId, dest);
         }
         long guid = instance.guid;
         if (guid != 0L) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(guid, dest);
         }
         global::InnerMessage.Vector3Info pos = instance.pos;
@@ -421,12 +421,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int num = instance.num;
         if (num != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         int type = instance.type;
         if (type != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(type, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -530,12 +530,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
             // Varint encoding is small for small non-negative values. For example, floor = 3 costs
             // 2 bytes (header plus value), but a negative int32 is sign-extended to 10 bytes by
             // the standard int32 varint rule.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(floor, dest);
         }
         int rubbishId = instance.rubbishId;
         if (rubbishId != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rubbishId, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -605,7 +605,7 @@ public sealed partial class protoMsgSerializer : TypeModel {
         // A radius of 0 is not sent, so a reader cannot tell a zero radius from one that was never
         // set.
         if (safeRadio != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(safeRadio, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -673,12 +673,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int floor = instance.floor;
         if (floor != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(floor, dest);
         }
         int time = instance.time;
         if (time != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(time, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -736,17 +736,17 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         int taskId = instance.taskId;
         if (taskId != 0) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(taskId, dest);
         }
         int state = instance.state;
         if (state != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(state, dest);
         }
         int schedule = instance.schedule;
         if (schedule != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(schedule, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -815,12 +815,12 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         long playerId = instance.playerId;
         if (playerId != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(playerId, dest);
         }
         int killNum = instance.killNum;
         if (killNum != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(killNum, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -878,34 +878,34 @@ public sealed partial class protoMsgSerializer : TypeModel {
         }
         long id = instance.id;
         if (id != 0L) {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(id, dest);
         }
         int boxId = instance.boxId;
         if (boxId != 0) {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(boxId, dest);
         }
         int index = instance.index;
         if (index != 0) {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(index, dest);
         }
         int state = instance.state;
         if (state != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(state, dest);
         }
         // time is an int64 sent as a varint. A value such as 1,000,000 takes 3 value bytes plus 1
         // header byte, while larger values grow by one byte per 7 bits.
         long time = instance.time;
         if (time != 0L) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt64(time, dest);
         }
         long randomCode = instance.randomCode;
         if (randomCode != 0L) {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt64(randomCode, dest);
         }
         // Extension data goes last, after field 6, which keeps known fields in ascending order

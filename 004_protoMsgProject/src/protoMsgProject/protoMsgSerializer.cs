@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace protoMsgProject
-{
 
     public sealed partial class protoMsgSerializer : ProtoBuf.Meta.TypeModel
     {
@@ -9,7 +7,7 @@ namespace protoMsgProject
         /// in, the fields merge into it. Fields may arrive in any order, and for a scalar field
         /// seen twice the last value wins.
         /// </summary>
-        private static protoMsgProject.LoginMessage.RoleInfo Read(protoMsgProject.LoginMessage.RoleInfo instance, ProtoBuf.ProtoReader source)
+        private static global::LoginMessage.RoleInfo Read(global::LoginMessage.RoleInfo instance, ProtoBuf.ProtoReader source)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, so
@@ -25,14 +23,14 @@ namespace protoMsgProject
                         // field may come first.
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.playerID = source.ReadInt64();
                         break;
                     case 2:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         {
                             // Assigning only a non-null result keeps a previously set name if
@@ -44,189 +42,189 @@ namespace protoMsgProject
                     case 3:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.level = source.ReadInt32();
                         break;
                     case 4:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.exp = source.ReadInt32();
                         break;
                     case 5:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.roleId = source.ReadInt32();
                         break;
                     case 6:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.diamond = source.ReadInt32();
                         break;
                     case 7:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.gold = source.ReadInt32();
                         break;
                     case 8:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.killMoney = source.ReadInt32();
                         break;
                     case 9:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.glove = source.ReadInt64();
                         break;
                     case 10:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.shoes = source.ReadInt64();
                         break;
                     case 11:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.coat = source.ReadInt64();
                         break;
                     case 12:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.trousers = source.ReadInt64();
                         break;
                     case 13:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.belt = source.ReadInt64();
                         break;
                     case 14:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.glasses = source.ReadInt64();
                         break;
                     case 15:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.hat = source.ReadInt64();
                         break;
                     case 16:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.tattoo = source.ReadInt64();
                         break;
                     case 17:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.guide = source.ReadBoolean();
                         break;
                     case 18:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.baseGlove = source.ReadInt32();
                         break;
                     case 19:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.baseShoes = source.ReadInt32();
                         break;
                     case 20:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.baseCoat = source.ReadInt32();
                         break;
                     case 21:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.baseTrousers = source.ReadInt32();
                         break;
                     case 22:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.baseBelt = source.ReadInt32();
                         break;
                     case 23:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.baseGlasses = source.ReadInt32();
                         break;
                     case 24:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.baseHat = source.ReadInt32();
                         break;
                     case 25:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.baseTattoo = source.ReadInt32();
                         break;
                     case 26:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.headPhoto = source.ReadInt32();
                         break;
                     case 27:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.changeNameNum = source.ReadInt32();
                         break;
                     case 28:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.battleNum = source.ReadInt32();
                         break;
                     case 29:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         {
                             // The current vipInfo is passed down so nested fields merge into it;
@@ -247,14 +245,14 @@ namespace protoMsgProject
                     case 30:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.sex = source.ReadInt32();
                         break;
                     case 31:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         {
                             // As with name, a null result leaves the earlier cardContent
@@ -266,28 +264,28 @@ namespace protoMsgProject
                     case 32:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.chickenNum = source.ReadInt32();
                         break;
                     case 33:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.allowFriendApply = source.ReadBoolean();
                         break;
                     case 34:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.todayWatchAdTimes = source.ReadInt32();
                         break;
                     case 35:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         instance.headPhotoId = source.ReadInt64();
                         break;
@@ -296,7 +294,7 @@ namespace protoMsgProject
                     default:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -305,7 +303,7 @@ namespace protoMsgProject
             // A message with no fields at all still yields a new object, never null.
             if((object)instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.RoleInfo()), source);
+                ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.RoleInfo()), source);
             }
             return instance;
         }
@@ -314,11 +312,11 @@ namespace protoMsgProject
         /// Writes SwitchFunctionInfo. Only the exact type is accepted; a derived type throws,
         /// because this writer knows only the declared fields and would silently drop the rest.
         /// </summary>
-        private static void Write(protoMsgProject.LoginMessage.SwitchFunctionInfo instance, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::LoginMessage.SwitchFunctionInfo instance, ProtoBuf.ProtoWriter dest)
         {
             {
                 var _lte = instance.GetType();
-                if(_lte != typeof(protoMsgProject.LoginMessage.SwitchFunctionInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protoMsgProject.LoginMessage.SwitchFunctionInfo), _lte);
+                if(_lte != typeof(global::LoginMessage.SwitchFunctionInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.SwitchFunctionInfo), _lte);
             }
             // A null list and an empty list both write nothing, so a reader cannot tell them
             // apart.
@@ -329,7 +327,7 @@ namespace protoMsgProject
                     // Each element gets its own header, the unpacked form. For field 1 with wire
                     // type Varint the tag is (1 << 3) | 0 = 0x08, and the value 300 follows as
                     // 0xAC 0x02, so that element takes three bytes.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     // WriteInt32 sign-extends negative values, so -1 takes ten bytes as a varint.
                     ProtoBuf.ProtoWriter.WriteInt32(subItem, dest);
                 }
@@ -346,7 +344,7 @@ namespace protoMsgProject
         /// Reads SwitchFunctionInfo; repeated values from field 1 are added to the list taken from
         /// openIdList.
         /// </summary>
-        private static protoMsgProject.LoginMessage.SwitchFunctionInfo Read(protoMsgProject.LoginMessage.SwitchFunctionInfo instance, ProtoBuf.ProtoReader source)
+        private static global::LoginMessage.SwitchFunctionInfo Read(global::LoginMessage.SwitchFunctionInfo instance, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -356,7 +354,7 @@ namespace protoMsgProject
                     case 1:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.SwitchFunctionInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.SwitchFunctionInfo()), source);
                         }
                         {
                             var __val = instance.openIdList;
@@ -374,7 +372,7 @@ namespace protoMsgProject
                                 // false at that bound, and EndSubItem then returns to the outer
                                 // message.
                                 var __endOfArray = ProtoBuf.ProtoReader.StartSubItem(source);
-                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) __val.Add(source.ReadInt32());
+                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) __val.Add(source.ReadInt32());
                                 ProtoBuf.ProtoReader.EndSubItem(__endOfArray, source);
                             }
                             else
@@ -391,7 +389,7 @@ namespace protoMsgProject
                     default:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.SwitchFunctionInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.SwitchFunctionInfo()), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -399,7 +397,7 @@ namespace protoMsgProject
             }
             if((object)instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.SwitchFunctionInfo()), source);
+                ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.SwitchFunctionInfo()), source);
             }
             return instance;
         }
@@ -407,17 +405,17 @@ namespace protoMsgProject
         /// <summary>
         /// Writes VipInfo; only the exact type is accepted, as with the other writers.
         /// </summary>
-        private static void Write(protoMsgProject.LoginMessage.VipInfo instance, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::LoginMessage.VipInfo instance, ProtoBuf.ProtoWriter dest)
         {
             {
                 var _lte = instance.GetType();
-                if(_lte != typeof(protoMsgProject.LoginMessage.VipInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protoMsgProject.LoginMessage.VipInfo), _lte);
+                if(_lte != typeof(global::LoginMessage.VipInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::LoginMessage.VipInfo), _lte);
             }
             // Zero is not written, so a monthCardEndTime of 0 and an absent field read back the
             // same.
             if(instance.monthCardEndTime != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // The tag here is (1 << 3) | 0 = 0x08, followed by the value as a 64-bit varint.
                 ProtoBuf.ProtoWriter.WriteInt64(instance.monthCardEndTime, dest);
             }
@@ -431,7 +429,7 @@ namespace protoMsgProject
         /// Reads VipInfo; RoleInfo also calls this for its nested field 29, inside a sub-item
         /// started by the caller.
         /// </summary>
-        private static protoMsgProject.LoginMessage.VipInfo Read(protoMsgProject.LoginMessage.VipInfo instance, ProtoBuf.ProtoReader source)
+        private static global::LoginMessage.VipInfo Read(global::LoginMessage.VipInfo instance, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -441,14 +439,14 @@ namespace protoMsgProject
                     case 1:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.VipInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.VipInfo()), source);
                         }
                         instance.monthCardEndTime = source.ReadInt64();
                         break;
                     default:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.VipInfo()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.VipInfo()), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -456,7 +454,7 @@ namespace protoMsgProject
             }
             if((object)instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.LoginMessage.VipInfo()), source);
+                ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::LoginMessage.VipInfo()), source);
             }
             return instance;
         }
@@ -464,17 +462,17 @@ namespace protoMsgProject
         /// <summary>
         /// Writes CGDelMails; each id is a separate field-1 entry in unpacked form.
         /// </summary>
-        private static void Write(protoMsgProject.MailMessage.CGDelMails instance, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::MailMessage.CGDelMails instance, ProtoBuf.ProtoWriter dest)
         {
             {
                 var _lte = instance.GetType();
-                if(_lte != typeof(protoMsgProject.MailMessage.CGDelMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protoMsgProject.MailMessage.CGDelMails), _lte);
+                if(_lte != typeof(global::MailMessage.CGDelMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MailMessage.CGDelMails), _lte);
             }
             if (instance.mailId != null)
             {
                 foreach(var subItem in instance.mailId)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                     // Ids are written as plain varints, not zigzag, so a negative id costs ten
                     // bytes.
                     ProtoBuf.ProtoWriter.WriteInt64(subItem, dest);
@@ -489,7 +487,7 @@ namespace protoMsgProject
         /// <summary>
         /// Reads CGDelMails, accepting mailId in packed or unpacked form as 64-bit varints.
         /// </summary>
-        private static protoMsgProject.MailMessage.CGDelMails Read(protoMsgProject.MailMessage.CGDelMails instance, ProtoBuf.ProtoReader source)
+        private static global::MailMessage.CGDelMails Read(global::MailMessage.CGDelMails instance, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -499,7 +497,7 @@ namespace protoMsgProject
                     case 1:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGDelMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGDelMails()), source);
                         }
                         {
                             var __val = instance.mailId;
@@ -512,7 +510,7 @@ namespace protoMsgProject
                             if(source.WireType == ProtoBuf.WireType.String)
                             {
                                 var __endOfArray = ProtoBuf.ProtoReader.StartSubItem(source);
-                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) __val.Add(source.ReadInt64());
+                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) __val.Add(source.ReadInt64());
                                 ProtoBuf.ProtoReader.EndSubItem(__endOfArray, source);
                             }
                             else
@@ -528,7 +526,7 @@ namespace protoMsgProject
                     default:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGDelMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGDelMails()), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -536,7 +534,7 @@ namespace protoMsgProject
             }
             if((object)instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGDelMails()), source);
+                ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGDelMails()), source);
             }
             return instance;
         }
@@ -544,15 +542,15 @@ namespace protoMsgProject
         /// <summary>
         /// Writes CGGetUserMails; a playerID of 0 produces an empty message.
         /// </summary>
-        private static void Write(protoMsgProject.MailMessage.CGGetUserMails instance, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::MailMessage.CGGetUserMails instance, ProtoBuf.ProtoWriter dest)
         {
             {
                 var _lte = instance.GetType();
-                if(_lte != typeof(protoMsgProject.MailMessage.CGGetUserMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protoMsgProject.MailMessage.CGGetUserMails), _lte);
+                if(_lte != typeof(global::MailMessage.CGGetUserMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MailMessage.CGGetUserMails), _lte);
             }
             if(instance.playerID != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(instance.playerID, dest);
             }
             if (instance is ProtoBuf.IExtensible)
@@ -564,7 +562,7 @@ namespace protoMsgProject
         /// <summary>
         /// Reads CGGetUserMails; a repeated field 1 keeps the last value.
         /// </summary>
-        private static protoMsgProject.MailMessage.CGGetUserMails Read(protoMsgProject.MailMessage.CGGetUserMails instance, ProtoBuf.ProtoReader source)
+        private static global::MailMessage.CGGetUserMails Read(global::MailMessage.CGGetUserMails instance, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -574,14 +572,14 @@ namespace protoMsgProject
                     case 1:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGGetUserMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGGetUserMails()), source);
                         }
                         instance.playerID = source.ReadInt64();
                         break;
                     default:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGGetUserMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGGetUserMails()), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -589,7 +587,7 @@ namespace protoMsgProject
             }
             if((object)instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGGetUserMails()), source);
+                ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGGetUserMails()), source);
             }
             return instance;
         }
@@ -597,15 +595,15 @@ namespace protoMsgProject
         /// <summary>
         /// Writes CGReadMails: playerID under field 1, then each mail id under field 2.
         /// </summary>
-        private static void Write(protoMsgProject.MailMessage.CGReadMails instance, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::MailMessage.CGReadMails instance, ProtoBuf.ProtoWriter dest)
         {
             {
                 var _lte = instance.GetType();
-                if(_lte != typeof(protoMsgProject.MailMessage.CGReadMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protoMsgProject.MailMessage.CGReadMails), _lte);
+                if(_lte != typeof(global::MailMessage.CGReadMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MailMessage.CGReadMails), _lte);
             }
             if(instance.playerID != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(instance.playerID, dest);
             }
             if (instance.mailId != null)
@@ -613,7 +611,7 @@ namespace protoMsgProject
                 foreach(var subItem in instance.mailId)
                 {
                     // Field 2 with wire type Varint gives tag (2 << 3) | 0 = 0x10 before every id.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt64(subItem, dest);
                 }
             }
@@ -627,7 +625,7 @@ namespace protoMsgProject
         /// Reads CGReadMails. The fields may interleave; ids from several runs of field 2 all go
         /// into the same list.
         /// </summary>
-        private static protoMsgProject.MailMessage.CGReadMails Read(protoMsgProject.MailMessage.CGReadMails instance, ProtoBuf.ProtoReader source)
+        private static global::MailMessage.CGReadMails Read(global::MailMessage.CGReadMails instance, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -637,14 +635,14 @@ namespace protoMsgProject
                     case 1:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGReadMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGReadMails()), source);
                         }
                         instance.playerID = source.ReadInt64();
                         break;
                     case 2:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGReadMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGReadMails()), source);
                         }
                         {
                             var __val = instance.mailId;
@@ -655,7 +653,7 @@ namespace protoMsgProject
                             if(source.WireType == ProtoBuf.WireType.String)
                             {
                                 var __endOfArray = ProtoBuf.ProtoReader.StartSubItem(source);
-                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) __val.Add(source.ReadInt64());
+                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) __val.Add(source.ReadInt64());
                                 ProtoBuf.ProtoReader.EndSubItem(__endOfArray, source);
                             }
                             else
@@ -669,7 +667,7 @@ namespace protoMsgProject
                     default:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGReadMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGReadMails()), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -677,7 +675,7 @@ namespace protoMsgProject
             }
             if((object)instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGReadMails()), source);
+                ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGReadMails()), source);
             }
             return instance;
         }
@@ -686,11 +684,11 @@ namespace protoMsgProject
         /// CGRewardAllMails declares no fields. Only extension data is written, so an instance
         /// without any writes zero bytes.
         /// </summary>
-        private static void Write(protoMsgProject.MailMessage.CGRewardAllMails instance, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::MailMessage.CGRewardAllMails instance, ProtoBuf.ProtoWriter dest)
         {
             {
                 var _lte = instance.GetType();
-                if(_lte != typeof(protoMsgProject.MailMessage.CGRewardAllMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protoMsgProject.MailMessage.CGRewardAllMails), _lte);
+                if(_lte != typeof(global::MailMessage.CGRewardAllMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MailMessage.CGRewardAllMails), _lte);
             }
             if (instance is ProtoBuf.IExtensible)
             {
@@ -701,7 +699,7 @@ namespace protoMsgProject
         /// <summary>
         /// With no declared field numbers, every incoming field goes to extension data.
         /// </summary>
-        private static protoMsgProject.MailMessage.CGRewardAllMails Read(protoMsgProject.MailMessage.CGRewardAllMails instance, ProtoBuf.ProtoReader source)
+        private static global::MailMessage.CGRewardAllMails Read(global::MailMessage.CGRewardAllMails instance, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -711,7 +709,7 @@ namespace protoMsgProject
                     default:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGRewardAllMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGRewardAllMails()), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -719,7 +717,7 @@ namespace protoMsgProject
             }
             if((object)instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGRewardAllMails()), source);
+                ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGRewardAllMails()), source);
             }
             return instance;
         }
@@ -728,22 +726,22 @@ namespace protoMsgProject
         /// Writes CGRewardMails with the same layout as CGReadMails: playerID under field 1, ids
         /// under field 2.
         /// </summary>
-        private static void Write(protoMsgProject.MailMessage.CGRewardMails instance, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::MailMessage.CGRewardMails instance, ProtoBuf.ProtoWriter dest)
         {
             {
                 var _lte = instance.GetType();
-                if(_lte != typeof(protoMsgProject.MailMessage.CGRewardMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protoMsgProject.MailMessage.CGRewardMails), _lte);
+                if(_lte != typeof(global::MailMessage.CGRewardMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MailMessage.CGRewardMails), _lte);
             }
             if(instance.playerID != default(long))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt64(instance.playerID, dest);
             }
             if (instance.mailId != null)
             {
                 foreach(var subItem in instance.mailId)
                 {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt64(subItem, dest);
                 }
             }
@@ -756,7 +754,7 @@ namespace protoMsgProject
         /// <summary>
         /// Reads CGRewardMails; field 2 accepts packed or unpacked ids.
         /// </summary>
-        private static protoMsgProject.MailMessage.CGRewardMails Read(protoMsgProject.MailMessage.CGRewardMails instance, ProtoBuf.ProtoReader source)
+        private static global::MailMessage.CGRewardMails Read(global::MailMessage.CGRewardMails instance, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -766,14 +764,14 @@ namespace protoMsgProject
                     case 1:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGRewardMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGRewardMails()), source);
                         }
                         instance.playerID = source.ReadInt64();
                         break;
                     case 2:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGRewardMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGRewardMails()), source);
                         }
                         {
                             var __val = instance.mailId;
@@ -784,7 +782,7 @@ namespace protoMsgProject
                             if(source.WireType == ProtoBuf.WireType.String)
                             {
                                 var __endOfArray = ProtoBuf.ProtoReader.StartSubItem(source);
-                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) __val.Add(source.ReadInt64());
+                                while(ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) __val.Add(source.ReadInt64());
                                 ProtoBuf.ProtoReader.EndSubItem(__endOfArray, source);
                             }
                             else
@@ -798,7 +796,7 @@ namespace protoMsgProject
                     default:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGRewardMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGRewardMails()), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -806,7 +804,7 @@ namespace protoMsgProject
             }
             if((object)instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.CGRewardMails()), source);
+                ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.CGRewardMails()), source);
             }
             return instance;
         }
@@ -814,11 +812,11 @@ namespace protoMsgProject
         /// <summary>
         /// GCDelAllMails declares no fields; only extension data goes out.
         /// </summary>
-        private static void Write(protoMsgProject.MailMessage.GCDelAllMails instance, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::MailMessage.GCDelAllMails instance, ProtoBuf.ProtoWriter dest)
         {
             {
                 var _lte = instance.GetType();
-                if(_lte != typeof(protoMsgProject.MailMessage.GCDelAllMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protoMsgProject.MailMessage.GCDelAllMails), _lte);
+                if(_lte != typeof(global::MailMessage.GCDelAllMails)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MailMessage.GCDelAllMails), _lte);
             }
             if (instance is ProtoBuf.IExtensible)
             {
@@ -830,7 +828,7 @@ namespace protoMsgProject
         /// Every field read here becomes extension data; an empty payload still yields a new
         /// object.
         /// </summary>
-        private static protoMsgProject.MailMessage.GCDelAllMails Read(protoMsgProject.MailMessage.GCDelAllMails instance, ProtoBuf.ProtoReader source)
+        private static global::MailMessage.GCDelAllMails Read(global::MailMessage.GCDelAllMails instance, ProtoBuf.ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -840,7 +838,7 @@ namespace protoMsgProject
                     default:
                         if((object)instance == null)
                         {
-                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.GCDelAllMails()), source);
+                            ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.GCDelAllMails()), source);
                         }
                         source.AppendExtensionData(instance);
                         break;
@@ -848,7 +846,7 @@ namespace protoMsgProject
             }
             if((object)instance == null)
             {
-                ProtoBuf.ProtoReader.NoteObject((object)(instance = new protoMsgProject.MailMessage.GCDelAllMails()), source);
+                ProtoBuf.ProtoReader.NoteObject((object)(instance = new global::MailMessage.GCDelAllMails()), source);
             }
             return instance;
         }
@@ -856,22 +854,22 @@ namespace protoMsgProject
         /// <summary>
         /// Writes GCDelAllMailsResult: result, errorCode, then the mail ids.
         /// </summary>
-        private static void Write(protoMsgProject.MailMessage.GCDelAllMailsResult instance, ProtoBuf.ProtoWriter dest)
+        private static void Write(global::MailMessage.GCDelAllMailsResult instance, ProtoBuf.ProtoWriter dest)
         {
             {
                 var _lte = instance.GetType();
-                if(_lte != typeof(protoMsgProject.MailMessage.GCDelAllMailsResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(protoMsgProject.MailMessage.GCDelAllMailsResult), _lte);
+                if(_lte != typeof(global::MailMessage.GCDelAllMailsResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MailMessage.GCDelAllMailsResult), _lte);
             }
             // result and errorCode equal to 0 are skipped; a reader gets 0 for them either way,
             // since absent fields keep their default.
             if(instance.result != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(instance.result, dest);
             }
             if(instance.errorCode != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(instance.errorCode, dest);
             }
             if (instance.mailId != null)
@@ -880,7 +878,7 @@ namespace protoMsgProject
                 {
                     // Field 3 gives tag (3 << 3) | 0 = 0x18 before each id; the order of ids in
                     // the list is kept on the wire.
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     ProtoBuf.ProtoWriter.WriteInt64(subItem, dest);
                 }
             }
@@ -891,6 +889,5 @@ namespace protoMsgProject
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

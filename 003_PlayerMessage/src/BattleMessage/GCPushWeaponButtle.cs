@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BattleMessage
+{
+  [Serializable, ProtoContract(Name=@"GCPushWeaponButtle")]
+  public class GCPushWeaponButtle : IExtensible
+  {
+    private IExtension extensionObject;
+
+    private int _weaponId = default(int);
+    [ProtoMember(1, IsRequired = false, Name=@"weaponId", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int weaponId { get { return _weaponId; } set { _weaponId = value; } }
+
+    private int _buttleNum = default(int);
+    [ProtoMember(2, IsRequired = false, Name=@"buttleNum", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int buttleNum { get { return _buttleNum; } set { _buttleNum = value; } }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BattleMessage
+{
+  [Serializable, ProtoContract(Name=@"GCRequestReloginResult")]
+  public class GCRequestReloginResult : IExtensible
+  {
+    private IExtension extensionObject;
+
+    private int _result = default(int);
+    [ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int result { get { return _result; } set { _result = value; } }
+
+    private int _floorId = default(int);
+    [ProtoMember(2, IsRequired = false, Name=@"floorId", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int floorId { get { return _floorId; } set { _floorId = value; } }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

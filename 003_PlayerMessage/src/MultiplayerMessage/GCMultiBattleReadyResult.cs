@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace MultiplayerMessage
+{
+  [Serializable, ProtoContract(Name=@"GCMultiBattleReadyResult")]
+  public class GCMultiBattleReadyResult : IExtensible
+  {
+    private IExtension extensionObject;
+
+    private int _result = default(int);
+    [ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int result { get { return _result; } set { _result = value; } }
+
+    private long _playerId = default(long);
+    [ProtoMember(2, IsRequired = false, Name=@"playerId", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(long))]
+    public long playerId { get { return _playerId; } set { _playerId = value; } }
+
+    private int _type = default(int);
+    [ProtoMember(3, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int type { get { return _type; } set { _type = value; } }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace MultiplayerMessage
+{
+  [Serializable, ProtoContract(Name=@"GCPushInviteMultiBattle")]
+  public class GCPushInviteMultiBattle : IExtensible
+  {
+    private IExtension extensionObject;
+
+    private long _playerId = default(long);
+    [ProtoMember(1, IsRequired = false, Name=@"playerId", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(long))]
+    public long playerId { get { return _playerId; } set { _playerId = value; } }
+
+    private string _playerName = "";
+    [ProtoMember(2, IsRequired = false, Name=@"playerName", DataFormat = DataFormat.Default)]
+    [DefaultValue("")]
+    public string playerName { get { return _playerName; } set { _playerName = value; } }
+
+    private int _time = default(int);
+    [ProtoMember(3, IsRequired = false, Name=@"time", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int time { get { return _time; } set { _time = value; } }
+
+    private int _type = default(int);
+    [ProtoMember(4, IsRequired = false, Name=@"type", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int type { get { return _type; } set { _type = value; } }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

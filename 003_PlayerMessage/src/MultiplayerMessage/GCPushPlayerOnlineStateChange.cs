@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace MultiplayerMessage
+{
+  [Serializable, ProtoContract(Name=@"GCPushPlayerOnlineStateChange")]
+  public class GCPushPlayerOnlineStateChange : IExtensible
+  {
+    private IExtension extensionObject;
+
+    private global::InnerMessage.FriendInfo _friendInfo = null;
+    [ProtoMember(1, IsRequired = false, Name=@"friendInfo", DataFormat = DataFormat.Default)]
+    [DefaultValue(null)]
+    public global::InnerMessage.FriendInfo friendInfo { get { return _friendInfo; } set { _friendInfo = value; } }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

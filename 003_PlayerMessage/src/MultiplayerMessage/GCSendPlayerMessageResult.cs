@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace MultiplayerMessage
+{
+  [Serializable, ProtoContract(Name=@"GCSendPlayerMessageResult")]
+  public class GCSendPlayerMessageResult : IExtensible
+  {
+    private IExtension extensionObject;
+
+    private int _result = default(int);
+    [ProtoMember(1, IsRequired = false, Name=@"result", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int result { get { return _result; } set { _result = value; } }
+
+    private long _playerID = default(long);
+    [ProtoMember(2, IsRequired = false, Name=@"playerID", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(long))]
+    public long playerID { get { return _playerID; } set { _playerID = value; } }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
