@@ -1,5 +1,4 @@
 using config;
-using configProject;
 using System.Collections.Generic;
 
 using UnityEngine;

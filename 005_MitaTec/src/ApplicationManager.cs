@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using ICSharpCode.SharpZipLib.Zip;
 using MitaTec;
-using Pathfinding;
 
 public class ApplicationManager : MonoBehaviour
 {

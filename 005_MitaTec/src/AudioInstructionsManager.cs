@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using MitaTec;
 using UnityEngine;
-using u3d_lod;
 /// <summary>
 /// 声音指示管理类
 /// </summary>

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System;
 using MitaTec;
-using DG.Tweening;
 using config;
 using UnityEngine.Events;
 

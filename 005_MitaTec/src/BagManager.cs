@@ -1,5 +1,4 @@
 using UnityEngine;
-using LassGameMessage;
 using System.Collections.Generic;
 using System;
 using MitaTec;

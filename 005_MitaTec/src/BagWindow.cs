@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Rendering;
-using EquipmentSystem.Velmedor.DropGoods;
-using EquipmentSystem.Velmedor;
-using Assets.script.Global;
+using static EquipmentSystem.Velmedor.DropGoods;
 
 /// <summary>
 /// Bag screen: grid of carried items with a details popup for using or discarding, plus

@@ -8,7 +8,6 @@ using System.Collections;
 using System;
 using System.Collections.Generic;
 using MitaTec;
-using DG.Tweening;
 using UnityEngine.UI;
 using config;
 /// <summary>

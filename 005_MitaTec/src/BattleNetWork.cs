@@ -555,7 +555,7 @@ public class BattleNetWork
 			battleInfo.weaponId = weaponId;
 
 			//把击杀的信息加入到消息队列当中
-			MitaTec.TipsManager.Instance.battleKillTipsList.Enqueue (battleInfo);
+			TipsManager.Instance.battleKillTipsList.Enqueue (battleInfo);
 			//判断队列是否正在播放
 			if (!UIController.Instance.BattleKillInfoTipsWindow.isPlay) {
 				UIController.Instance.BattleKillInfoTipsWindow.ShowBattleInfoTips ();
@@ -568,7 +568,7 @@ public class BattleNetWork
 			battleInfo1.beKilledName = broadcastInfo.parameters;
 			//把击杀的信息加入到消息队列当中
 
-			MitaTec.TipsManager.Instance.battleKillTipsList.Enqueue (battleInfo1);
+			TipsManager.Instance.battleKillTipsList.Enqueue (battleInfo1);
 			//判断队列是否正在播放
 			if (!UIController.Instance.BattleKillInfoTipsWindow.isPlay) {
 				UIController.Instance.BattleKillInfoTipsWindow.ShowBattleInfoTips ();
@@ -711,7 +711,7 @@ public class BattleNetWork
 	{
 		//将垃圾对应的层级放到同一层
 		Singteion<DataInstance>.Instance ().rubbishInfos = new Dictionary<int, List<int>> ();
-		foreach (RubbishInfo _rinfo in _pack.rubbishs) {
+		foreach (InnerMessage.RubbishInfo _rinfo in _pack.rubbishs) {
 			if (!Singteion<DataInstance>.Instance ().rubbishInfos.ContainsKey (_rinfo.floor)) {
 				Singteion<DataInstance>.Instance ().rubbishInfos.Add (_rinfo.floor, new List<int> ());
 			}

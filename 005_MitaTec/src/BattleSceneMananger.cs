@@ -8,7 +8,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using UnityEngine.AI;
-using UnityEngine.Rendering;
 using RenderSettings = UnityEngine.RenderSettings;
 using FogMode = UnityEngine.FogMode;
 using EquipmentSystem;

@@ -1,5 +1,4 @@
 using config;
-using ui;
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections.Generic;

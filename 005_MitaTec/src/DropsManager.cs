@@ -28,12 +28,12 @@ public class DropsManager : MonoBehaviour
 
     GameObject boomfx;
     GameObject beastfx;
-    private Dictionary<int, List<RubbishInfo>> datasDictionary = new Dictionary<int, List<RubbishInfo>>();
+    private Dictionary<int, List<config.RubbishInfo>> datasDictionary = new Dictionary<int, List<config.RubbishInfo>>();
     /// <summary>
     /// Yields null when the current battle scene has no rubbish config. Callers have to check for
     /// that before they index into it.
     /// </summary>
-    private List<RubbishInfo> datas
+    private List<config.RubbishInfo> datas
     {
         get
         {
@@ -54,12 +54,12 @@ public class DropsManager : MonoBehaviour
     {
         boomfx = Resources.Load<GameObject>("effect/FX_GrenadeExplosion");
         beastfx = Resources.Load<GameObject>("effect/trap");
-        List<RubbishInfo> _rub = Singteion<PBConfigReader>.Instance().DataMgr.rubbishInfo;
+        List<config.RubbishInfo> _rub = Singteion<PBConfigReader>.Instance().DataMgr.rubbishInfo;
         foreach (var rb in _rub)
         {
             if (!datasDictionary.ContainsKey(rb.sceneid))
             {
-                datasDictionary.Add(rb.sceneid, new List<RubbishInfo>());
+                datasDictionary.Add(rb.sceneid, new List<config.RubbishInfo>());
             }
             datasDictionary[rb.sceneid].Add(rb);
         }

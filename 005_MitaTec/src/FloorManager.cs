@@ -1,4 +1,3 @@
-using PBConfig;
 using System;
 using System.Collections;
 using System.Collections.Generic;

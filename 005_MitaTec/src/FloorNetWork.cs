@@ -6,14 +6,6 @@ using System;
 using System.Collections.Generic;
 using MitaTec;
 using BattleMessage;
-using I18N;
-using Utils;
-using DG;
-using LANNELIAFramework;
-using Protocol;
-using Store;
-using GUIBattleSystem;
-using InterfaceUT;
 using Random = UnityEngine.Random;
 
 /// <summary>

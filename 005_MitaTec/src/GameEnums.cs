@@ -60,10 +60,12 @@ public enum BoxState : int
     Ready = 1,
     CanOpen = 2,
     VipLock = 3,
+    BoxState_HadOpen = 4,
 }
 
 public enum DOWNLOAD_STEP : int
 {
+    NONE = -1,
     START = 0,
     CHECKVERSION = 1,
     GETCONFIGFILE = 2,

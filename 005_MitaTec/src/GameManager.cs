@@ -1,12 +1,6 @@
 using UnityEngine;
-using MitaTec.Network;
-using hutongGames.PlayMaker;
-using PrologLib;
 using MitaTec;
 using PlayerMessage;
-using Jpath;
-using MitaTec.ContainerQuerier;
-using Protocol;
 
 [System.Serializable]
 public class GameManager : MonoBehaviour

@@ -101,7 +101,7 @@ public class GasCameraEffWindow : UIWindow
                     }
                     // At a gas state of -1 or above in beginner mode the stairs tip takes over,
                     // and isShowNearStairs then blocks the trash tip and trash arrow.
-                    if(FloorManager.Instance.curFloorInfo.curGasState >= -1 && Singteion<DataInstance>.Instance().isBeginnerMode())
+                    if((int)FloorManager.Instance.curFloorInfo.curGasState >= -1 && Singteion<DataInstance>.Instance().isBeginnerMode())
                     {
                         isShowNearStairs = true;
                         SetNearStairsTips();

@@ -1,15 +1,12 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Assertions;
 using System.Linq;
 using UnityEngine.Events;
 using config;
 using ShopSystem;
 using LitJson;
-using LoginSpace;
 using System;
-using Models;
 
 //头像面板
 public class HeadIconPanel : ShopBaseWindow

@@ -3,7 +3,6 @@ using System;
 using UnityEngine.UI;
 using config;
 using MitaTec;
-using JsonFx.Json;
 
 
 /// <summary>

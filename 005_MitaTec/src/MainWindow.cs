@@ -1,10 +1,7 @@
-using cn.sharesdk.unity3d;
-using msg;
 using PlayerMessage;
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Town.ResourceManager;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using UnityEngine.UI;

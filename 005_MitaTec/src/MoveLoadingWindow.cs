@@ -1,4 +1,3 @@
-using ui;
 
 /// <summary>
 /// Window with only a resource path. Its behaviour comes from UIWindow.

@@ -1,10 +1,7 @@
 using UnityEngine.UI;
 using UnityEngine;
-using Games.Items;
-using Games.GlobeDefine;
 using MitaTec;
 using System.Collections.Generic;
-using Games.RoleExpression;
 using System;
 public class NewMiniMapWindow :UIWindow
 {

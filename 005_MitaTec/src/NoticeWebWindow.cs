@@ -95,6 +95,15 @@ public class NoticeWebWindow : UIWindow
         }
     }
 
+    /// <summary>
+    /// Opens the notice with the web view another window has loaded.
+    /// </summary>
+    public void OpenNoticeWeb(UniWebView webView)
+    {
+        curWebView = webView;
+        Open();
+    }
+
     protected override void OnOpened()
     {
         base.OnOpened();

@@ -1,7 +1,6 @@
 using GameFramework.Fsm;
 using GameFramework.Procedure;
 using GameFramework.Resource;
-using GameFramework.UI;
 using UnityEngine.SceneManagement;
 using UnityEngine;
 using GameFramework.Event;

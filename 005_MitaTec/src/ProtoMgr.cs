@@ -27,11 +27,11 @@ public class ProtoMgr
     }
 
     // 编码
-    internal static byte[] Encode(object msg, bool udp)
+    internal static byte[] Encode(object msg, bool udp = false)
     {
         MessageID id = default(MessageID);
         // A type with no registered ID returns null, and nothing is sent.
-        if (!ProtoMap.instance().GetID(msg.GetType(), ref id))
+        if (!ProtoMap.instance().GetID(msg.GetType(), out id))
         {
             return null;
         }
@@ -73,7 +73,7 @@ public class ProtoMgr
 
     // 解码
     // 按照上层的需求是，一次返回一个协议，剩下的在递归中一一返回
-    public static object Decode(byte[] msgbuf, int start, int size, out int id, out int len, bool udp)
+    public static object Decode(byte[] msgbuf, int start, int size, out int id, out int len, bool udp = false)
     {
         id = -1;
         // 协议头总长度至少有八字节

@@ -1,6 +1,5 @@
 using UnityEngine;
 using MitaTec;
-using xc.message;
 public class ReadySceneManager : MonoBehaviour
 {
     public bool isTutorial = false;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UIWidgets;
 using EquipmentSystem;
-using GameUnit;
 using FashionSystem;
 using System;
 

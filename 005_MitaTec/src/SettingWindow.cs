@@ -365,6 +365,8 @@ public class SettingWindow : UIWindow
 	}
 
 
+	private const int resolutionHeight = 640;
+
 	private static int originWidth;
 
 	private static int originHeight;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using ShopSystem;
+using config;
 public class ShopItemInfo
 {
 	public int id = 0;//商品列表中的id

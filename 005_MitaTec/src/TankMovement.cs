@@ -1060,7 +1060,7 @@ public class TankMovement : MonoBehaviour
 		// A mine nail needs sight of the first trap-layer object within 2 m. Other traps need
 		// sight from 1 m above the blast point. The player is only hurt, and the hit reported,
 		// when within attackDistance and in sight.
-		if (_trap.itemInfo.subType == (int)ItemInfo.ItemSubType.I_MineNail)
+		if (_trap.itemInfo.subType == (int)ConfigData.ItemSubType.I_MineNail)
 		{
 			Collider[] _tpC = Physics.OverlapSphere(transform.position,2f,LayerMask.GetMask("trash"));
 			if (_tpC.Length > 0)
@@ -1097,7 +1097,7 @@ public class TankMovement : MonoBehaviour
 	IEnumerator showBeastTrap(TrapBaseInfo _trap)
 	{
 		//撞击显示
-		if (_trap.itemInfo.subType == (int)ItemInfo.ItemSubType.I_BEASTTRAP)
+		if (_trap.itemInfo.subType == (int)ConfigData.ItemSubType.I_BEASTTRAP)
 		{
 			GameObject _trapmv = Resources.Load<GameObject>("effect/trap");
 			anim.SetInteger(MitaTec.CharacterInfo.AnimParamDict["hitType"],2);
@@ -1105,7 +1105,7 @@ public class TankMovement : MonoBehaviour
 			yield return new WaitForSeconds(3f);
 			Destroy(_tpob);
 
-		}else if (_trap.itemInfo.subType == (int)ItemInfo.ItemSubType.I_MineNail)
+		}else if (_trap.itemInfo.subType == (int)ConfigData.ItemSubType.I_MineNail)
 		{
 			anim.SetInteger(MitaTec.CharacterInfo.AnimParamDict["hitType"],1);
 			yield return new WaitForSeconds(2f);

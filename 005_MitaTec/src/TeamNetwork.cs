@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using XNetwork;
-using MessageID = MessageType.MessageID;
 
 public class TeamNetwork
 {

@@ -1,5 +1,4 @@
 using System;
-using BehaviorProject;
 using config;
 using ICSharpCode.SharpZipLib.Zip;
 using Random = UnityEngine.Random;

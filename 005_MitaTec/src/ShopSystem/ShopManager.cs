@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using FashionSystem;
 using System.Collections.Generic;
-using configEnum;
 using config;
 
 

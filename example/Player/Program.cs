@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+
+/// <summary>
+/// Runs the client as a player would: scene 0, then frames. Lines typed on standard input:
+///   show                      the open windows and their texts, buttons, inputs and toggles
+///   click PATH                taps the element (PATH is WindowName/child/path)
+///   type PATH TEXT            types TEXT into an input field
+///   toggle PATH               flips a toggle
+///   wait SECONDS              lets the game run
+///   waitfor WINDOW [SECONDS]  lets the game run until the window is open (10 s at most)
+///   quit
+/// The game's log goes to standard error.
+/// </summary>
+public static class Program
+{
+    const float FrameTime = 1f / 30f;
+    static readonly BlockingCollection<string> s_lines = new BlockingCollection<string>();
+
+    public static void Main(string[] args)
+    {
+        Scenes.Register(Scenes.FindProjectRoot());
+        PlayerHost.LoadScene(0);
+        new Thread(ReadInput) { IsBackground = true }.Start();
+        while (!Application.isQuitting)
+        {
+            Frame();
+            while (s_lines.TryTake(out string line))
+            {
+                if (line == null || !Run(line.Trim()))
+                {
+                    Application.Quit();
+                    break;
+                }
+            }
+        }
+    }
+
+    static void ReadInput()
+    {
+        string line;
+        while ((line = Console.ReadLine()) != null)
+        {
+            s_lines.Add(line);
+        }
+        s_lines.Add(null);
+    }
+
+    static void Frame()
+    {
+        float start = Time.realtimeSinceStartup;
+        PlayerHost.RunFrame();
+        int rest = (int)((FrameTime - (Time.realtimeSinceStartup - start)) * 1000f);
+        if (rest > 0)
+        {
+            Thread.Sleep(rest);
+        }
+    }
+
+    static void RunFor(float seconds, Func<bool> until = null)
+    {
+        float end = Time.realtimeSinceStartup + seconds;
+        while (Time.realtimeSinceStartup < end && !Application.isQuitting && (until == null || !until()))
+        {
+            Frame();
+        }
+    }
+
+    // Runs one command; false ends the program.
+    public static bool Run(string line)
+    {
+        if (line.Length == 0 || line.StartsWith("#"))
+        {
+            return true;
+        }
+        string[] parts = line.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+        string arg = parts.Length > 1 ? parts[1] : "";
+        switch (parts[0])
+        {
+            case "quit":
+                return false;
+            case "show":
+                Console.Write(Show());
+                break;
+            case "wait":
+                RunFor(ParseSeconds(arg, 1f));
+                break;
+            case "waitfor":
+                RunFor(ParseSeconds(parts.Length > 2 ? parts[2] : "", 10f), () => OpenWindows().Any(w => w.GetUIResourcePath() == arg));
+                if (!OpenWindows().Any(w => w.GetUIResourcePath() == arg))
+                {
+                    Console.WriteLine("! " + arg + " is not open");
+                }
+                break;
+            case "click":
+            case "toggle":
+            case "type":
+                GameObject target = FindElement(arg);
+                if (target == null)
+                {
+                    Console.WriteLine("! no element " + arg + " is shown");
+                }
+                else if (parts[0] == "type")
+                {
+                    InputField input = target.GetComponents<InputField>().FirstOrDefault();
+                    if (input == null)
+                    {
+                        Console.WriteLine("! " + arg + " is no input field");
+                        break;
+                    }
+                    input.text = parts.Length > 2 ? parts[2] : "";
+                    input.onEndEdit.Invoke(input.text);
+                }
+                else if (!ExecuteEvents.Click(target))
+                {
+                    Console.WriteLine("! nothing happens on " + arg);
+                }
+                Frame();
+                break;
+            default:
+                Console.WriteLine("! unknown command " + parts[0] + " (show, click, type, toggle, wait, waitfor, quit)");
+                break;
+        }
+        return true;
+    }
+
+    static float ParseSeconds(string s, float otherwise)
+    {
+        return float.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float v) ? v : otherwise;
+    }
+
+    public static IEnumerable<UIWindow> OpenWindows()
+    {
+        return PlayerHost.AllObjects().SelectMany(g => g.GetComponents<UIWindow>())
+            .Where(w => w.IsOpen && w.TransUIContainer != null && w.TransUIContainer.gameObject.activeInHierarchy);
+    }
+
+    // WindowName/child/path under an open window.
+    public static GameObject FindElement(string path)
+    {
+        int slash = path.IndexOf('/');
+        string window = slash < 0 ? path : path.Substring(0, slash);
+        foreach (UIWindow w in OpenWindows())
+        {
+            if (w.TransUIContainer.name != window)
+            {
+                continue;
+            }
+            Transform t = slash < 0 ? w.TransUIContainer : Existing(w.TransUIContainer, path.Substring(slash + 1));
+            if (t != null && t.gameObject.activeInHierarchy)
+            {
+                return t.gameObject;
+            }
+        }
+        return null;
+    }
+
+    // Looks a path up without making placeholder children on the way.
+    static Transform Existing(Transform t, string path)
+    {
+        foreach (string name in path.Split('/'))
+        {
+            t = t.Cast<Transform>().FirstOrDefault(c => c.name == name);
+            if (t == null)
+            {
+                return null;
+            }
+        }
+        return t;
+    }
+
+    public static string Show()
+    {
+        var text = new System.Text.StringBuilder();
+        foreach (UIWindow w in OpenWindows())
+        {
+            text.AppendLine("== " + w.TransUIContainer.name);
+            Describe(w.TransUIContainer, "", text);
+        }
+        if (text.Length == 0)
+        {
+            text.AppendLine("(no window is open)");
+        }
+        return text.ToString();
+    }
+
+    static void Describe(Transform t, string path, System.Text.StringBuilder text)
+    {
+        foreach (Transform child in t)
+        {
+            if (!child.gameObject.activeSelf)
+            {
+                continue;
+            }
+            string p = path.Length == 0 ? child.name : path + "/" + child.name;
+            var kinds = new List<string>();
+            // GetComponents, not GetComponent: a placeholder would make what is asked of it.
+            InputField input = child.GetComponents<InputField>().FirstOrDefault();
+            Toggle toggle = child.GetComponents<Toggle>().FirstOrDefault();
+            Button button = child.GetComponents<Button>().FirstOrDefault();
+            Text label = child.GetComponents<Text>().FirstOrDefault();
+            if (input != null) kinds.Add("input \"" + input.text + "\"");
+            if (toggle != null) kinds.Add(toggle.isOn ? "toggle on" : "toggle off");
+            if (button != null) kinds.Add(button.interactable ? "button" : "button, disabled");
+            if (label != null && label.text.Length > 0) kinds.Add("\"" + label.text.Replace("\n", "\\n") + "\"");
+            if (kinds.Count > 0)
+            {
+                text.AppendLine("  " + p + ": " + string.Join(", ", kinds));
+            }
+            Describe(child, p, text);
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.IO;
+using UnityEngine;
+using UnityGameFramework.Runtime;
+
+/// <summary>
+/// The objects of each scene that the client finds by name or expects, with their scripts. Scenes
+/// and prefabs themselves are not part of the project: everything else is a blank placeholder.
+/// </summary>
+public static class Scenes
+{
+    public static void Register(string projectRoot)
+    {
+        Application.streamingAssetsPath = Path.Combine(projectRoot, "005_MitaTec", "StreamingAssets");
+        PlayerHost.RegisterScene(0, "Launch", BuildLaunch);
+        PlayerHost.RegisterScene(1, "Login", BuildLogin);
+    }
+
+    // The folder that holds 005_MitaTec: above the working folder or above the program.
+    public static string FindProjectRoot()
+    {
+        foreach (string start in new[] { Directory.GetCurrentDirectory(), System.AppContext.BaseDirectory })
+        {
+            for (DirectoryInfo dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+            {
+                if (Directory.Exists(Path.Combine(dir.FullName, "005_MitaTec", "StreamingAssets")))
+                {
+                    return dir.FullName;
+                }
+            }
+        }
+        return Directory.GetCurrentDirectory();
+    }
+
+    private static void BuildLaunch()
+    {
+        new GameObject("GameFramework", typeof(BaseComponent), typeof(EventComponent), typeof(WebRequestComponent),
+            typeof(ResourceComponent), typeof(LocalizationComponent), typeof(GameEntry));
+        new GameObject("UIRoot", typeof(Canvas), typeof(UIController));
+        new GameObject("UnityAds");
+        new GameObject("NativeCallback", typeof(NativeCallback));
+        new GameObject("ApplicationManager", typeof(ApplicationManager));
+    }
+
+    private static void BuildLogin()
+    {
+        new GameObject("Main Camera", typeof(Camera), typeof(AudioListener)) { tag = "MainCamera" };
+        new GameObject("SceneLoader", typeof(SceneLoader));
+        new GameObject("LoginManager", typeof(LoginManager));
+    }
+}
