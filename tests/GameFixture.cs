@@ -12,6 +12,7 @@ using Xunit;
 public sealed class GameFixture
 {
     public readonly List<string> Exceptions = new List<string>();
+    public readonly GameServer Server;
 
     public GameFixture()
     {
@@ -24,6 +25,7 @@ public sealed class GameFixture
             }
         };
         Scenes.Register(ProjectRoot());
+        Server = Scenes.StartServer();
         PlayerHost.LoadScene(0);
     }
 
@@ -53,9 +55,33 @@ public sealed class GameFixture
     {
         return Program.OpenWindows().FirstOrDefault(w => w.GetUIResourcePath() == name);
     }
+
+    public bool IsOpen(string name)
+    {
+        return OpenWindow(name) != null;
+    }
+
+    // Taps an element of an open window, as the example player's click does.
+    public void Click(string path)
+    {
+        GameObject element = Program.FindElement(path);
+        Assert.True(element != null, path + " is not shown");
+        Assert.True(UnityEngine.EventSystems.ExecuteEvents.Click(element), "nothing happens on " + path);
+        PlayerHost.RunFrame();
+    }
+
+    public string Text(string path)
+    {
+        GameObject element = Program.FindElement(path);
+        return element == null ? null : element.GetComponents<UnityEngine.UI.Text>().Select(t => t.text).FirstOrDefault();
+    }
 }
 
-[CollectionDefinition("Game")]
-public class GameCollection : ICollectionFixture<GameFixture>
+// The game's tests go in the order of their names: each step starts where the one before ended.
+public sealed class ByName : Xunit.Sdk.ITestCaseOrderer
 {
+    public IEnumerable<T> OrderTestCases<T>(IEnumerable<T> testCases) where T : Xunit.Abstractions.ITestCase
+    {
+        return testCases.OrderBy(t => t.TestMethod.Method.Name, StringComparer.Ordinal);
+    }
 }

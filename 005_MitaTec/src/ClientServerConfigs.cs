@@ -31,14 +31,25 @@ public class ClientServerConfigs
         new ServerConfig("203.0.113.13", 9011,  false),
     };
 
+    /// <summary>
+    /// The login service as "host:port". When set, it takes the place of the host of the login and
+    /// version URLs; the host program points it at a server on this machine.
+    /// </summary>
+    static public string ServerAddress = null;
+
+    static string AtServer(string url)
+    {
+        return ServerAddress == null ? url : System.Text.RegularExpressions.Regex.Replace(url, "^http://[^/]+", "http://" + ServerAddress);
+    }
+
     static public string HttpLoginUrl
     {
-        get { return IsUseCustomServer ? httpServerTest : httpServer; }
+        get { return AtServer(IsUseCustomServer ? httpServerTest : httpServer); }
     }
 
     static public string httpVersionUrl
     {
-        get { return httpVersionServer; }
+        get { return AtServer(httpVersionServer); }
     }
 
     static public readonly bool bCheatCmdOpen = false;  //是否打开作弊指令，发布出去的版本一定要设置成关闭

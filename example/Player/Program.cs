@@ -26,6 +26,7 @@ public static class Program
     public static void Main(string[] args)
     {
         Scenes.Register(Scenes.FindProjectRoot());
+        Scenes.StartServer();
         PlayerHost.LoadScene(0);
         new Thread(ReadInput) { IsBackground = true }.Start();
         while (!Application.isQuitting)

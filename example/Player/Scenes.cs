@@ -11,8 +11,20 @@ public static class Scenes
     public static void Register(string projectRoot)
     {
         Application.streamingAssetsPath = Path.Combine(projectRoot, "005_MitaTec", "StreamingAssets");
+        Device.Install();
         PlayerHost.RegisterScene(0, "Launch", BuildLaunch);
         PlayerHost.RegisterScene(1, "Login", BuildLogin);
+    }
+
+    // Starts the stand-in of the game's server on this machine and points the client at it.
+    public static GameServer StartServer()
+    {
+        var server = new GameServer();
+        server.Start();
+        ClientServerConfigs.ServerAddress = server.Address;
+        ClientServerConfigs.LoginServerList[0] = new ServerConfig("127.0.0.1", server.TcpPort, false);
+        ClientServerConfigs.BattleServerList[0] = new ServerConfig("127.0.0.1", server.TcpPort, false);
+        return server;
     }
 
     // The folder that holds 005_MitaTec: above the working folder or above the program.

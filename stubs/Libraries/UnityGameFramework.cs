@@ -193,8 +193,14 @@ namespace UnityGameFramework.Runtime
         public Language Language { get; set; } = Enum.TryParse(Application.systemLanguage.ToString(), out Language language) ? language : Language.English;
     }
 
+    // The framework's object lives for the whole run, across scene loads.
     public sealed class BaseComponent : MonoBehaviour
     {
+        void Awake()
+        {
+            DontDestroyOnLoad(gameObject);
+        }
+
         public void Shutdown(ShutdownType shutdownType)
         {
             if (shutdownType == ShutdownType.Quit)

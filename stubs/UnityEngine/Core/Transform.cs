@@ -32,7 +32,16 @@ namespace UnityEngine
         }
         public Transform root { get { Transform t = this; while (t.m_parent != null) t = t.m_parent; return t; } }
         public int childCount { get { return m_children.Count; } }
-        public Transform GetChild(int index) { return m_children[index]; }
+        // Under a blank placeholder, a child by index that isn't there is made blank, named by its index.
+        public Transform GetChild(int index)
+        {
+            while (gameObject.isPlaceholder && index >= m_children.Count && index >= 0)
+            {
+                GameObject child = new GameObject(m_children.Count.ToString(), this is RectTransform) { isPlaceholder = true };
+                child.transform.SetParent(this, false);
+            }
+            return m_children[index];
+        }
         public IEnumerator GetEnumerator() { return m_children.ToList().GetEnumerator(); }
 
         public void SetParent(Transform p) { SetParent(p, true); }

@@ -73,17 +73,25 @@ namespace UnityEngine
     }
 
     // Off Android there is no Java class to reach: calls do nothing and answer the type's default.
+    // There is no Java side: a call goes to the host's stand-in of the device, if it set one
+    // (class name, method, arguments; the answer of a call that returns a value), else nowhere.
     public class AndroidJavaObject : IDisposable
     {
+        public static Func<string, string, object[], object> device;
+        internal string m_className;
         internal AndroidJavaObject() { }
-        public void CallStatic(string methodName, params object[] args) { }
-        public T CallStatic<T>(string methodName, params object[] args) { return default(T); }
+        public void CallStatic(string methodName, params object[] args) { device?.Invoke(m_className, methodName, args); }
+        public T CallStatic<T>(string methodName, params object[] args)
+        {
+            object answer = device?.Invoke(m_className, methodName, args);
+            return answer is T t ? t : default(T);
+        }
         public void Dispose() { }
     }
 
     public class AndroidJavaClass : AndroidJavaObject
     {
-        public AndroidJavaClass(string className) { }
+        public AndroidJavaClass(string className) { m_className = className; }
     }
 }
 

@@ -1,0 +1,39 @@
+// Stand-in of the phone's side of the client (not its Android code): what the client asks of the
+// device through AndroidJavaClass. The Google sign-in answers failure, so the client's own guest
+// login runs; files the client reads from its package come from StreamingAssets; the rest is a
+// plain answer or nothing.
+using System;
+using System.IO;
+using UnityEngine;
+
+public static class Device
+{
+    // The device's id, as the sign-in server sees it.
+    public static string Id = "device-" + Environment.MachineName;
+
+    public static void Install()
+    {
+        AndroidJavaObject.device = Answer;
+    }
+
+    static object Answer(string className, string method, object[] args)
+    {
+        switch (method)
+        {
+            case "getDeviceUid":
+            case "getFixedDeviceUid":
+                return Id;
+            case "signIn":
+                // The callback object of the native side, named by the host.
+                GameObject.Find("NativeCallback")?.SendMessage("onGoogleLoginFailed");
+                return null;
+            case "LoadFile":
+                string path = Path.Combine(Application.streamingAssetsPath, (string)args[0]);
+                return File.Exists(path) ? File.ReadAllBytes(path) : null;
+            case "getExternalIDDirPath":
+                return Application.persistentDataPath;
+            default:
+                return null;
+        }
+    }
+}

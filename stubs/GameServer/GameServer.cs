@@ -1,0 +1,319 @@
+// Stand-in of the game's server (not the real server): the HTTP login and the TCP lobby on
+// loopback, speaking the client's own messages (003), ProtoMap ids and ProtoMgr's frames. It
+// answers each request the client sends with the reply the client handles, from a small state
+// kept in memory for the run.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using System.Text.Json;
+using System.Threading;
+
+public sealed class GameServer
+{
+    // The key the client signs its login request with (DataInstance.LoginCode).
+    const string LoginCode = "LOGIN_CODE_PLACEHOLDER";
+
+    readonly HttpListener m_http = new HttpListener();
+    readonly TcpListener m_tcp = new TcpListener(IPAddress.Loopback, 0);
+    readonly object m_lock = new object();
+    readonly Dictionary<string, Account> m_accountsByDevice = new Dictionary<string, Account>();
+    readonly List<Session> m_sessions = new List<Session>();
+    long m_nextUid = 10001;
+    long m_nextPlayerId = 1000001;
+
+    public int HttpPort { get; private set; }
+    public int TcpPort { get { return ((IPEndPoint)m_tcp.LocalEndpoint).Port; } }
+
+    // "host:port" of the HTTP login, for the client's setting.
+    public string Address { get { return "127.0.0.1:" + HttpPort; } }
+
+    // While closed for maintenance, logins are refused.
+    public bool Closed { get; set; }
+
+    class Account
+    {
+        public long uid;
+        public string token;
+        public LoginMessage.RoleInfo role;
+    }
+
+    public void Start()
+    {
+        m_tcp.Start();
+        for (int port = 18080; ; port++)
+        {
+            try
+            {
+                m_http.Prefixes.Clear();
+                m_http.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                m_http.Start();
+                HttpPort = port;
+                break;
+            }
+            catch (HttpListenerException) when (port < 18180)
+            {
+            }
+        }
+        new Thread(ServeHttp) { IsBackground = true, Name = "GameServer http" }.Start();
+        new Thread(AcceptTcp) { IsBackground = true, Name = "GameServer tcp" }.Start();
+    }
+
+    public void Stop()
+    {
+        m_http.Close();
+        m_tcp.Stop();
+        lock (m_lock)
+        {
+            foreach (Session s in m_sessions.ToArray()) s.Close();
+        }
+    }
+
+    // Drops every connection, as a server going away does.
+    public void DropConnections()
+    {
+        lock (m_lock)
+        {
+            foreach (Session s in m_sessions.ToArray()) s.Close();
+        }
+    }
+
+    void ServeHttp()
+    {
+        while (m_http.IsListening)
+        {
+            HttpListenerContext context;
+            try { context = m_http.GetContext(); }
+            catch (Exception) { return; }
+            object answer;
+            try { answer = AnswerHttp(context.Request); }
+            catch (Exception e) { answer = null; Console.Error.WriteLine("GameServer: " + e); }
+            context.Response.StatusCode = answer == null ? 404 : 200;
+            byte[] body = Encoding.UTF8.GetBytes(answer == null ? "" : JsonSerializer.Serialize(answer));
+            context.Response.ContentType = "application/json";
+            context.Response.OutputStream.Write(body, 0, body.Length);
+            context.Response.Close();
+        }
+    }
+
+    object AnswerHttp(HttpListenerRequest request)
+    {
+        string path = request.Url.AbsolutePath.Trim('/');
+        if (path == "user_vision")
+        {
+            return new Dictionary<string, object> { { "expansion_path", "" }, { "version", 5 } };
+        }
+        if (path != "user_info")
+        {
+            return null;
+        }
+        // The signature: the values sorted by key, joined, with the login key after them, as MD5.
+        var values = new SortedDictionary<string, string>(StringComparer.Ordinal);
+        foreach (string key in request.QueryString.AllKeys)
+        {
+            if (key != "sig") values[key] = request.QueryString[key] ?? "";
+        }
+        string expected = Md5(string.Concat(values.Values) + LoginCode);
+        if (!string.Equals(expected, request.QueryString["sig"], StringComparison.OrdinalIgnoreCase))
+        {
+            return new Dictionary<string, object> { { "status", -1 } };
+        }
+        string device = values.TryGetValue("fixdevid", out string fixedId) && fixedId.Length > 0 ? fixedId : values["devid"];
+        Account account;
+        lock (m_lock)
+        {
+            if (!m_accountsByDevice.TryGetValue(device, out account))
+            {
+                account = new Account { uid = m_nextUid++ };
+                m_accountsByDevice[device] = account;
+            }
+            account.token = Guid.NewGuid().ToString("N");
+        }
+        return new Dictionary<string, object>
+        {
+            { "host", "127.0.0.1" }, { "port", TcpPort }, { "sid", "1" }, { "uid", account.uid }, { "status", 0 },
+            { "token", account.token }, { "token_et", DateTimeOffset.UtcNow.AddDays(1).ToUnixTimeSeconds().ToString() },
+            { "version", 1 }, { "expansion_path", "" }, { "game_port", 0 },
+        };
+    }
+
+    static string Md5(string text)
+    {
+        return Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text))).ToLowerInvariant();
+    }
+
+    void AcceptTcp()
+    {
+        while (true)
+        {
+            TcpClient client;
+            try { client = m_tcp.AcceptTcpClient(); }
+            catch (Exception) { return; }
+            var session = new Session(this, client);
+            lock (m_lock) m_sessions.Add(session);
+            new Thread(session.Run) { IsBackground = true, Name = "GameServer session" }.Start();
+        }
+    }
+
+    static long Now() { return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
+
+    // One client connection: reads frames, answers them.
+    sealed class Session
+    {
+        static readonly protoMsgSerializer s_serializer = new protoMsgSerializer();
+        readonly GameServer m_server;
+        readonly TcpClient m_client;
+        readonly NetworkStream m_stream;
+        Account m_account;
+
+        public Session(GameServer server, TcpClient client)
+        {
+            m_server = server;
+            m_client = client;
+            m_stream = client.GetStream();
+        }
+
+        public void Close()
+        {
+            m_client.Close();
+        }
+
+        // Frames: a 4-byte big-endian length (id + body), a 4-byte little-endian id, the body.
+        public void Run()
+        {
+            var header = new byte[8];
+            try
+            {
+                while (ReadFully(header, 8))
+                {
+                    int length = (header[0] << 24) | (header[1] << 16) | (header[2] << 8) | header[3];
+                    int id = BitConverter.ToInt32(header, 4);
+                    var body = new byte[length - 4];
+                    if (!ReadFully(body, body.Length)) break;
+                    if (!ProtoMap.instance().GetType((MessageID)id, out Type type)) continue;
+                    object message = s_serializer.Deserialize(new MemoryStream(body), null, type);
+                    lock (m_server.m_lock) Answer(message);
+                }
+            }
+            catch (IOException) { }
+            catch (ObjectDisposedException) { }
+            lock (m_server.m_lock) m_server.m_sessions.Remove(this);
+            m_client.Close();
+        }
+
+        bool ReadFully(byte[] buffer, int count)
+        {
+            int read = 0;
+            while (read < count)
+            {
+                int n = m_stream.Read(buffer, read, count - read);
+                if (n <= 0) return false;
+                read += n;
+            }
+            return true;
+        }
+
+        public void Send(object message)
+        {
+            if (!ProtoMap.instance().GetID(message.GetType(), out MessageID id)) throw new ArgumentException("no id for " + message.GetType());
+            var body = new MemoryStream();
+            s_serializer.Serialize(body, message);
+            int length = 4 + (int)body.Length;
+            var frame = new byte[4 + length];
+            frame[0] = (byte)(length >> 24);
+            frame[1] = (byte)(length >> 16);
+            frame[2] = (byte)(length >> 8);
+            frame[3] = (byte)length;
+            BitConverter.GetBytes((int)id).CopyTo(frame, 4);
+            body.ToArray().CopyTo(frame, 8);
+            try { m_stream.Write(frame, 0, frame.Length); }
+            catch (IOException) { }
+            catch (ObjectDisposedException) { }
+        }
+
+        void Answer(object message)
+        {
+            switch (message)
+            {
+                case LoginMessage.CGLogin login: Login(login); break;
+                case LoginMessage.CGCreaePlayer create: CreatePlayer(create); break;
+                case PlayerMessage.CGCalculatePing ping: Send(new PlayerMessage.GCCalculatePingResult { id = ping.id, time = Now() }); break;
+                // The lobby as it opens: a team of one, and no friends yet.
+                case MultiplayerMessage.CGCreateMultiplayerBattle team: Send(new MultiplayerMessage.GCCreateMultiplayerBattleResult { result = 1, type = team.type }); break;
+                case MultiplayerMessage.CGGetFriends _: Send(new MultiplayerMessage.GCPushFriends()); break;
+                case MultiplayerMessage.CGGetFriendApplyList _: Send(new MultiplayerMessage.GCFriendApplyList()); break;
+            }
+        }
+
+        void Login(LoginMessage.CGLogin login)
+        {
+            Account account = m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.uid == login.uid);
+            if (account == null || account.token != login.token)
+            {
+                Send(new LoginMessage.GCLoginResult { result = 0, errorCode = ErrorBadToken });
+                return;
+            }
+            if (m_server.Closed)
+            {
+                Send(new LoginMessage.GCLoginResult { result = 0, errorCode = ErrorClosed });
+                return;
+            }
+            // The same account on another connection is logged out there.
+            foreach (Session other in m_server.m_sessions.Where(s => s != this && s.m_account == account).ToArray())
+            {
+                other.Send(new PlayerMessage.GCPushLoginStatusChanged { opCode = 1 });
+                other.m_account = null;
+            }
+            m_account = account;
+            Send(new LoginMessage.GCLoginResult { result = 1, roleInfo = account.role, switchFunctionInfo = new LoginMessage.SwitchFunctionInfo() });
+            if (account.role != null)
+            {
+                Send(new LoginMessage.GCLoginSuccess());
+            }
+        }
+
+        void CreatePlayer(LoginMessage.CGCreaePlayer create)
+        {
+            Account account = m_account ?? m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.uid == create.uid);
+            string name = (create.name ?? "").Trim();
+            int error = account == null ? ErrorBadToken
+                : account.role != null ? ErrorHasRole
+                : name.Length == 0 || name.Length > 16 ? ErrorBadName
+                : m_server.m_accountsByDevice.Values.Any(a => a.role != null && a.role.name == name) ? ErrorNameTaken
+                : 0;
+            if (error != 0)
+            {
+                Send(new LoginMessage.GCCreaePlayerResult { rewult = 0, errorCode = error });
+                return;
+            }
+            account.role = new LoginMessage.RoleInfo
+            {
+                playerID = m_server.m_nextPlayerId++,
+                name = name,
+                roleId = create.roleId,
+                sex = create.roleId,
+                level = 1,
+                gold = NewRoleGold,
+                diamond = NewRoleDiamonds,
+                guide = false,
+                baseCoat = create.baseCoatId,
+                baseTrousers = create.baseTrousersId,
+                vipInfo = new LoginMessage.VipInfo(),
+            };
+            Send(new LoginMessage.GCCreaePlayerResult { rewult = 1 });
+        }
+    }
+
+    // What a new role starts with, and the error codes the client shows (rows of its Messages table).
+    public const int NewRoleGold = 1000;
+    public const int NewRoleDiamonds = 50;
+    public const int ErrorBadToken = 30101;
+    public const int ErrorHasRole = 30102;
+    public const int ErrorBadName = 30103;
+    public const int ErrorNameTaken = 30104;
+    public const int ErrorClosed = 30105;
+}
