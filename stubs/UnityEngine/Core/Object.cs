@@ -250,13 +250,6 @@ namespace UnityEngine
             return PlayerHost.AllObjects().Where(g => g.tag == tag && g.activeInHierarchy).ToArray();
         }
 
-        // Builds the named blank placeholder object of a prefab or scene object that is not there.
-        public static GameObject CreatePlaceholder(string name)
-        {
-            var go = new GameObject(name) { isPlaceholder = true };
-            return go;
-        }
-
         internal GameObject CloneHierarchy(Transform parent)
         {
             var copy = new GameObject(name, transform is RectTransform)

@@ -286,7 +286,6 @@ namespace UnityEngine
                 case float due: return Time.time < due;
                 case Coroutine c: return !c.m_done;
                 case AsyncOperation op: return !op.isDone;
-                case WWW www: return !www.isDone;
                 default: return false;
             }
         }

@@ -37,10 +37,16 @@ namespace UnityEngine
         {
             while (gameObject.isPlaceholder && index >= m_children.Count && index >= 0)
             {
-                GameObject child = new GameObject(m_children.Count.ToString(), this is RectTransform) { isPlaceholder = true };
-                child.transform.SetParent(this, false);
+                AddPlaceholderChild(m_children.Count.ToString());
             }
             return m_children[index];
+        }
+
+        Transform AddPlaceholderChild(string childName)
+        {
+            GameObject child = new GameObject(childName, this is RectTransform) { isPlaceholder = true };
+            child.transform.SetParent(this, false);
+            return child.transform;
         }
         public IEnumerator GetEnumerator() { return m_children.ToList().GetEnumerator(); }
 
@@ -86,9 +92,7 @@ namespace UnityEngine
                 if (next == null)
                 {
                     if (!t.gameObject.isPlaceholder) return null;
-                    GameObject child = new GameObject(part, t is RectTransform) { isPlaceholder = true };
-                    child.transform.SetParent(t, false);
-                    next = child.transform;
+                    next = t.AddPlaceholderChild(part);
                 }
                 t = next;
             }
