@@ -7,7 +7,7 @@ using UnityEngine;
 using Xunit;
 
 [TestCaseOrderer("ByName", "Tests")]
-public class GameTests : IClassFixture<GameFixture>
+public partial class GameTests : IClassFixture<GameFixture>
 {
     readonly GameFixture game;
 

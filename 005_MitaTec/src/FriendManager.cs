@@ -154,7 +154,7 @@ public class FriendManager : Singteion<FriendManager>
         }
 
         UIController.Instance.cardWindow.Open();
-        UIController.Instance.cardWindow.SetCardInformation(info.headPhoto, info.sex, info.name, info.level, info.cardContent, battleNum, chickenNum, info.vip, false);
+        UIController.Instance.cardWindow.SetCardInformation(info.headPhoto, info.sex, info.name, info.level, info.cardContent, battleNum, chickenNum, info.vip, info.playerId == HeroProperty.Instance.id);
     }
 
     /// <summary>

@@ -23,6 +23,12 @@ public class FriendWindow : UIWindow
         this.searchPagePanel.init(this);
         this.requestPanel.init(this);
         this.infoPanel.init(this);
+        // The request page's buttons for all requests, and its switch that refuses new ones.
+        EventTriggerListener.Get(GetElement("RequestPage/acceptAllBtn").gameObject).onClick = OnRequestPageAcceptAllBtnClicked;
+        EventTriggerListener.Get(GetElement("RequestPage/ignoreAllBtn").gameObject).onClick = OnRequestPageIgnoreAllBtnClicked;
+        Toggle refuseToggle = GetElement<Toggle>("RequestPage/refuseToggle");
+        refuseToggle.isOn = !Singteion<FriendManager>.Instance().bAllowFriendApply;
+        refuseToggle.onValueChanged.AddListener(OnRequestPageAllowToggleClicked);
         this.friendPagePanel.open();
         this.searchPagePanel.close();
         this.requestPanel.close();
@@ -206,6 +212,8 @@ public class FriendWindow : UIWindow
         {
             if (bActive)
             {
+                // The search page opens with the players the server recommends.
+                Singteion<FriendManager>.Instance().NetWork.SendCGGetRecommendFriends();
                 UIController.Instance.friendWindow.searchPagePanel.open();
             }
             else

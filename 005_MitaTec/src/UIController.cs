@@ -91,6 +91,7 @@ public class UIController : MonoBehaviour
             GameObject holder = new GameObject(typeof(T).Name);
             holder.transform.SetParent(transform, false);
             window = holder.AddComponent<T>();
+            window.enabled = false;
             m_windows.Add(window);
         }
         return window;

@@ -16,7 +16,7 @@ public enum UISortingLayer
 /// Base of every window. The window object itself is made by UIController before it is opened; the
 /// first Open loads the prefab named by GetUIResourcePath, puts an instance of it under the root of
 /// the window's layer as TransUIContainer and calls OnInitMenu once. Open and Close show and hide
-/// that container.
+/// that container; the window's own updates run while it is open.
 /// </summary>
 public class UIWindow : MonoBehaviour
 {
@@ -89,6 +89,7 @@ public class UIWindow : MonoBehaviour
         TransUIContainer.gameObject.SetActive(true);
         TransUIContainer.SetAsLastSibling();
         IsOpen = true;
+        enabled = true;
         OnOpened();
     }
 
@@ -100,6 +101,7 @@ public class UIWindow : MonoBehaviour
         }
         TransUIContainer.gameObject.SetActive(false);
         IsOpen = false;
+        enabled = false;
         OnClosed();
     }
 
@@ -133,6 +135,7 @@ public class UIWindow : MonoBehaviour
         TransUIContainer = null;
         IsInited = false;
         IsOpen = false;
+        enabled = false;
     }
 
     public Transform GetElement(string resName)

@@ -11,8 +11,10 @@ public static class Device
     // The device's id, as the sign-in server sees it.
     public static string Id = "device-" + Environment.MachineName;
 
+    // Each device keeps its files apart.
     public static void Install()
     {
+        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "player-data", Id);
         AndroidJavaObject.device = Answer;
     }
 

@@ -15,18 +15,32 @@ using UnityEngine.UI;
 ///   toggle PATH               flips a toggle
 ///   wait SECONDS              lets the game run
 ///   waitfor WINDOW [SECONDS]  lets the game run until the window is open (10 s at most)
+///   server COMMAND ...        an operator's line to the server this player started
 ///   quit
-/// The game's log goes to standard error.
+/// Started with a server's address (and a device id), it joins that server as another device
+/// instead of starting one. The game's log goes to standard error.
 /// </summary>
 public static class Program
 {
     const float FrameTime = 1f / 30f;
     static readonly BlockingCollection<string> s_lines = new BlockingCollection<string>();
+    static GameServer s_server;
 
     public static void Main(string[] args)
     {
+        if (args.Length > 0)
+        {
+            Device.Id = args.Length > 1 ? args[1] : Device.Id + "-" + Environment.ProcessId;
+        }
         Scenes.Register(Scenes.FindProjectRoot());
-        Scenes.StartServer();
+        if (args.Length > 0)
+        {
+            ClientServerConfigs.ServerAddress = args[0];
+        }
+        else
+        {
+            s_server = Scenes.StartServer();
+        }
         PlayerHost.LoadScene(0);
         new Thread(ReadInput) { IsBackground = true }.Start();
         while (!Application.isQuitting)
@@ -86,6 +100,9 @@ public static class Program
         {
             case "quit":
                 return false;
+            case "server":
+                Console.WriteLine(s_server == null ? "! this player joined a server of another process: type the line there" : s_server.Command(line.Substring(parts[0].Length)));
+                break;
             case "show":
                 Console.Write(Show());
                 break;
@@ -115,8 +132,16 @@ public static class Program
                         Console.WriteLine("! " + arg + " is no input field");
                         break;
                     }
-                    input.text = parts.Length > 2 ? parts[2] : "";
-                    input.onEndEdit.Invoke(input.text);
+                    // As the event system does, a listener's exception is logged and the frame goes on.
+                    try
+                    {
+                        input.text = parts.Length > 2 ? parts[2] : "";
+                        input.onEndEdit.Invoke(input.text);
+                    }
+                    catch (Exception e)
+                    {
+                        Debug.LogException(e);
+                    }
                 }
                 else if (!ExecuteEvents.Click(target))
                 {
@@ -125,7 +150,7 @@ public static class Program
                 Frame();
                 break;
             default:
-                Console.WriteLine("! unknown command " + parts[0] + " (show, click, type, toggle, wait, waitfor, quit)");
+                Console.WriteLine("! unknown command " + parts[0] + " (show, click, type, toggle, wait, waitfor, server, quit)");
                 break;
         }
         return true;
@@ -209,6 +234,7 @@ public static class Program
             if (input != null) kinds.Add("input \"" + input.text + "\"");
             if (toggle != null) kinds.Add(toggle.isOn ? "toggle on" : "toggle off");
             if (button != null) kinds.Add(button.interactable ? "button" : "button, disabled");
+            else if (toggle == null && child.GetComponents<IPointerClickHandler>().Length > 0) kinds.Add("clickable");
             if (label != null && label.text.Length > 0) kinds.Add("\"" + label.text.Replace("\n", "\\n") + "\"");
             if (kinds.Count > 0)
             {

@@ -13,12 +13,12 @@ using System.Text;
 using System.Text.Json;
 using System.Threading;
 
-public sealed class GameServer
+public sealed partial class GameServer
 {
     // The key the client signs its login request with (DataInstance.LoginCode).
     const string LoginCode = "LOGIN_CODE_PLACEHOLDER";
 
-    readonly HttpListener m_http = new HttpListener();
+    HttpListener m_http;
     readonly TcpListener m_tcp = new TcpListener(IPAddress.Loopback, 0);
     readonly object m_lock = new object();
     readonly Dictionary<string, Account> m_accountsByDevice = new Dictionary<string, Account>();
@@ -40,6 +40,12 @@ public sealed class GameServer
         public long uid;
         public string token;
         public LoginMessage.RoleInfo role;
+        // When the role was last seen online, in milliseconds.
+        public long lastOnline;
+        public readonly HashSet<long> friends = new HashSet<long>();
+        // Players who asked to become friends, oldest first.
+        public readonly List<long> applicants = new List<long>();
+        public readonly List<InnerMessage.MailInfo> mails = new List<InnerMessage.MailInfo>();
     }
 
     public void Start()
@@ -49,7 +55,8 @@ public sealed class GameServer
         {
             try
             {
-                m_http.Prefixes.Clear();
+                // A listener that failed to start is disposed: each port gets a new one.
+                m_http = new HttpListener();
                 m_http.Prefixes.Add("http://127.0.0.1:" + port + "/");
                 m_http.Start();
                 HttpPort = port;
@@ -161,14 +168,29 @@ public sealed class GameServer
 
     static long Now() { return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
 
+    Session SessionOf(Account account)
+    {
+        return m_sessions.FirstOrDefault(s => s.m_account == account);
+    }
+
+    Account RoleAccount(long playerId)
+    {
+        return m_accountsByDevice.Values.FirstOrDefault(a => a.role != null && a.role.playerID == playerId);
+    }
+
+    Account NamedAccount(string name)
+    {
+        return m_accountsByDevice.Values.FirstOrDefault(a => a.role != null && a.role.name == name);
+    }
+
     // One client connection: reads frames, answers them.
-    sealed class Session
+    sealed partial class Session
     {
         static readonly protoMsgSerializer s_serializer = new protoMsgSerializer();
         readonly GameServer m_server;
         readonly TcpClient m_client;
         readonly NetworkStream m_stream;
-        Account m_account;
+        internal Account m_account;
 
         public Session(GameServer server, TcpClient client)
         {
@@ -201,7 +223,15 @@ public sealed class GameServer
             }
             catch (IOException) { }
             catch (ObjectDisposedException) { }
-            lock (m_server.m_lock) m_server.m_sessions.Remove(this);
+            lock (m_server.m_lock)
+            {
+                m_server.m_sessions.Remove(this);
+                if (m_account != null && m_account.role != null && m_server.SessionOf(m_account) == null)
+                {
+                    m_account.lastOnline = Now();
+                    TellFriendsOnlineState();
+                }
+            }
             m_client.Close();
         }
 
@@ -244,8 +274,14 @@ public sealed class GameServer
                 case PlayerMessage.CGCalculatePing ping: Send(new PlayerMessage.GCCalculatePingResult { id = ping.id, time = Now() }); break;
                 // The lobby as it opens: a team of one, and no friends yet.
                 case MultiplayerMessage.CGCreateMultiplayerBattle team: Send(new MultiplayerMessage.GCCreateMultiplayerBattleResult { result = 1, type = team.type }); break;
-                case MultiplayerMessage.CGGetFriends _: Send(new MultiplayerMessage.GCPushFriends()); break;
-                case MultiplayerMessage.CGGetFriendApplyList _: Send(new MultiplayerMessage.GCFriendApplyList()); break;
+                // The lobby's friends, requests, chat and mail, for a logged-in role.
+                default:
+                    if (m_account != null && m_account.role != null)
+                    {
+                        AnswerFriends(message);
+                        AnswerMail(message);
+                    }
+                    break;
             }
         }
 
@@ -273,6 +309,10 @@ public sealed class GameServer
             if (account.role != null)
             {
                 Send(new LoginMessage.GCLoginSuccess());
+                var mails = new MailMessage.GCPushMails();
+                mails.mail.AddRange(account.mails);
+                Send(mails);
+                TellFriendsOnlineState();
             }
         }
 
@@ -300,6 +340,7 @@ public sealed class GameServer
                 gold = NewRoleGold,
                 diamond = NewRoleDiamonds,
                 guide = false,
+                allowFriendApply = true,
                 baseCoat = create.baseCoatId,
                 baseTrousers = create.baseTrousersId,
                 vipInfo = new LoginMessage.VipInfo(),

@@ -91,15 +91,16 @@ namespace UnityEngine.EventSystems
         public virtual void OnPointerDown(PointerEventData eventData) { Execute(EventTriggerType.PointerDown, eventData); }
     }
 
-    // What a tap on an element does: a pointer down, then a click, to every handler on it.
+    // What a tap on an element does: a pointer down, then a click, to every handler on it. As in
+    // Unity's event system, a handler's exception is logged and the others still run.
     public static class ExecuteEvents
     {
         public static bool Click(GameObject target)
         {
             var data = new PointerEventData(EventSystem.current) { pointerPress = target };
             bool handled = false;
-            foreach (IPointerDownHandler h in target.GetComponents<IPointerDownHandler>()) { h.OnPointerDown(data); handled = true; }
-            foreach (IPointerClickHandler h in target.GetComponents<IPointerClickHandler>()) { h.OnPointerClick(data); handled = true; }
+            foreach (IPointerDownHandler h in target.GetComponents<IPointerDownHandler>()) { PlayerHost.Guard(() => h.OnPointerDown(data)); handled = true; }
+            foreach (IPointerClickHandler h in target.GetComponents<IPointerClickHandler>()) { PlayerHost.Guard(() => h.OnPointerClick(data)); handled = true; }
             return handled;
         }
     }
@@ -216,7 +217,17 @@ namespace UnityEngine.UI
         string m_text = "";
         public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
         public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
-        public Graphic placeholder { get; set; }
+        Graphic m_placeholder;
+        // A placeholder input has the blank "Placeholder" child that an input prefab has.
+        public Graphic placeholder
+        {
+            get
+            {
+                if (m_placeholder == null && gameObject.isPlaceholder) m_placeholder = transform.Find("Placeholder").GetComponent<Text>();
+                return m_placeholder;
+            }
+            set { m_placeholder = value; }
+        }
         public Text textComponent { get; set; }
         public int characterLimit { get; set; }
         public string text
