@@ -350,7 +350,7 @@ public class FashionPanel : ShopBaseWindow
         int goldPrice = 0;
         ShopManager.Instance.GetPrice(oldPriceList, out bindGoldPrice, out goldPrice);
 
-        ShopManager.Instance.BuyItem(checkedList, goldPrice, bindGoldPrice);
+        ShopManager.Instance.BuyItem(checkedList, bindGoldPrice, goldPrice);
     }
         /// <summary>
         /// Each time the panel opens, the try-on state is reset and the details panel is hidden.

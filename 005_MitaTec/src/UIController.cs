@@ -78,7 +78,7 @@ public class UIController : MonoBehaviour
         Transform root = transform.Find(layer.ToString());
         if (root == null)
         {
-            root = new GameObject(layer.ToString()).transform;
+            root = new GameObject(layer.ToString(), typeof(RectTransform)).transform;
             root.SetParent(transform, false);
         }
         return root;

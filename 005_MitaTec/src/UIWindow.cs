@@ -60,7 +60,8 @@ public class UIWindow : MonoBehaviour
     }
 
     /// <summary>
-    /// Returning false keeps the window open.
+    /// Returning false keeps the window open. Close asks it of a closed window too, so that a timer
+    /// that would open the window is called off.
     /// </summary>
     protected virtual bool OnClosing()
     {
@@ -95,7 +96,7 @@ public class UIWindow : MonoBehaviour
 
     public void Close()
     {
-        if (!IsOpen || !OnClosing())
+        if (!OnClosing() || !IsOpen)
         {
             return;
         }

@@ -1,7 +1,7 @@
 // Stand-in of the phone's side of the client (not its Android code): what the client asks of the
 // device through AndroidJavaClass. The Google sign-in answers failure, so the client's own guest
-// login runs; files the client reads from its package come from StreamingAssets; the rest is a
-// plain answer or nothing.
+// login runs; the store's billing answers that nothing was paid; files the client reads from its
+// package come from StreamingAssets; the rest is a plain answer or nothing.
 using System;
 using System.IO;
 using UnityEngine;
@@ -28,6 +28,10 @@ public static class Device
             case "signIn":
                 // The callback object of the native side, named by the host.
                 GameObject.Find("NativeCallback")?.SendMessage("onGoogleLoginFailed");
+                return null;
+            case "pay":
+                // No store: the purchase of args[0] is not paid, and nothing is reported to buy.
+                GameObject.Find("NativeCallback")?.SendMessage("onGooglePayMessage", "{\"result\":\"unpaid\",\"productId\":\"" + args[0] + "\"}");
                 return null;
             case "LoadFile":
                 string path = Path.Combine(Application.streamingAssetsPath, (string)args[0]);

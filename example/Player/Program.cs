@@ -119,6 +119,18 @@ public static class Program
             case "click":
             case "toggle":
             case "type":
+                // A path may hold spaces: the longest start of the line that names an element.
+                string rest = line.Substring(parts[0].Length).Trim();
+                int end = rest.Length;
+                while (end > 0 && FindElement(rest.Substring(0, end)) == null)
+                {
+                    end = rest.LastIndexOf(' ', end - 1);
+                }
+                if (end > 0)
+                {
+                    arg = rest.Substring(0, end);
+                    parts = new[] { parts[0], arg, rest.Substring(end).Trim() };
+                }
                 GameObject target = FindElement(arg);
                 if (target == null)
                 {

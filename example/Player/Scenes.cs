@@ -30,17 +30,7 @@ public static class Scenes
     // The folder that holds 005_MitaTec: above the working folder or above the program.
     public static string FindProjectRoot()
     {
-        foreach (string start in new[] { Directory.GetCurrentDirectory(), System.AppContext.BaseDirectory })
-        {
-            for (DirectoryInfo dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
-            {
-                if (Directory.Exists(Path.Combine(dir.FullName, "005_MitaTec", "StreamingAssets")))
-                {
-                    return dir.FullName;
-                }
-            }
-        }
-        return Directory.GetCurrentDirectory();
+        return GameServer.FindProjectRoot();
     }
 
     private static void BuildLaunch()

@@ -26,6 +26,9 @@ public sealed partial class GameServer
     long m_nextUid = 10001;
     long m_nextPlayerId = 1000001;
 
+    // The client's own tables, for what both must agree on: prices, goods, head icons.
+    config.DataMan m_config;
+
     public int HttpPort { get; private set; }
     public int TcpPort { get { return ((IPEndPoint)m_tcp.LocalEndpoint).Port; } }
 
@@ -46,10 +49,16 @@ public sealed partial class GameServer
         // Players who asked to become friends, oldest first.
         public readonly List<long> applicants = new List<long>();
         public readonly List<InnerMessage.MailInfo> mails = new List<InnerMessage.MailInfo>();
+        public readonly List<InnerMessage.HeadPhotoModelInfo> headPhotos = new List<InnerMessage.HeadPhotoModelInfo>();
+        public readonly List<InnerMessage.FashionInfo> fashions = new List<InnerMessage.FashionInfo>();
     }
 
     public void Start()
     {
+        using (FileStream file = File.OpenRead(Path.Combine(FindProjectRoot(), "005_MitaTec", "StreamingAssets", "config.unity3d")))
+        {
+            m_config = (config.DataMan)new configSerializer().Deserialize(file, null, typeof(config.DataMan));
+        }
         m_tcp.Start();
         for (int port = 18080; ; port++)
         {
@@ -168,6 +177,22 @@ public sealed partial class GameServer
 
     static long Now() { return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(); }
 
+    // The folder that holds 005_MitaTec: above the working folder or above the program.
+    public static string FindProjectRoot()
+    {
+        foreach (string start in new[] { Directory.GetCurrentDirectory(), AppContext.BaseDirectory })
+        {
+            for (DirectoryInfo dir = new DirectoryInfo(start); dir != null; dir = dir.Parent)
+            {
+                if (Directory.Exists(Path.Combine(dir.FullName, "005_MitaTec", "StreamingAssets")))
+                {
+                    return dir.FullName;
+                }
+            }
+        }
+        return Directory.GetCurrentDirectory();
+    }
+
     Session SessionOf(Account account)
     {
         return m_sessions.FirstOrDefault(s => s.m_account == account);
@@ -280,6 +305,7 @@ public sealed partial class GameServer
                     {
                         AnswerFriends(message);
                         AnswerMail(message);
+                        AnswerShop(message);
                     }
                     break;
             }
@@ -312,6 +338,7 @@ public sealed partial class GameServer
                 var mails = new MailMessage.GCPushMails();
                 mails.mail.AddRange(account.mails);
                 Send(mails);
+                SendGoods();
                 TellFriendsOnlineState();
             }
         }
@@ -345,6 +372,7 @@ public sealed partial class GameServer
                 baseTrousers = create.baseTrousersId,
                 vipInfo = new LoginMessage.VipInfo(),
             };
+            m_server.GiveHeadPhotos(account);
             Send(new LoginMessage.GCCreaePlayerResult { rewult = 1 });
         }
     }

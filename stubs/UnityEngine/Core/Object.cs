@@ -252,7 +252,8 @@ namespace UnityEngine
 
         internal GameObject CloneHierarchy(Transform parent)
         {
-            var copy = new GameObject(name, transform is RectTransform)
+            // A placeholder put under a UI object is a UI object too, as its prefab would be.
+            var copy = new GameObject(name, transform is RectTransform || (isPlaceholder && parent is RectTransform))
             {
                 isPlaceholder = isPlaceholder,
                 tag = tag,

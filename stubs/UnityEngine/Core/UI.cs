@@ -269,7 +269,17 @@ namespace UnityEngine.UI
 
     public class ScrollRect : UIBehaviour
     {
-        public RectTransform content { get; set; }
+        RectTransform m_content;
+        // A placeholder scroll view has the "Viewport/Content" child that a scroll view prefab has.
+        public RectTransform content
+        {
+            get
+            {
+                if (m_content == null && gameObject.isPlaceholder) m_content = transform.Find("Viewport/Content").gameObject.GetComponent<RectTransform>();
+                return m_content;
+            }
+            set { m_content = value; }
+        }
         public float verticalNormalizedPosition { get; set; } = 1f;
         public float horizontalNormalizedPosition { get; set; }
     }
