@@ -121,4 +121,27 @@ public partial class GameTests
         game.RunUntil(() => false, 0.5f);
         Assert.Equal(diamonds + 60, HeroProperty.Instance.GetPropertyValue(PropertyType.diamond));
     }
+
+    [Fact]
+    public void Step9h_ALobbyBoxCountsDownOrOpensForDiamonds()
+    {
+        int gold = Gold;
+        int diamonds = HeroProperty.Instance.GetPropertyValue(PropertyType.diamond);
+        game.Server.Command("box Mita2 1");
+        Assert.True(game.RunUntil(() => OpenBoxManager.Instance.boxPosList.Any(b => !b.isEmpty)), "no box came");
+        BoxPosInfo box = OpenBoxManager.Instance.boxPosList.Single(b => !b.isEmpty);
+        Assert.Equal(BoxState.NotOpen, box.boxState);
+        Assert.True(OpenBoxManager.Instance.GetIsCanOpen(box.guid));
+
+        // Unlocked, it counts down the box's hour; opened now, it costs the diamonds of that hour.
+        OpenBoxNetWork.Instance.CGOpenToolBox(box.guid, PlayerMessage.OpenBoxWay.unlock);
+        Assert.True(game.RunUntil(() => box.boxState == BoxState.Ready), "the box does not count down");
+        Assert.InRange(box.leftTime, 3590, 3600);
+        int price = box.openBoxNeedMoney;
+        Assert.Equal(30, price);
+        OpenBoxNetWork.Instance.CGOpenToolBox(box.guid, PlayerMessage.OpenBoxWay.userMoney);
+        Assert.True(game.RunUntil(() => box.isEmpty), "the box did not open");
+        Assert.Equal(diamonds - price, HeroProperty.Instance.GetPropertyValue(PropertyType.diamond));
+        Assert.InRange(Gold, gold + 50, gold + 100);
+    }
 }

@@ -51,6 +51,7 @@ public sealed partial class GameServer
         public readonly List<InnerMessage.MailInfo> mails = new List<InnerMessage.MailInfo>();
         public readonly List<InnerMessage.HeadPhotoModelInfo> headPhotos = new List<InnerMessage.HeadPhotoModelInfo>();
         public readonly List<InnerMessage.FashionInfo> fashions = new List<InnerMessage.FashionInfo>();
+        public readonly List<InnerMessage.ToolBoxInfo> boxes = new List<InnerMessage.ToolBoxInfo>();
     }
 
     public void Start()
@@ -306,6 +307,7 @@ public sealed partial class GameServer
                         AnswerFriends(message);
                         AnswerMail(message);
                         AnswerShop(message);
+                        AnswerBoxes(message);
                     }
                     break;
             }
@@ -339,6 +341,7 @@ public sealed partial class GameServer
                 mails.mail.AddRange(account.mails);
                 Send(mails);
                 SendGoods();
+                SendBoxes();
                 TellFriendsOnlineState();
             }
         }

@@ -19,13 +19,17 @@ public sealed partial class GameServer
     long m_nextMailId = 1;
 
     // An operator's line: "mail NAME TITLE; TEXT; REWARDS", REWARDS being "kind:id:count|..."
-    // (8 gold, 7 diamonds), and may be left out. Gives what happened, to print.
+    // (8 gold, 7 diamonds), and may be left out; or "box NAME BOXID". Gives what happened, to print.
     public string Command(string line)
     {
         string[] words = line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
+        if (words.Length == 3 && words[0] == "box")
+        {
+            return GiveBox(words[1], words[2]);
+        }
         if (words.Length == 0 || words[0] != "mail")
         {
-            return "unknown command; mail NAME TITLE; TEXT; REWARDS";
+            return "unknown command; mail NAME TITLE; TEXT; REWARDS, or box NAME BOXID";
         }
         if (words.Length < 3)
         {
