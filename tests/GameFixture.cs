@@ -24,6 +24,8 @@ public sealed class GameFixture
                 Exceptions.Add(message);
             }
         };
+        // A device of its own, so no settings of an earlier run are found.
+        Device.Id = "test-" + Guid.NewGuid().ToString("N");
         Scenes.Register(ProjectRoot());
         Server = Scenes.StartServer();
         PlayerHost.LoadScene(0);

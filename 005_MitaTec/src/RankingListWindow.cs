@@ -172,37 +172,55 @@ public class RankingListWindow : UIWindow
     private void OnValueChangedGameCountTgl(bool ison)
     {
         if (ison)
+        {
             mCurContentType = ContentType.GameCount;
+            QueryRankInfo();
+        }
     }
 
     private void OnValueChangedSurviveTgl(bool ison)
     {
         if (ison)
+        {
             mCurContentType = ContentType.Survive;
+            QueryRankInfo();
+        }
     }
 
     private void OnValueChangedKillTgl(bool ison)
     {
         if (ison)
+        {
             mCurContentType = ContentType.Kill;
+            QueryRankInfo();
+        }
     }
 
     private void OnValueChangedDayTgl(bool ison)
     {
         if (ison)
+        {
             mCurRangeType = RangeType.day;
+            QueryRankInfo();
+        }
     }
 
     private void OnValueChangedWeekTgl(bool ison)
     {
         if (ison)
+        {
             mCurRangeType = RangeType.week;
+            QueryRankInfo();
+        }
     }
 
     private void OnValueChangedSeasonTgl(bool ison)
     {
         if (ison)
+        {
             mCurRangeType = RangeType.Season;
+            QueryRankInfo();
+        }
     }
 
 

@@ -18,7 +18,8 @@ using UnityEngine.UI;
 ///   server COMMAND ...        an operator's line to the server this player started
 ///   quit
 /// Started with a server's address (and a device id), it joins that server as another device
-/// instead of starting one. The game's log goes to standard error.
+/// instead of starting one; "-" for the address starts one as before. The game's log goes to
+/// standard error.
 /// </summary>
 public static class Program
 {
@@ -33,7 +34,7 @@ public static class Program
             Device.Id = args.Length > 1 ? args[1] : Device.Id + "-" + Environment.ProcessId;
         }
         Scenes.Register(Scenes.FindProjectRoot());
-        if (args.Length > 0)
+        if (args.Length > 0 && args[0] != "-")
         {
             ClientServerConfigs.ServerAddress = args[0];
         }
@@ -199,12 +200,16 @@ public static class Program
         return null;
     }
 
-    // Looks a path up without making placeholder children on the way.
+    // Looks a path up without making placeholder children on the way. "name[2]" is the second child
+    // of that name.
     static Transform Existing(Transform t, string path)
     {
-        foreach (string name in path.Split('/'))
+        foreach (string part in path.Split('/'))
         {
-            t = t.Cast<Transform>().FirstOrDefault(c => c.name == name);
+            int bracket = part.EndsWith("]") ? part.LastIndexOf('[') : -1;
+            string name = bracket > 0 ? part.Substring(0, bracket) : part;
+            int nth = bracket > 0 && int.TryParse(part.Substring(bracket + 1, part.Length - bracket - 2), out int n) ? n : 1;
+            t = t.Cast<Transform>().Where(c => c.name == name).Skip(nth - 1).FirstOrDefault();
             if (t == null)
             {
                 return null;
@@ -236,7 +241,9 @@ public static class Program
             {
                 continue;
             }
-            string p = path.Length == 0 ? child.name : path + "/" + child.name;
+            int nth = t.Cast<Transform>().TakeWhile(c => c != child).Count(c => c.name == child.name) + 1;
+            string name = nth > 1 ? child.name + "[" + nth + "]" : child.name;
+            string p = path.Length == 0 ? name : path + "/" + name;
             var kinds = new List<string>();
             // GetComponents, not GetComponent: a placeholder would make what is asked of it.
             InputField input = child.GetComponents<InputField>().FirstOrDefault();

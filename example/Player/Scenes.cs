@@ -14,6 +14,14 @@ public static class Scenes
         Device.Install();
         PlayerHost.RegisterScene(0, "Launch", BuildLaunch);
         PlayerHost.RegisterScene(1, "Login", BuildLogin);
+        // The broadcast bar's background fades in and out with two tweens, which its window takes
+        // by their order.
+        Assets.PrefabParts["BroadCastWindow"] = window =>
+        {
+            GameObject background = window.transform.Find("BG").gameObject;
+            background.AddComponent<QTweener>();
+            background.AddComponent<QTweener>();
+        };
     }
 
     // Starts the stand-in of the game's server on this machine and points the client at it.

@@ -52,6 +52,10 @@ public sealed partial class GameServer
         public readonly List<InnerMessage.HeadPhotoModelInfo> headPhotos = new List<InnerMessage.HeadPhotoModelInfo>();
         public readonly List<InnerMessage.FashionInfo> fashions = new List<InnerMessage.FashionInfo>();
         public readonly List<InnerMessage.ToolBoxInfo> boxes = new List<InnerMessage.ToolBoxInfo>();
+        public readonly Dictionary<int, InnerMessage.TaskInfo> tasks = new Dictionary<int, InnerMessage.TaskInfo>();
+        public readonly Dictionary<int, InnerMessage.AchievementInfo> achievements = new Dictionary<int, InnerMessage.AchievementInfo>();
+        public int signedDays;
+        public DateTime lastSign;
     }
 
     public void Start()
@@ -308,6 +312,7 @@ public sealed partial class GameServer
                         AnswerMail(message);
                         AnswerShop(message);
                         AnswerBoxes(message);
+                        AnswerActivities(message);
                     }
                     break;
             }
@@ -342,6 +347,7 @@ public sealed partial class GameServer
                 Send(mails);
                 SendGoods();
                 SendBoxes();
+                SendActivities();
                 TellFriendsOnlineState();
             }
         }

@@ -19,7 +19,8 @@ public sealed partial class GameServer
     long m_nextMailId = 1;
 
     // An operator's line: "mail NAME TITLE; TEXT; REWARDS", REWARDS being "kind:id:count|..."
-    // (8 gold, 7 diamonds), and may be left out; or "box NAME BOXID". Gives what happened, to print.
+    // (8 gold, 7 diamonds), and may be left out; "box NAME BOXID"; "code CODE REWARDS", REWARDS being
+    // "rewardId:count;..." of the reward table; "notice TEXT". Gives what happened, to print.
     public string Command(string line)
     {
         string[] words = line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
@@ -27,9 +28,13 @@ public sealed partial class GameServer
         {
             return GiveBox(words[1], words[2]);
         }
+        if ((words.Length == 3 && words[0] == "code") || (words.Length > 1 && words[0] == "notice"))
+        {
+            return Operate(words);
+        }
         if (words.Length == 0 || words[0] != "mail")
         {
-            return "unknown command; mail NAME TITLE; TEXT; REWARDS, or box NAME BOXID";
+            return "unknown command; mail NAME TITLE; TEXT; REWARDS, box NAME BOXID, code CODE REWARDS or notice TEXT";
         }
         if (words.Length < 3)
         {

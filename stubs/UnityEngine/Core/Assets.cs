@@ -29,6 +29,9 @@ namespace UnityEngine
 
     public static class Assets
     {
+        // What the host knows of a missing prefab, by its name: it adds the parts to the placeholder.
+        public static readonly Dictionary<string, Action<GameObject>> PrefabParts = new Dictionary<string, Action<GameObject>>();
+
         // A blank placeholder of an asset: a prefab that is not there is an object outside the scene
         // whose children and components are made when they are asked for.
         public static object Placeholder(Type type, string name)
@@ -37,6 +40,7 @@ namespace UnityEngine
             if (type == typeof(GameObject) || type == typeof(Object) || typeof(Component).IsAssignableFrom(type))
             {
                 var go = new GameObject(name) { isPlaceholder = true, m_asset = true };
+                if (PrefabParts.TryGetValue(name, out Action<GameObject> addParts)) addParts(go);
                 return type == typeof(GameObject) || type == typeof(Object) ? (object)go : go.GetComponent(type);
             }
             if (type.IsAbstract || type.IsInterface) return null;

@@ -2,7 +2,9 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -83,23 +85,43 @@ namespace UnityEngine
         public static void OpenURL(string url) { Debug.Log("OpenURL " + url); }
     }
 
-    // Kept in memory for the run, as a fresh install would start.
+    // Kept in a file of the device's persistent data, as a phone keeps them between starts.
     public static class PlayerPrefs
     {
-        static readonly Dictionary<string, object> s_values = new Dictionary<string, object>();
-        public static bool HasKey(string key) { return s_values.ContainsKey(key); }
-        public static void DeleteKey(string key) { s_values.Remove(key); }
-        public static void DeleteAll() { s_values.Clear(); }
-        public static void Save() { }
-        public static void SetInt(string key, int value) { s_values[key] = value; }
-        public static void SetFloat(string key, float value) { s_values[key] = value; }
-        public static void SetString(string key, string value) { s_values[key] = value; }
+        static Dictionary<string, object> s_values;
+        static string FilePath { get { return Path.Combine(Application.persistentDataPath, "PlayerPrefs.json"); } }
+        static Dictionary<string, object> Values
+        {
+            get
+            {
+                if (s_values != null) return s_values;
+                s_values = new Dictionary<string, object>();
+                if (File.Exists(FilePath))
+                {
+                    // Entries of [kind, key, value]: i int, f float, s string.
+                    foreach (string[] e in System.Text.Json.JsonSerializer.Deserialize<string[][]>(File.ReadAllText(FilePath)))
+                        s_values[e[1]] = e[0] == "i" ? int.Parse(e[2], CultureInfo.InvariantCulture) : e[0] == "f" ? float.Parse(e[2], CultureInfo.InvariantCulture) : (object)e[2];
+                }
+                return s_values;
+            }
+        }
+        public static bool HasKey(string key) { return Values.ContainsKey(key); }
+        public static void DeleteKey(string key) { Values.Remove(key); Save(); }
+        public static void DeleteAll() { Values.Clear(); Save(); }
+        public static void Save()
+        {
+            Directory.CreateDirectory(Application.persistentDataPath);
+            File.WriteAllText(FilePath, System.Text.Json.JsonSerializer.Serialize(Values.Select(kv => new[] { kv.Value is int ? "i" : kv.Value is float ? "f" : "s", kv.Key, Convert.ToString(kv.Value, CultureInfo.InvariantCulture) })));
+        }
+        public static void SetInt(string key, int value) { Values[key] = value; Save(); }
+        public static void SetFloat(string key, float value) { Values[key] = value; Save(); }
+        public static void SetString(string key, string value) { Values[key] = value; Save(); }
         public static int GetInt(string key) { return GetInt(key, 0); }
-        public static int GetInt(string key, int defaultValue) { return s_values.TryGetValue(key, out object v) && v is int i ? i : defaultValue; }
+        public static int GetInt(string key, int defaultValue) { return Values.TryGetValue(key, out object v) && v is int i ? i : defaultValue; }
         public static float GetFloat(string key) { return GetFloat(key, 0f); }
-        public static float GetFloat(string key, float defaultValue) { return s_values.TryGetValue(key, out object v) && v is float f ? f : defaultValue; }
+        public static float GetFloat(string key, float defaultValue) { return Values.TryGetValue(key, out object v) && v is float f ? f : defaultValue; }
         public static string GetString(string key) { return GetString(key, ""); }
-        public static string GetString(string key, string defaultValue) { return s_values.TryGetValue(key, out object v) && v is string s ? s : defaultValue; }
+        public static string GetString(string key, string defaultValue) { return Values.TryGetValue(key, out object v) && v is string s ? s : defaultValue; }
     }
 
     public static class Screen
