@@ -342,6 +342,8 @@ public sealed partial class GameServer
             if (account.role != null)
             {
                 Send(new LoginMessage.GCLoginSuccess());
+                // A guest account: bound to no other sign-in.
+                Send(new LoginMessage.GCBindInfo());
                 var mails = new MailMessage.GCPushMails();
                 mails.mail.AddRange(account.mails);
                 Send(mails);
