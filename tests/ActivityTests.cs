@@ -113,7 +113,7 @@ public partial class GameTests
         string device = "test-restart-" + System.Guid.NewGuid().ToString("N");
         RunPlayer(device, "waitfor LoginWindow\nclick LoginWindow/languageBtn\nclick SelectLanguageWindow/languageList/languageItem(Clone)\nquit\n");
         string shown = RunPlayer(device, "waitfor LoginWindow\nclick LoginWindow/playBtn\nwaitfor CreateRoleWindow\ntype CreateRoleWindow/nameInput/InputField Mei\nclick CreateRoleWindow/createBtn\nwaitfor MainWindow\nshow\nquit\n");
-        Assert.Contains("heroPanel/modeBtn/Text: \"单人\"", shown);
+        Assert.Contains("heroPanel/modeBtn/Text: \"双人\"", shown);
     }
 
     static string RunPlayer(string device, string lines)

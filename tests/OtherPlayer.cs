@@ -30,13 +30,15 @@ public sealed class OtherPlayer : IDisposable
             m_tcp = new TcpClient("127.0.0.1", server.TcpPort);
             new Thread(Read) { IsBackground = true }.Start();
             Send(new LoginMessage.CGLogin { uid = uid, token = token });
-            if (Next<LoginMessage.GCLoginResult>().roleInfo == null)
+            LoginMessage.GCLoginResult result = Next<LoginMessage.GCLoginResult>();
+            if (result.roleInfo == null)
             {
                 Send(new LoginMessage.CGCreaePlayer { uid = uid, name = name, roleId = 1 });
                 Next<LoginMessage.GCCreaePlayerResult>();
                 Send(new LoginMessage.CGLogin { uid = uid, token = token });
+                result = Next<LoginMessage.GCLoginResult>(r => r.roleInfo != null);
             }
-            Id = Next<LoginMessage.GCLoginResult>(r => r.roleInfo != null).roleInfo.playerID;
+            Id = result.roleInfo.playerID;
         }
     }
 

@@ -82,6 +82,7 @@ public sealed partial class GameServer
         }
         new Thread(ServeHttp) { IsBackground = true, Name = "GameServer http" }.Start();
         new Thread(AcceptTcp) { IsBackground = true, Name = "GameServer tcp" }.Start();
+        m_inviteClock = new Timer(CheckInvites, null, 1000, 1000);
     }
 
     public void Stop()
@@ -260,6 +261,7 @@ public sealed partial class GameServer
                 {
                     m_account.lastOnline = Now();
                     TellFriendsOnlineState();
+                    LeaveTeamOnLogout();
                 }
             }
             m_client.Close();
@@ -302,9 +304,7 @@ public sealed partial class GameServer
                 case LoginMessage.CGLogin login: Login(login); break;
                 case LoginMessage.CGCreaePlayer create: CreatePlayer(create); break;
                 case PlayerMessage.CGCalculatePing ping: Send(new PlayerMessage.GCCalculatePingResult { id = ping.id, time = Now() }); break;
-                // The lobby as it opens: a team of one, and no friends yet.
-                case MultiplayerMessage.CGCreateMultiplayerBattle team: Send(new MultiplayerMessage.GCCreateMultiplayerBattleResult { result = 1, type = team.type }); break;
-                // The lobby's friends, requests, chat and mail, for a logged-in role.
+                // The lobby's friends, requests, chat, mail, goods and teams, for a logged-in role.
                 default:
                     if (m_account != null && m_account.role != null)
                     {
@@ -313,6 +313,7 @@ public sealed partial class GameServer
                         AnswerShop(message);
                         AnswerBoxes(message);
                         AnswerActivities(message);
+                        AnswerTeams(message);
                     }
                     break;
             }

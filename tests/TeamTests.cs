@@ -1,0 +1,91 @@
+using MultiplayerMessage;
+using Xunit;
+
+// The lobby's teams of friends: invite, accept, ready, match, and the ways a team comes apart.
+public partial class GameTests
+{
+    const string InviteBob = "MainWindow/tittlePanel/friendList/Viewport/Content/template(Clone)/inviteBtn";
+
+    // A invites Bob from the title panel's friend list, and Bob accepts.
+    void BobJoinsTheTeam()
+    {
+        BackToTheMainWindow();
+        Assert.True(game.RunUntil(() => Program.FindElement(InviteBob) != null), "no invite button for Bob");
+        game.Click(InviteBob);
+        Assert.Equal(HeroProperty.Instance.id, s_bob.Next<GCPushInviteMultiBattle>().playerId);
+        s_bob.Send(new CGAcceptMultiBattleInvite { playerId = HeroProperty.Instance.id, result = true });
+        Assert.True(s_bob.Next<GCAcceptMultiBattleInviteResult>().accept);
+        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().hallMemberNum == 2), "Bob did not join");
+    }
+
+    [Fact]
+    public void StepU1_AFriendIsInvitedJoinsAndLeaves()
+    {
+        s_bob = new OtherPlayer(game.Server, "test-bob", "Bob");
+        BobJoinsTheTeam();
+        Assert.True(game.RunUntil(() => game.Text("MainWindow/teamPanel/0/name") == "Bob"), "the team panel does not show Bob");
+
+        // The captain's start while Bob is not ready is refused.
+        game.Click("MainWindow/heroPanel/startBtn");
+        Assert.True(game.RunUntil(() => TipsShown().Contains("Bob is not ready.")), "no tip of a member not ready");
+
+        s_bob.Send(new CGQuitTeam { playerId = HeroProperty.Instance.id });
+        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().hallMemberNum == 1), "Bob is still in the team");
+        Assert.Null(Program.FindElement("MainWindow/teamPanel/0"));
+    }
+
+    [Fact]
+    public void StepU2_AnInviteNobodyAnswersTimesOut()
+    {
+        game.Server.InviteSeconds = 1;
+        BackToTheMainWindow();
+        game.Click(InviteBob);
+        s_bob.Next<GCPushInviteMultiBattle>();
+        Assert.True(game.RunUntil(() => TipsShown().Contains("Bob did not join.")), "the invite did not time out");
+        game.Server.InviteSeconds = 15;
+    }
+
+    [Fact]
+    public void StepU3_TheCaptainRemovesAMember()
+    {
+        BobJoinsTheTeam();
+        game.Click("MainWindow/tittlePanel/friendList/Viewport/Content/template(Clone)/removeBtn");
+        game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
+        Assert.Equal(HeroProperty.Instance.id, s_bob.Next<GCPushRemoveFromTeam>().playerId);
+        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().hallMemberNum == 1), "Bob is still in the team");
+    }
+
+    [Fact]
+    public void StepU4_TheTeamBreaksUpWhenTheCaptainQuits()
+    {
+        BobJoinsTheTeam();
+        game.Click("MainWindow/heroPanel/exitBtn");
+        Assert.Equal(HeroProperty.Instance.id, s_bob.Next<GCPushTeamDisband>().playerId);
+        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().MyTeam == null || Singteion<TeamManager>.Instance().hallMemberNum == 1));
+    }
+
+    [Fact]
+    public void StepU5_AReadyTeamMatchesTogether()
+    {
+        // After quitting, the player is alone: the duo button makes a team again.
+        BackToTheMainWindow();
+        if (Program.FindElement("MainWindow/heroPanel/ModeBtnList/TwosomeBtn").GetComponent<UnityEngine.UI.Toggle>().isOn)
+        {
+            Program.Run("toggle MainWindow/heroPanel/ModeBtnList/TwosomeBtn");
+        }
+        Program.Run("toggle MainWindow/heroPanel/ModeBtnList/TwosomeBtn");
+        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamState == E_TeamState.Inviting), "no duo team");
+        BobJoinsTheTeam();
+        s_bob.Send(new CGMultiBattleReady { playerId = HeroProperty.Instance.id, type = 1 });
+        s_bob.Next<GCMultiBattleReadyResult>();
+        game.Click("MainWindow/heroPanel/startBtn");
+        Assert.True(game.RunUntil(() => game.Text("ConfirmWindow/SureCancelPanel/content") == "Join this match?"), "no match to confirm");
+        game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
+        s_bob.Next<GCPushMultiBattleMatchConfirm>();
+        s_bob.Send(new CGMultiBattleMatchConfirm { playerId = HeroProperty.Instance.id, type = 1 });
+        BattleMessage.GCMatchResult bobs = s_bob.Next<BattleMessage.GCMatchResult>();
+        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamId == bobs.teamId), "the team got no match");
+        Assert.Equal(E_TeamMode.Twosome, Singteion<TeamManager>.Instance().mTeamMode);
+        s_bob.Dispose();
+    }
+}
