@@ -176,10 +176,13 @@ public sealed partial class GameServer
                     team.confirmed.Add(me);
                     if (team.confirmed.Count < team.members.Count) break;
                     // All joined: the team goes to one battle on this server.
+                    var members = new GCPushTeamMember { teamId = team.id };
+                    members.players.AddRange(team.members.Select((m, i) => new PlayerInfo { playerID = m.role.playerID, level = m.role.level, name = m.role.name, roleId = m.role.roleId, teamIndex = i }));
                     var result = new BattleMessage.GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.TcpPort, battleId = m_server.m_nextBattle++, battleSceneId = 1, type = 0, teamType = team.type, teamId = team.id };
                     foreach (Account member in team.members)
                     {
                         m_server.SessionOf(member)?.Send(new GCPushStartMatchResult { result = 1, playerId = team.captain.role.playerID, playerName = team.captain.role.name });
+                        m_server.SessionOf(member)?.Send(members);
                         m_server.SessionOf(member)?.Send(result);
                     }
                     break;
