@@ -14,6 +14,27 @@ public static class Scenes
         Device.Install();
         PlayerHost.RegisterScene(0, "Launch", BuildLaunch);
         PlayerHost.RegisterScene(1, "Login", BuildLogin);
+        // The battle's floors, by the scene names of the floor table: the waiting floor on top, then
+        // the floors the players choose.
+        PlayerHost.RegisterScene(2, "Floor_Top", () => BuildFloor(typeof(ReadySceneManager)));
+        PlayerHost.RegisterScene(3, "Floor_1", () => BuildFloor(typeof(GameManager)));
+        PlayerHost.RegisterScene(4, "Floor_2", () => BuildFloor(typeof(GameManager)));
+        // The battle's animator controllers, which it loads without naming their type.
+        Assets.FolderTypes["AnimatorController"] = typeof(RuntimeAnimatorController);
+        // The touch controls the battle's scripts take by name.
+        Assets.PrefabParts["easytouchcontrolscanvas"] = canvas =>
+        {
+            ETCJoystick move = Child(canvas, "leftJoystick").AddComponent<ETCJoystick>();
+            move.thumb = Child(move.gameObject, "Thumb").GetComponent<RectTransform>();
+            Child(Child(Child(canvas, "leftFakestick"), "Thumb"), "runslider");
+            GameObject aim = Child(canvas, "rightJoyStick");
+            aim.AddComponent<ETCJoystick>();
+            aim.AddComponent<UnityEngine.UI.Image>();
+            GameObject fire = Child(canvas, "TestPad");
+            fire.AddComponent<ETCTouchPad>();
+            Child(fire, "0").AddComponent<UnityEngine.UI.Image>();
+            Child(canvas, "aimpad").AddComponent<ETCTouchPad>();
+        };
         // The broadcast bar's background fades in and out with two tweens, which its window takes
         // by their order.
         Assets.PrefabParts["BroadCastWindow"] = window =>
@@ -31,7 +52,7 @@ public static class Scenes
         server.Start();
         ClientServerConfigs.ServerAddress = server.Address;
         ClientServerConfigs.LoginServerList[0] = new ServerConfig("127.0.0.1", server.TcpPort, false);
-        ClientServerConfigs.BattleServerList[0] = new ServerConfig("127.0.0.1", server.TcpPort, false);
+        ClientServerConfigs.BattleServerList[0] = new ServerConfig("127.0.0.1", server.BattlePort, false);
         return server;
     }
 
@@ -49,6 +70,21 @@ public static class Scenes
         new GameObject("UnityAds");
         new GameObject("NativeCallback", typeof(NativeCallback));
         new GameObject("ApplicationManager", typeof(ApplicationManager));
+    }
+
+    static GameObject Child(GameObject parent, string name)
+    {
+        var child = new GameObject(name, typeof(RectTransform));
+        child.transform.SetParent(parent.transform, false);
+        return child;
+    }
+
+    // A floor of the battle: its camera, the "gameManager" with the floor's own script, and "main".
+    private static void BuildFloor(System.Type floorScript)
+    {
+        new GameObject("Main Camera", typeof(Camera), typeof(AudioListener)) { tag = "MainCamera" };
+        new GameObject("main", typeof(EmptyMonoBehaviour));
+        new GameObject("gameManager", floorScript);
     }
 
     private static void BuildLogin()

@@ -20,6 +20,9 @@ public sealed partial class GameServer
 
     HttpListener m_http;
     readonly TcpListener m_tcp = new TcpListener(IPAddress.Loopback, 0);
+    // The battle side listens apart, as a battle server of its own would.
+    readonly TcpListener m_battleTcp = new TcpListener(IPAddress.Loopback, 0);
+    UdpClient m_udp;
     readonly object m_lock = new object();
     readonly Dictionary<string, Account> m_accountsByDevice = new Dictionary<string, Account>();
     readonly List<Session> m_sessions = new List<Session>();
@@ -31,6 +34,7 @@ public sealed partial class GameServer
 
     public int HttpPort { get; private set; }
     public int TcpPort { get { return ((IPEndPoint)m_tcp.LocalEndpoint).Port; } }
+    public int BattlePort { get { return ((IPEndPoint)m_battleTcp.LocalEndpoint).Port; } }
 
     // "host:port" of the HTTP login, for the client's setting.
     public string Address { get { return "127.0.0.1:" + HttpPort; } }
@@ -55,6 +59,13 @@ public sealed partial class GameServer
         public readonly Dictionary<int, InnerMessage.TaskInfo> tasks = new Dictionary<int, InnerMessage.TaskInfo>();
         public readonly Dictionary<int, InnerMessage.AchievementInfo> achievements = new Dictionary<int, InnerMessage.AchievementInfo>();
         public int signedDays;
+        // The battle the role is in (0 for none), when it began, and the floor the role is on.
+        public long battleId;
+        public long battleStart;
+        public int battleFloor;
+        // On the waiting floor: the floor the lift is at, and when it goes on.
+        public int liftFloor;
+        public long liftNext;
         public DateTime lastSign;
     }
 
@@ -65,6 +76,8 @@ public sealed partial class GameServer
             m_config = (config.DataMan)new configSerializer().Deserialize(file, null, typeof(config.DataMan));
         }
         m_tcp.Start();
+        m_battleTcp.Start();
+        m_udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, BattlePort));
         for (int port = 18080; ; port++)
         {
             try
@@ -81,7 +94,9 @@ public sealed partial class GameServer
             }
         }
         new Thread(ServeHttp) { IsBackground = true, Name = "GameServer http" }.Start();
-        new Thread(AcceptTcp) { IsBackground = true, Name = "GameServer tcp" }.Start();
+        new Thread(() => AcceptTcp(m_tcp)) { IsBackground = true, Name = "GameServer tcp" }.Start();
+        new Thread(() => AcceptTcp(m_battleTcp)) { IsBackground = true, Name = "GameServer battle tcp" }.Start();
+        new Thread(ReceiveUdp) { IsBackground = true, Name = "GameServer udp" }.Start();
         m_inviteClock = new Timer(CheckInvites, null, 1000, 1000);
     }
 
@@ -89,6 +104,8 @@ public sealed partial class GameServer
     {
         m_http.Close();
         m_tcp.Stop();
+        m_battleTcp.Stop();
+        m_udp.Close();
         lock (m_lock)
         {
             foreach (Session s in m_sessions.ToArray()) s.Close();
@@ -168,12 +185,37 @@ public sealed partial class GameServer
         return Convert.ToHexString(MD5.HashData(Encoding.UTF8.GetBytes(text))).ToLowerInvariant();
     }
 
-    void AcceptTcp()
+    // The client's KCP path: plain datagrams on the battle port's number, each holding whole frames.
+    void ReceiveUdp()
+    {
+        var from = new IPEndPoint(IPAddress.Any, 0);
+        while (true)
+        {
+            byte[] data;
+            try { data = m_udp.Receive(ref from); }
+            catch (Exception) { return; }
+            Session session;
+            lock (m_lock)
+            {
+                session = m_sessions.FirstOrDefault(s => from.Equals(s.m_remote));
+                if (session == null) m_sessions.Add(session = new Session(this, m_udp, from));
+            }
+            for (int at = 0; at + 8 <= data.Length;)
+            {
+                int length = (data[at] << 24) | (data[at + 1] << 16) | (data[at + 2] << 8) | data[at + 3];
+                if (length < 4 || at + 4 + length > data.Length) break;
+                session.Handle(BitConverter.ToInt32(data, at + 4), data, at + 8, length - 4);
+                at += 4 + length;
+            }
+        }
+    }
+
+    void AcceptTcp(TcpListener listener)
     {
         while (true)
         {
             TcpClient client;
-            try { client = m_tcp.AcceptTcpClient(); }
+            try { client = listener.AcceptTcpClient(); }
             catch (Exception) { return; }
             var session = new Session(this, client);
             lock (m_lock) m_sessions.Add(session);
@@ -221,6 +263,9 @@ public sealed partial class GameServer
         readonly GameServer m_server;
         readonly TcpClient m_client;
         readonly NetworkStream m_stream;
+        // Or, for the client's KCP path, the datagrams of one remote end.
+        readonly UdpClient m_udp;
+        internal readonly IPEndPoint m_remote;
         internal Account m_account;
 
         public Session(GameServer server, TcpClient client)
@@ -230,9 +275,24 @@ public sealed partial class GameServer
             m_stream = client.GetStream();
         }
 
+        public Session(GameServer server, UdpClient udp, IPEndPoint remote)
+        {
+            m_server = server;
+            m_udp = udp;
+            m_remote = remote;
+        }
+
         public void Close()
         {
-            m_client.Close();
+            m_client?.Close();
+        }
+
+        // One frame's body, answered under the server's lock.
+        internal void Handle(int id, byte[] body, int offset, int count)
+        {
+            if (!ProtoMap.instance().GetType((MessageID)id, out Type type)) return;
+            object message = s_serializer.Deserialize(new MemoryStream(body, offset, count), null, type);
+            lock (m_server.m_lock) Answer(message);
         }
 
         // Frames: a 4-byte big-endian length (id + body), a 4-byte little-endian id, the body.
@@ -247,9 +307,7 @@ public sealed partial class GameServer
                     int id = BitConverter.ToInt32(header, 4);
                     var body = new byte[length - 4];
                     if (!ReadFully(body, body.Length)) break;
-                    if (!ProtoMap.instance().GetType((MessageID)id, out Type type)) continue;
-                    object message = s_serializer.Deserialize(new MemoryStream(body), null, type);
-                    lock (m_server.m_lock) Answer(message);
+                    Handle(id, body, 0, body.Length);
                 }
             }
             catch (IOException) { }
@@ -292,7 +350,12 @@ public sealed partial class GameServer
             frame[3] = (byte)length;
             BitConverter.GetBytes((int)id).CopyTo(frame, 4);
             body.ToArray().CopyTo(frame, 8);
-            try { m_stream.Write(frame, 0, frame.Length); }
+            try
+            {
+                if (m_udp != null) m_udp.Send(frame, frame.Length, m_remote);
+                else m_stream.Write(frame, 0, frame.Length);
+            }
+            catch (SocketException) { }
             catch (IOException) { }
             catch (ObjectDisposedException) { }
         }
@@ -303,6 +366,8 @@ public sealed partial class GameServer
             {
                 case LoginMessage.CGLogin login: Login(login); break;
                 case LoginMessage.CGCreaePlayer create: CreatePlayer(create); break;
+                case PlayerMessage.CGEnterScene enter: EnterScene(enter); break;
+                case BattleMessage.CGRequestRelogin relogin: Relogin(relogin); break;
                 case PlayerMessage.CGCalculatePing ping: Send(new PlayerMessage.GCCalculatePingResult { id = ping.id, time = Now() }); break;
                 // The lobby's friends, requests, chat, mail, goods and teams, for a logged-in role.
                 default:
@@ -314,6 +379,7 @@ public sealed partial class GameServer
                         AnswerBoxes(message);
                         AnswerActivities(message);
                         AnswerTeams(message);
+                        AnswerBattle(message);
                     }
                     break;
             }

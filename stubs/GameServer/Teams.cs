@@ -12,7 +12,6 @@ public sealed partial class GameServer
     // How long an invite waits for its answer, in seconds.
     public int InviteSeconds { get; set; } = 15;
     long m_nextTeam = 1;
-    long m_nextBattle = 1;
     Timer m_inviteClock;
 
     sealed class Team
@@ -34,11 +33,12 @@ public sealed partial class GameServer
         return m_teams.FirstOrDefault(t => t.members.Contains(account));
     }
 
-    // The invites past their time tell the one who invited.
+    // The server's clock: invites past their time tell the one who invited; lifts move.
     void CheckInvites(object state)
     {
         lock (m_lock)
         {
+            MoveLifts();
             long now = Now();
             foreach (Team team in m_teams.ToArray())
             {
@@ -176,11 +176,14 @@ public sealed partial class GameServer
                     team.confirmed.Add(me);
                     if (team.confirmed.Count < team.members.Count) break;
                     // All joined: the team goes to one battle on this server.
+                    long battle = m_server.m_nextBattle++;
                     var members = new GCPushTeamMember { teamId = team.id };
                     members.players.AddRange(team.members.Select((m, i) => new PlayerInfo { playerID = m.role.playerID, level = m.role.level, name = m.role.name, roleId = m.role.roleId, teamIndex = i }));
-                    var result = new BattleMessage.GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.TcpPort, battleId = m_server.m_nextBattle++, battleSceneId = 1, type = 0, teamType = team.type, teamId = team.id };
+                    var result = new BattleMessage.GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = battle, battleSceneId = BattleScene, type = 0, teamType = team.type, teamId = team.id };
                     foreach (Account member in team.members)
                     {
+                        member.battleId = battle;
+                        member.battleStart = Now();
                         m_server.SessionOf(member)?.Send(new GCPushStartMatchResult { result = 1, playerId = team.captain.role.playerID, playerName = team.captain.role.name });
                         m_server.SessionOf(member)?.Send(members);
                         m_server.SessionOf(member)?.Send(result);

@@ -34,13 +34,24 @@ namespace UnityEngine
 
         // A blank placeholder of an asset: a prefab that is not there is an object outside the scene
         // whose children and components are made when they are asked for.
+        // What the host knows of the assets of a folder loaded without a type (Resources.Load(path)).
+        public static readonly Dictionary<string, Type> FolderTypes = new Dictionary<string, Type>();
+
         public static object Placeholder(Type type, string name)
         {
+            string folder = Path.GetDirectoryName(name ?? "") ?? "";
+            if (type == typeof(Object) && FolderTypes.TryGetValue(folder, out Type known)) type = known;
             name = Path.GetFileNameWithoutExtension(name ?? "");
             if (type == typeof(GameObject) || type == typeof(Object) || typeof(Component).IsAssignableFrom(type))
             {
-                var go = new GameObject(name) { isPlaceholder = true, m_asset = true };
-                if (PrefabParts.TryGetValue(name, out Action<GameObject> addParts)) addParts(go);
+                // An asset outlives the scene that loaded it.
+                var go = new GameObject(name) { isPlaceholder = true, m_asset = true, m_keepOnLoad = true };
+                if (PrefabParts.TryGetValue(name, out Action<GameObject> addParts))
+                {
+                    addParts(go);
+                    // The parts are blank placeholders of the asset too.
+                    foreach (Transform part in go.GetComponentsInChildren<Transform>(true)) part.gameObject.isPlaceholder = part.gameObject.m_asset = true;
+                }
                 return type == typeof(GameObject) || type == typeof(Object) ? (object)go : go.GetComponent(type);
             }
             if (type.IsAbstract || type.IsInterface) return null;

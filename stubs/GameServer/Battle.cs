@@ -1,0 +1,141 @@
+// Stand-in of the game's server (not the real server): the battle side on the same ports. A match
+// puts the role into a battle of the client's battle table; the client enters its waiting floor,
+// chooses a floor, moves between floors and leaves, and the end of the battle counts in its role.
+using System.Collections.Generic;
+using System.Linq;
+using BattleMessage;
+using InnerMessage;
+using PlayerMessage;
+
+public sealed partial class GameServer
+{
+    // The battle table's row that a match uses, and its waiting floor.
+    const int BattleScene = 1;
+    const int WaitingFloor = -1;
+    long m_nextBattle = 1;
+
+    // The lift of the waiting floor goes down a floor each floor's time, to 0 (the ground).
+    void MoveLifts()
+    {
+        long now = Now();
+        foreach (Account rider in m_accountsByDevice.Values.Where(a => a.battleId != 0 && a.battleFloor == WaitingFloor && a.liftFloor > 0 && a.liftNext <= now).ToList())
+        {
+            rider.liftFloor--;
+            config.FloorAnimation stay = m_config.floorAnimation.FirstOrDefault(f => f.sceneid == BattleScene && f.floor == rider.liftFloor);
+            rider.liftNext = now + (stay == null ? 3 : stay.floortime) * 1000L;
+            SessionOf(rider)?.Send(new GCPushSelectFloorWindows { beginFloor = rider.liftFloor });
+        }
+    }
+
+    IEnumerable<Account> InBattle(long battleId)
+    {
+        return m_accountsByDevice.Values.Where(a => a.role != null && a.battleId == battleId && battleId != 0);
+    }
+
+    sealed partial class Session
+    {
+        void Match()
+        {
+            m_account.battleId = m_server.m_nextBattle++;
+            m_account.battleStart = Now();
+            Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = BattleScene, type = 0 });
+        }
+
+        // The battle's connection names its role in its first message.
+        void EnterScene(CGEnterScene enter)
+        {
+            Account account = m_server.RoleAccount(enter.playerID);
+            if (account == null || account.battleId == 0 || account.battleId != enter.roomId)
+            {
+                Send(new GCEnterSceneResult { result = 0 });
+                return;
+            }
+            m_account = account;
+            config.BattleScenes battle = m_server.m_config.battleScenes.First(b => b.ID == BattleScene);
+            var floors = new BattleSceneConfig { totalFloors = battle.totalfloor };
+            foreach (int floor in battle.floorIds)
+            {
+                floors.floorHasSmoke.Add(false);
+                floors.smokeParam.Add("");
+                floors.floorType.Add(0);
+            }
+            Send(new GCEnterSceneResult { result = 1, serverTime = Now(), sceneLinkId = BattleScene, battleSceneConfig = floors });
+            // The battle starts on its waiting floor.
+            account.battleFloor = WaitingFloor;
+            Send(new GCEnterFloorResult { result = 1, serverTime = Now(), floorId = WaitingFloor });
+        }
+
+        void Relogin(CGRequestRelogin relogin)
+        {
+            Account account = m_server.RoleAccount(relogin.playerId);
+            bool back = account != null && account.battleId != 0 && account.battleId == relogin.roomId;
+            if (back) m_account = account;
+            Send(new GCRequestReloginResult { result = back ? 1 : 0, floorId = back ? account.battleFloor : 0 });
+        }
+
+        void SendFloor()
+        {
+            var floor = new GCPushFloorObj { serverTime = Now() };
+            floor.players.AddRange(m_server.InBattle(m_account.battleId).Where(a => a.battleFloor == m_account.battleFloor).Select(Player));
+            Send(floor);
+            Send(new GCPushFloorPlayerNum { floorPlayerNum = floor.players.Count, allPlayerNum = m_server.InBattle(m_account.battleId).Count() });
+        }
+
+        PlayerInfo Player(Account account)
+        {
+            LoginMessage.RoleInfo role = account.role;
+            PlayerModelInfo model = m_server.ModelOf(account);
+            return new PlayerInfo
+            {
+                playerID = role.playerID, level = role.level, name = role.name, roleId = role.roleId, floor = account.battleFloor,
+                pos = new Vector3Info(), direction = new Vector3Info(),
+                attrInfo = new AttrInfo { hp = 100, maxHp = 100, stamina = 100, maxStamina = 100, groundHp = 100, maxGroundHp = 100 },
+                hat = model.hat, glasses = model.glasses, coat = model.coat, tattoo = model.tattoo, glove = model.glove, belt = model.belt, trousers = model.trousers, shoes = model.shoes,
+            };
+        }
+
+        void AnswerBattle(object message)
+        {
+            Account me = m_account;
+            switch (message)
+            {
+                case CGJoinMatch _:
+                    // Start pressed again while matched changes nothing.
+                    if (me.battleId == 0) Match();
+                    break;
+                case CGEnterFloorOk _:
+                    SendFloor();
+                    Send(new GCPushStartTime { beginTime = me.battleStart });
+                    if (me.battleFloor == WaitingFloor)
+                    {
+                        // The lift opens, and starts from above the top floor.
+                        Send(new GCPushSelectFloorWindows { beginFloor = WaitingFloor });
+                        me.liftFloor = m_server.m_config.battleScenes.First(b => b.ID == BattleScene).totalfloor + 1;
+                        me.liftNext = Now() + 1000;
+                    }
+                    break;
+                case CGRequestFloorInfo _:
+                    SendFloor();
+                    break;
+                case CGEnterFloor enter:
+                    // A floor of the battle, by its number; the stairs and lifts lead to the next ones.
+                    bool known = m_server.m_config.floorConfig.Any(f => f.floor == enter.floorId && f.sceneid == BattleScene);
+                    if (known) me.battleFloor = enter.floorId;
+                    Send(new GCEnterFloorResult { result = known ? 1 : 0, serverTime = Now(), floorId = enter.floorId });
+                    break;
+                case CGQuitMatch _ when me.battleFloor == WaitingFloor:
+                    // Before a floor is chosen, leaving calls the match off.
+                    me.battleId = 0;
+                    Send(new CGJoinAndQuitMatchResult { result = 1 });
+                    break;
+                case CGQuitMatch _:
+                    // Leaving ends the player's battle: its place counts the players still in it.
+                    List<Account> players = m_server.InBattle(me.battleId).ToList();
+                    me.role.battleNum++;
+                    Send(new GCPushGameOver { rank = players.Count, playerNum = players.Count, survivalTime = (int)((Now() - me.battleStart) / 1000) });
+                    me.battleId = 0;
+                    break;
+            }
+        }
+    }
+}
