@@ -65,7 +65,7 @@ public partial class GameTests
     }
 
     [Fact]
-    public void StepU5_AReadyTeamMatchesTogether()
+    public void StepZ_AReadyTeamMatchesTogether()
     {
         // After quitting, the player is alone: the duo button makes a team again.
         BackToTheMainWindow();
@@ -86,6 +86,9 @@ public partial class GameTests
         BattleMessage.GCMatchResult bobs = s_bob.Next<BattleMessage.GCMatchResult>();
         Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamId == bobs.teamId), "the team got no match");
         Assert.Equal(E_TeamMode.Twosome, Singteion<TeamManager>.Instance().mTeamMode);
+        // Both are in the one battle: the lift counts them.
+        Assert.True(game.RunUntil(() => game.Text("SelectFloorWindow/FloorInside/SoldierNum/Text_SoldierNum1") == "1/2", 20f), "not in one battle");
+        Assert.Empty(game.Exceptions);
         s_bob.Dispose();
     }
 }

@@ -284,6 +284,8 @@ public class NewLoadingWindow : UIWindow
 
     protected override void OnClosed()
     {
+        // A closed window loads nothing, so the next scene load opens it again.
+        isLoading = false;
         base.OnClosed();
     }
 }

@@ -178,7 +178,7 @@ public sealed partial class GameServer
                     // All joined: the team goes to one battle on this server.
                     long battle = m_server.m_nextBattle++;
                     var members = new GCPushTeamMember { teamId = team.id };
-                    members.players.AddRange(team.members.Select((m, i) => new PlayerInfo { playerID = m.role.playerID, level = m.role.level, name = m.role.name, roleId = m.role.roleId, teamIndex = i }));
+                    members.players.AddRange(team.members.Select((m, i) => { PlayerInfo member = Player(m); member.teamIndex = i; return member; }));
                     var result = new BattleMessage.GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = battle, battleSceneId = BattleScene, type = 0, teamType = team.type, teamId = team.id };
                     foreach (Account member in team.members)
                     {

@@ -60,11 +60,12 @@ namespace MitaTec
         }
 
         /// <summary>
-        /// Removes the NPCs (on entering a floor). Players stay: the floor push decides who is
-        /// kept.
+        /// Removes the players and NPCs (on entering a floor): the floor's scene is new, and its
+        /// push brings the players on it back.
         /// </summary>
         public void Reset()
         {
+            m_UserManager.Reset();
             m_NpcManager.Reset();
         }
 

@@ -1,0 +1,72 @@
+using Xunit;
+
+// The battle's way through: the match, the waiting floor, a floor, leaving, and the way back.
+public partial class GameTests
+{
+    // Solo from the lobby's Start to a chosen floor.
+    void StartASoloBattle()
+    {
+        BackToTheMainWindow();
+        if (Singteion<TeamManager>.Instance().mTeamMode != E_TeamMode.Single)
+        {
+            game.Click("MainWindow/heroPanel/ModeBtnList/SingleBtn");
+            Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Single), "no solo");
+        }
+        game.Click("MainWindow/heroPanel/startBtn");
+        // Start pressed again while matching changes nothing.
+        game.Click("MainWindow/heroPanel/startBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("SelectFloorWindow"), 20f), "the lift did not open");
+    }
+
+    [Fact]
+    public void StepV1_ASoloBattleGoesFromStartToTheBalanceAndBack()
+    {
+        int battles = HeroProperty.Instance.GetPropertyValue(PropertyType.bettleNum);
+        StartASoloBattle();
+        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
+        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
+        Assert.True(game.IsOpen("BattleMainWindow"));
+        Assert.Equal("1/1", FloorManager.Instance.curFloorPlayerNum + "/" + FloorManager.Instance.allPlayerNum);
+
+        LeaveTheBattle();
+        Assert.Equal(battles + 1, HeroProperty.Instance.GetPropertyValue(PropertyType.bettleNum));
+    }
+
+    [Fact]
+    public void StepV2_AMatchLeftBeforeAFloorIsCalledOff()
+    {
+        int battles = HeroProperty.Instance.GetPropertyValue(PropertyType.bettleNum);
+        StartASoloBattle();
+        game.Click("BattleMainWindow/settingBtn");
+        game.Click("Settingwindow/quitBtn");
+        game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+        Assert.False(game.IsOpen("BattleBalanceWindow"));
+        Assert.Equal(battles, HeroProperty.Instance.GetPropertyValue(PropertyType.bettleNum));
+    }
+
+    [Fact]
+    public void StepV3_TheStairsLeadToAnotherFloor()
+    {
+        StartASoloBattle();
+        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
+        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
+        FloorNetWork.Instance.CGEnterFloor(HeroProperty.Instance.id, 1, 0);
+        Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "1F", 20f), "the stairs led nowhere");
+        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null), "the player is not on the new floor");
+        Assert.Equal(1, FloorManager.Instance.curFloorNum);
+        LeaveTheBattle();
+    }
+
+    void LeaveTheBattle()
+    {
+        game.Click("BattleMainWindow/settingBtn");
+        game.Click("Settingwindow/quitBtn");
+        game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance");
+        game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+    }
+}
