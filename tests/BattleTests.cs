@@ -69,4 +69,19 @@ public partial class GameTests
         game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
         Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
     }
+
+    [Fact]
+    public void StepV4_ALostConnectionInBattleComesBackToTheFloor()
+    {
+        StartASoloBattle();
+        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
+        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
+        game.Server.DropConnections();
+        // The heartbeat gives up after its wait; the offline window then logs in again.
+        Assert.True(game.RunUntil(() => game.IsOpen("OffLineWindow"), 30f), "no offline window");
+        Assert.True(game.RunUntil(() => !game.IsOpen("OffLineWindow") && MitaTec.WorldSystem.Instance.SelfPlayer != null, 30f), "not back on the floor");
+        Assert.Equal(2, FloorManager.Instance.curFloorNum);
+        LeaveTheBattle();
+    }
 }

@@ -67,6 +67,9 @@ public partial class GameTests
     [Fact]
     public void StepZ_AReadyTeamMatchesTogether()
     {
+        // Bob comes back after the battles' dropped connections.
+        s_bob.Dispose();
+        s_bob = new OtherPlayer(game.Server, "test-bob", "Bob");
         // After quitting, the player is alone: the duo button makes a team again.
         BackToTheMainWindow();
         if (Program.FindElement("MainWindow/heroPanel/ModeBtnList/TwosomeBtn").GetComponent<UnityEngine.UI.Toggle>().isOn)
