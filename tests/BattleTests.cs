@@ -84,4 +84,16 @@ public partial class GameTests
         Assert.Equal(2, FloorManager.Instance.curFloorNum);
         LeaveTheBattle();
     }
+
+    [Fact]
+    public void StepV5_TheBattleIsReachedOverTheKcpPathToo()
+    {
+        game.Server.BattleOverUdp = true;
+        StartASoloBattle();
+        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
+        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
+        game.Server.BattleOverUdp = false;
+        LeaveTheBattle();
+    }
 }

@@ -14,6 +14,9 @@ public sealed partial class GameServer
     const int WaitingFloor = -1;
     long m_nextBattle = 1;
 
+    // Whether matches send the client to the battle over its KCP path (UDP, type 1) or TCP (0).
+    public bool BattleOverUdp { get; set; }
+
     // The lift of the waiting floor goes down a floor each floor's time, to 0 (the ground).
     void MoveLifts()
     {
@@ -38,7 +41,7 @@ public sealed partial class GameServer
         {
             m_account.battleId = m_server.m_nextBattle++;
             m_account.battleStart = Now();
-            Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = BattleScene, type = 0 });
+            Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = BattleScene, type = m_server.BattleOverUdp ? 1 : 0 });
         }
 
         // The battle's connection names its role in its first message.
