@@ -91,6 +91,9 @@ public partial class GameTests
         Assert.Equal(E_TeamMode.Twosome, Singteion<TeamManager>.Instance().mTeamMode);
         // Both are in the one battle: the lift counts them.
         Assert.True(game.RunUntil(() => game.Text("SelectFloorWindow/FloorInside/SoldierNum/Text_SoldierNum1") == "1/2", 20f), "not in one battle");
+        // When Bob leaves, A's team is the last one standing.
+        s_bob.Send(new BattleMessage.CGQuitMatch());
+        Assert.True(game.RunUntil(() => game.IsOpen("TeamBalanceWindow")), "no team balance");
         Assert.Empty(game.Exceptions);
         s_bob.Dispose();
     }

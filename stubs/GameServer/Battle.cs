@@ -39,6 +39,7 @@ public sealed partial class GameServer
     {
         void Match()
         {
+            m_account.battleTeam = 0;
             m_account.battleId = m_server.m_nextBattle++;
             m_account.battleStart = Now();
             Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = BattleScene, type = m_server.BattleOverUdp ? 1 : 0 });
@@ -133,10 +134,29 @@ public sealed partial class GameServer
                     break;
                 case CGQuitMatch _:
                     // Leaving ends the player's battle: its place counts the players still in it.
-                    List<Account> players = m_server.InBattle(me.battleId).ToList();
+                    long battle = me.battleId;
+                    List<Account> players = m_server.InBattle(battle).ToList();
                     me.role.battleNum++;
                     Send(new GCPushGameOver { rank = players.Count, playerNum = players.Count, survivalTime = (int)((Now() - me.battleStart) / 1000) });
                     me.battleId = 0;
+                    // The last one standing, or the last team, wins.
+                    List<Account> left = m_server.InBattle(battle).ToList();
+                    if (left.Count == 0 || left.Any(a => a.battleTeam != left[0].battleTeam) || (left[0].battleTeam == 0 && left.Count > 1)) break;
+                    foreach (Account winner in left)
+                    {
+                        winner.role.battleNum++;
+                        winner.role.chickenNum++;
+                        winner.battleId = 0;
+                        int seconds = (int)((Now() - winner.battleStart) / 1000);
+                        if (winner.battleTeam == 0)
+                        {
+                            m_server.SessionOf(winner)?.Send(new GCPushGameOver { rank = 1, playerNum = players.Count, survivalTime = seconds });
+                            continue;
+                        }
+                        var over = new MultiplayerMessage.GCTeamPushGameOver { rank = 1, playerNum = players.Count, survivalTime = seconds };
+                        over.teamMember.AddRange(left.Select(a => new TeamMemberInfo { playerId = a.role.playerID }));
+                        m_server.SessionOf(winner)?.Send(over);
+                    }
                     break;
             }
         }

@@ -61,6 +61,7 @@ public sealed partial class GameServer
         public int signedDays;
         // The battle the role is in (0 for none), when it began, and the floor the role is on.
         public long battleId;
+        public long battleTeam;
         public long battleStart;
         public int battleFloor;
         // On the waiting floor: the floor the lift is at, and when it goes on.

@@ -183,6 +183,7 @@ public sealed partial class GameServer
                     foreach (Account member in team.members)
                     {
                         member.battleId = battle;
+                        member.battleTeam = team.id;
                         member.battleStart = Now();
                         m_server.SessionOf(member)?.Send(new GCPushStartMatchResult { result = 1, playerId = team.captain.role.playerID, playerName = team.captain.role.name });
                         m_server.SessionOf(member)?.Send(members);
