@@ -112,7 +112,11 @@ public sealed partial class GameServer
                     Send(new GCPushStartTime { beginTime = me.battleStart });
                     if (me.battleFloor == WaitingFloor)
                     {
-                        // The lift opens, and starts from above the top floor.
+                        // The countdown to the start, then the lift opens and starts from above the
+                        // top floor.
+                        int wait = m_server.m_config.battleScenes.First(b => b.ID == BattleScene).waitTime;
+                        Send(new GCPushStartCountdown { time = wait });
+                        Send(new GCPushReadyStart { beginTime = me.battleStart + wait * 1000L });
                         Send(new GCPushSelectFloorWindows { beginFloor = WaitingFloor });
                         me.liftFloor = m_server.m_config.battleScenes.First(b => b.ID == BattleScene).totalfloor + 1;
                         me.liftNext = Now() + 1000;
