@@ -94,7 +94,7 @@ public partial class GameTests
         // When Bob leaves, A's team is the last one standing.
         s_bob.Send(new BattleMessage.CGQuitMatch());
         Assert.True(game.RunUntil(() => game.IsOpen("TeamBalanceWindow")), "no team balance");
-        Assert.Empty(game.Exceptions);
+        Assert.True(game.Exceptions.Count == 0, string.Join("\n", game.Exceptions));
         s_bob.Dispose();
     }
 }
