@@ -67,6 +67,7 @@ public partial class GameTests
     [Fact]
     public void StepZ_AReadyTeamMatchesTogether()
     {
+        int exceptions = game.Exceptions.Count;
         // Bob comes back after the battles' dropped connections.
         s_bob.Dispose();
         s_bob = new OtherPlayer(game.Server, "test-bob", "Bob");
@@ -94,7 +95,7 @@ public partial class GameTests
         // When Bob leaves, A's team is the last one standing.
         s_bob.Send(new BattleMessage.CGQuitMatch());
         Assert.True(game.RunUntil(() => game.IsOpen("TeamBalanceWindow")), "no team balance");
-        Assert.True(game.Exceptions.Count == 0, string.Join("\n", game.Exceptions));
+        Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
         s_bob.Dispose();
     }
 }

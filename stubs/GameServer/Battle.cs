@@ -39,9 +39,13 @@ public sealed partial class GameServer
     {
         void Match()
         {
+            // Players who start within the battle's waiting time meet in one battle.
+            int wait = m_server.m_config.battleScenes.First(b => b.ID == BattleScene).waitTime;
+            Account waiting = m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && a.battleTeam == 0 && Now() - a.battleStart < wait * 1000L);
             m_account.battleTeam = 0;
-            m_account.battleId = m_server.m_nextBattle++;
-            m_account.battleStart = Now();
+            m_account.battlePos = null;
+            m_account.battleId = waiting != null ? waiting.battleId : m_server.m_nextBattle++;
+            m_account.battleStart = waiting != null ? waiting.battleStart : Now();
             Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = BattleScene, type = m_server.BattleOverUdp ? 1 : 0 });
         }
 
@@ -77,7 +81,7 @@ public sealed partial class GameServer
             Send(new GCRequestReloginResult { result = back ? 1 : 0, floorId = back ? account.battleFloor : 0 });
         }
 
-        void SendFloor()
+        internal void SendFloor()
         {
             var floor = new GCPushFloorObj { serverTime = Now() };
             floor.players.AddRange(m_server.InBattle(m_account.battleId).Where(a => a.battleFloor == m_account.battleFloor).Select(Player));
@@ -92,7 +96,7 @@ public sealed partial class GameServer
             return new PlayerInfo
             {
                 playerID = role.playerID, level = role.level, name = role.name, roleId = role.roleId, floor = account.battleFloor,
-                pos = new Vector3Info(), direction = new Vector3Info(),
+                pos = account.battlePos ?? new Vector3Info(), direction = new Vector3Info(),
                 attrInfo = new AttrInfo { hp = 100, maxHp = 100, stamina = 100, maxStamina = 100, groundHp = 100, maxGroundHp = 100 },
                 hat = model.hat, glasses = model.glasses, coat = model.coat, tattoo = model.tattoo, glove = model.glove, belt = model.belt, trousers = model.trousers, shoes = model.shoes,
             };
@@ -109,6 +113,8 @@ public sealed partial class GameServer
                     break;
                 case CGEnterFloorOk _:
                     SendFloor();
+                    // The others on the floor see the player come.
+                    foreach (Account other in m_server.InBattle(me.battleId).Where(a => a != me && a.battleFloor == me.battleFloor)) m_server.SessionOf(other)?.SendFloor();
                     Send(new GCPushStartTime { beginTime = me.battleStart });
                     if (me.battleFloor == WaitingFloor)
                     {
@@ -125,10 +131,20 @@ public sealed partial class GameServer
                 case CGRequestFloorInfo _:
                     SendFloor();
                     break;
+                case CGStartMove move:
+                    // The others on the floor see the player go.
+                    me.battlePos = move.pos;
+                    var moved = new GCBroadPlayerMoveInfo { playerID = me.role.playerID, pos = move.pos, direction = move.direction, moveType = move.moveType };
+                    foreach (Account other in m_server.InBattle(me.battleId).Where(a => a != me && a.battleFloor == me.battleFloor)) m_server.SessionOf(other)?.Send(moved);
+                    break;
                 case CGEnterFloor enter:
                     // A floor of the battle, by its number; the stairs and lifts lead to the next ones.
                     bool known = m_server.m_config.floorConfig.Any(f => f.floor == enter.floorId && f.sceneid == BattleScene);
-                    if (known) me.battleFloor = enter.floorId;
+                    if (known)
+                    {
+                        me.battleFloor = enter.floorId;
+                        me.battlePos = null;
+                    }
                     Send(new GCEnterFloorResult { result = known ? 1 : 0, serverTime = Now(), floorId = enter.floorId });
                     break;
                 case CGQuitMatch _ when me.battleFloor == WaitingFloor:

@@ -62,6 +62,7 @@ public sealed partial class GameServer
         // The battle the role is in (0 for none), when it began, and the floor the role is on.
         public long battleId;
         public long battleTeam;
+        public InnerMessage.Vector3Info battlePos;
         public long battleStart;
         public int battleFloor;
         // On the waiting floor: the floor the lift is at, and when it goes on.
