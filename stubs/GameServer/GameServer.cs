@@ -442,7 +442,7 @@ public sealed partial class GameServer
                 playerID = m_server.m_nextPlayerId++,
                 name = name,
                 roleId = create.roleId,
-                sex = create.roleId,
+                sex = m_server.m_config.playerConfig.FirstOrDefault(p => p.Id == create.roleId)?.sex ?? 0,
                 level = 1,
                 gold = NewRoleGold,
                 diamond = NewRoleDiamonds,
