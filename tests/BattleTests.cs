@@ -100,6 +100,7 @@ public partial class GameTests
     [Fact]
     public void StepV6_PlayersOnOneFloorSeeEachOtherMove()
     {
+        int exceptions = game.Exceptions.Count;
         StartASoloBattle();
         Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
         game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
@@ -121,5 +122,6 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.UserManager.GetUserInfo(s_bob.Id).GetMovementStateInfo().GetPosition3D() == new UnityEngine.Vector3(5f, 0f, 3f)), "Bob did not move on A's side");
         s_bob.Send(new BattleMessage.CGQuitMatch());
         LeaveTheBattle();
+        Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
     }
 }

@@ -70,6 +70,7 @@ public sealed partial class GameServer
             Send(new GCEnterSceneResult { result = 1, serverTime = Now(), sceneLinkId = BattleScene, battleSceneConfig = floors });
             // The battle starts on its waiting floor.
             account.battleFloor = WaitingFloor;
+            account.floorReady = int.MinValue;
             Send(new GCEnterFloorResult { result = 1, serverTime = Now(), floorId = WaitingFloor });
         }
 
@@ -112,9 +113,10 @@ public sealed partial class GameServer
                     if (me.battleId == 0) Match();
                     break;
                 case CGEnterFloorOk _:
+                    me.floorReady = me.battleFloor;
                     SendFloor();
-                    // The others on the floor see the player come.
-                    foreach (Account other in m_server.InBattle(me.battleId).Where(a => a != me && a.battleFloor == me.battleFloor)) m_server.SessionOf(other)?.SendFloor();
+                    // The others on the floor, once their own floor is loaded, see the player come.
+                    foreach (Account other in m_server.InBattle(me.battleId).Where(a => a != me && a.floorReady == me.battleFloor)) m_server.SessionOf(other)?.SendFloor();
                     Send(new GCPushStartTime { beginTime = me.battleStart });
                     if (me.battleFloor == WaitingFloor)
                     {
@@ -135,7 +137,7 @@ public sealed partial class GameServer
                     // The others on the floor see the player go.
                     me.battlePos = move.pos;
                     var moved = new GCBroadPlayerMoveInfo { playerID = me.role.playerID, pos = move.pos, direction = move.direction, moveType = move.moveType };
-                    foreach (Account other in m_server.InBattle(me.battleId).Where(a => a != me && a.battleFloor == me.battleFloor)) m_server.SessionOf(other)?.Send(moved);
+                    foreach (Account other in m_server.InBattle(me.battleId).Where(a => a != me && a.floorReady == me.battleFloor)) m_server.SessionOf(other)?.Send(moved);
                     break;
                 case CGEnterFloor enter:
                     // A floor of the battle, by its number; the stairs and lifts lead to the next ones.
@@ -143,6 +145,7 @@ public sealed partial class GameServer
                     if (known)
                     {
                         me.battleFloor = enter.floorId;
+                        me.floorReady = int.MinValue;
                         me.battlePos = null;
                     }
                     Send(new GCEnterFloorResult { result = known ? 1 : 0, serverTime = Now(), floorId = enter.floorId });

@@ -63,6 +63,8 @@ public sealed partial class GameServer
         public long battleId;
         public long battleTeam;
         public InnerMessage.Vector3Info battlePos;
+        // The floor whose scene the client has loaded (CGEnterFloorOk).
+        public int floorReady = int.MinValue;
         public long battleStart;
         public int battleFloor;
         // On the waiting floor: the floor the lift is at, and when it goes on.
