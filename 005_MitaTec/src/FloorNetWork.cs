@@ -151,7 +151,7 @@ public class FloorNetWork
                     if (player.lineState == UserLineState.offLine)
                     {
                         player.lineState = UserLineState.onLine;
-                        player.m_Instance.transform.position = Utils.ProtoVector3(_player.pos);
+                        player.m_Instance.transform.position = Utils.ProtoVector3(_player.pos, 0.01f);
                     }
                     continue;
                 }

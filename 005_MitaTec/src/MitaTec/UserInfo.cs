@@ -88,7 +88,8 @@ namespace MitaTec
             shoes = info.shoes;
             if (info.pos != null)
             {
-                GetMovementStateInfo().SetPosition(Utils.ProtoVector3(info.pos));
+                // Players' positions come scaled by 100, as their moves are sent.
+                GetMovementStateInfo().SetPosition(Utils.ProtoVector3(info.pos, 0.01f));
             }
             if (info.attrInfo != null)
             {
