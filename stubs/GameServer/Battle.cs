@@ -30,6 +30,9 @@ public sealed partial class GameServer
         }
     }
 
+    // The battle table's row of the battle a match uses.
+    config.BattleScenes Battle { get { return m_config.battleScenes.First(b => b.ID == BattleScene); } }
+
     IEnumerable<Account> InBattle(long battleId)
     {
         return m_accountsByDevice.Values.Where(a => a.role != null && a.battleId == battleId && battleId != 0);
@@ -40,7 +43,7 @@ public sealed partial class GameServer
         void Match()
         {
             // Players who start within the battle's waiting time meet in one battle.
-            int wait = m_server.m_config.battleScenes.First(b => b.ID == BattleScene).waitTime;
+            int wait = m_server.Battle.waitTime;
             Account waiting = m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && a.battleTeam == 0 && Now() - a.battleStart < wait * 1000L);
             m_account.battleTeam = 0;
             m_account.battlePos = null;
@@ -59,7 +62,7 @@ public sealed partial class GameServer
                 return;
             }
             m_account = account;
-            config.BattleScenes battle = m_server.m_config.battleScenes.First(b => b.ID == BattleScene);
+            config.BattleScenes battle = m_server.Battle;
             var floors = new BattleSceneConfig { totalFloors = battle.totalfloor };
             foreach (int floor in battle.floorIds)
             {
@@ -122,11 +125,11 @@ public sealed partial class GameServer
                     {
                         // The countdown to the start, then the lift opens and starts from above the
                         // top floor.
-                        int wait = m_server.m_config.battleScenes.First(b => b.ID == BattleScene).waitTime;
+                        int wait = m_server.Battle.waitTime;
                         Send(new GCPushStartCountdown { time = wait });
                         Send(new GCPushReadyStart { beginTime = me.battleStart + wait * 1000L });
                         Send(new GCPushSelectFloorWindows { beginFloor = WaitingFloor });
-                        me.liftFloor = m_server.m_config.battleScenes.First(b => b.ID == BattleScene).totalfloor + 1;
+                        me.liftFloor = m_server.Battle.totalfloor + 1;
                         me.liftNext = Now() + 1000;
                     }
                     break;

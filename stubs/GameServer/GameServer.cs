@@ -101,7 +101,7 @@ public sealed partial class GameServer
         new Thread(() => AcceptTcp(m_tcp)) { IsBackground = true, Name = "GameServer tcp" }.Start();
         new Thread(() => AcceptTcp(m_battleTcp)) { IsBackground = true, Name = "GameServer battle tcp" }.Start();
         new Thread(ReceiveUdp) { IsBackground = true, Name = "GameServer udp" }.Start();
-        m_inviteClock = new Timer(CheckInvites, null, 1000, 1000);
+        m_clock = new Timer(Tick, null, 1000, 1000);
     }
 
     public void Stop()

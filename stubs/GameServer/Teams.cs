@@ -12,7 +12,8 @@ public sealed partial class GameServer
     // How long an invite waits for its answer, in seconds.
     public int InviteSeconds { get; set; } = 15;
     long m_nextTeam = 1;
-    Timer m_inviteClock;
+    // The server's clock (Tick), kept from collection.
+    Timer m_clock;
 
     sealed class Team
     {
@@ -34,7 +35,7 @@ public sealed partial class GameServer
     }
 
     // The server's clock: invites past their time tell the one who invited; lifts move.
-    void CheckInvites(object state)
+    void Tick(object state)
     {
         lock (m_lock)
         {
@@ -71,6 +72,21 @@ public sealed partial class GameServer
         foreach (Account member in team.members) SessionOf(member)?.Send(change);
     }
 
+    // A team of one, with this role as its captain.
+    Team NewTeam(Account captain, int type)
+    {
+        var team = new Team { id = m_nextTeam++, type = type, captain = captain };
+        team.members.Add(captain);
+        m_teams.Add(team);
+        return team;
+    }
+
+    // The members other than one are told.
+    void TellOthers(Team team, Account one, object message)
+    {
+        foreach (Account member in team.members.Where(m => m != one)) SessionOf(member)?.Send(message);
+    }
+
     void Leave(Account account)
     {
         Team team = TeamOf(account);
@@ -97,29 +113,25 @@ public sealed partial class GameServer
                 case CGCreateMultiplayerBattle create:
                     // A team of one, with this role as its captain.
                     m_server.Leave(me);
-                    team = new Team { id = m_server.m_nextTeam++, type = create.type, captain = me };
-                    team.members.Add(me);
-                    m_server.m_teams.Add(team);
+                    team = m_server.NewTeam(me, create.type);
                     Send(new GCCreateMultiplayerBattleResult { result = 1, type = team.type, autoAdditional = team.autoAdditional });
                     break;
                 case CGChangeTeamType change when team != null && team.captain == me:
                     team.type = change.type;
                     Send(new GCChangeTeamTypeResult { result = 1, type = change.type });
-                    foreach (Account member in team.members.Where(m => m != me)) m_server.SessionOf(member)?.Send(new GCPushTeamTypeChange { teamID = team.id, type = change.type });
+                    m_server.TellOthers(team, me, new GCPushTeamTypeChange { teamID = team.id, type = change.type });
                     break;
                 case CGChangeAutoAdditional auto when team != null:
                     team.autoAdditional = auto.autoAdditional;
                     Send(new GCChangeAutoAdditionalResult { result = 1, autoAdditional = auto.autoAdditional });
-                    foreach (Account member in team.members.Where(m => m != me)) m_server.SessionOf(member)?.Send(new GCPushChangeAutoAdditional { teamId = team.id, autoAdditional = auto.autoAdditional });
+                    m_server.TellOthers(team, me, new GCPushChangeAutoAdditional { teamId = team.id, autoAdditional = auto.autoAdditional });
                     break;
                 case CGInviteMultiBattle invite:
                     // An online friend who is in no team of more than one; one without a team invites
                     // to a new duo.
                     if (team == null)
                     {
-                        team = new Team { id = m_server.m_nextTeam++, type = 1, captain = me };
-                        team.members.Add(me);
-                        m_server.m_teams.Add(team);
+                        team = m_server.NewTeam(me, 1);
                     }
                     Account friend = m_server.RoleAccount(invite.playerId);
                     Session online = friend == null || !me.friends.Contains(invite.playerId) ? null : m_server.SessionOf(friend);
@@ -152,7 +164,7 @@ public sealed partial class GameServer
                 case CGMultiBattleReady ready when team != null:
                     if (ready.type == 1) team.ready.Add(me); else team.ready.Remove(me);
                     Send(new GCMultiBattleReadyResult { result = 1, playerId = me.role.playerID, type = ready.type });
-                    foreach (Account member in team.members.Where(m => m != me)) m_server.SessionOf(member)?.Send(new GCPushMultiBattleReady { playerId = me.role.playerID, type = ready.type });
+                    m_server.TellOthers(team, me, new GCPushMultiBattleReady { playerId = me.role.playerID, type = ready.type });
                     break;
                 case CGMultiBattleMatch _ when team != null && team.captain == me:
                     // Every member but the captain must be ready.
