@@ -16,6 +16,10 @@ using UnityEngine.UI;
 ///   wait SECONDS              lets the game run
 ///   waitfor WINDOW [SECONDS]  lets the game run until the window is open (10 s at most)
 ///   server COMMAND ...        an operator's line to the server this player started
+///   stick CONTROL X Y         holds a touch control moved to X, Y (each -1 to 1)
+///   hold CONTROL              holds a touch control or button where it is
+///   press CONTROL             taps it: holds it for one frame, then lets go
+///   release CONTROL           lets go of it
 ///   quit
 /// Started with a server's address (and a device id), it joins that server as another device
 /// instead of starting one; "-" for the address starts one as before. The game's log goes to
@@ -108,13 +112,43 @@ public static class Program
                 Console.Write(Show());
                 break;
             case "wait":
-                RunFor(ParseSeconds(arg, 1f));
+                RunFor(ParseNumber(arg, 1f));
                 break;
             case "waitfor":
-                RunFor(ParseSeconds(parts.Length > 2 ? parts[2] : "", 10f), () => OpenWindows().Any(w => w.GetUIResourcePath() == arg));
+                RunFor(ParseNumber(parts.Length > 2 ? parts[2] : "", 10f), () => OpenWindows().Any(w => w.GetUIResourcePath() == arg));
                 if (!OpenWindows().Any(w => w.GetUIResourcePath() == arg))
                 {
                     Console.WriteLine("! " + arg + " is not open");
+                }
+                break;
+            case "stick":
+            case "hold":
+            case "press":
+            case "release":
+                string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                ETCBase control = ETCInput.Get(arg);
+                if (control == null)
+                {
+                    Console.WriteLine("! no touch control " + arg + " is shown");
+                    break;
+                }
+                if (words[0] == "release")
+                {
+                    control.Release();
+                }
+                else if (words[0] == "stick" && words.Length > 3)
+                {
+                    control.Touch(ParseNumber(words[2], 0f), ParseNumber(words[3], 0f));
+                }
+                else
+                {
+                    control.Touch(control.axisX.axisValue, control.axisY.axisValue);
+                }
+                Frame();
+                if (words[0] == "press")
+                {
+                    control.Release();
+                    Frame();
                 }
                 break;
             case "click":
@@ -163,13 +197,13 @@ public static class Program
                 Frame();
                 break;
             default:
-                Console.WriteLine("! unknown command " + parts[0] + " (show, click, type, toggle, wait, waitfor, server, quit)");
+                Console.WriteLine("! unknown command " + parts[0] + " (show, click, type, toggle, stick, hold, press, release, wait, waitfor, server, quit)");
                 break;
         }
         return true;
     }
 
-    static float ParseSeconds(string s, float otherwise)
+    static float ParseNumber(string s, float otherwise)
     {
         return float.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out float v) ? v : otherwise;
     }
@@ -229,6 +263,14 @@ public static class Program
         if (text.Length == 0)
         {
             text.AppendLine("(no window is open)");
+        }
+        // What the screen of a battle shows: the players on this floor, where they stand.
+        for (var node = MitaTec.WorldSystem.Instance.UserManager.Users.FirstValue; node != null; node = node.Next)
+        {
+            MitaTec.UserInfo user = node.Value;
+            Vector3 at = user.m_Instance != null ? user.m_Instance.transform.position : user.GetMovementStateInfo().GetPosition3D();
+            text.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "player {0}{1} at ({2:0.0}, {3:0.0}) hp {4}",
+                user.GetName(), user.isSelfPlayer() ? " (you)" : "", at.x, at.z, user.Hp));
         }
         return text.ToString();
     }

@@ -21,19 +21,34 @@ public static class Scenes
         PlayerHost.RegisterScene(4, "Floor_2", () => BuildFloor(typeof(GameManager)));
         // The battle's animator controllers, which it loads without naming their type.
         Assets.FolderTypes["AnimatorController"] = typeof(RuntimeAnimatorController);
-        // The touch controls the battle's scripts take by name.
+        // The project's layers: the players, and what lies on the floor to be picked up.
+        PlayerHost.NameLayer(8, "players");
+        PlayerHost.NameLayer(9, "trash");
+        // The roles' battle models, with the body and the speeds their prefabs give them; the movement
+        // waits, switched off, until its player is set up.
+        Assets.PrefabParts["idle_0"] = Assets.PrefabParts["idle_1"] = model =>
+        {
+            model.layer = 8;
+            CapsuleCollider body = model.AddComponent<CapsuleCollider>();
+            body.center = new Vector3(0f, 1f, 0f);
+            body.height = 1.95f;
+            TankMovement movement = model.AddComponent<TankMovement>();
+            movement.m_runSpeed = 4;
+            movement.m_walkSpeed = 2;
+            movement.enabled = false;
+        };
+        // The touch controls the battle's scripts take by name, with the axes they read: the left
+        // stick moves, the aim pad turns and the fire pad (TestPad) fires and turns while held.
         Assets.PrefabParts["easytouchcontrolscanvas"] = canvas =>
         {
-            ETCJoystick move = Child(canvas, "leftJoystick").AddComponent<ETCJoystick>();
+            ETCJoystick move = Control<ETCJoystick>(canvas, "leftJoystick", "");
             move.thumb = Child(move.gameObject, "Thumb").GetComponent<RectTransform>();
             Child(Child(Child(canvas, "leftFakestick"), "Thumb"), "runslider");
-            GameObject aim = Child(canvas, "rightJoyStick");
-            aim.AddComponent<ETCJoystick>();
-            aim.AddComponent<UnityEngine.UI.Image>();
-            GameObject fire = Child(canvas, "TestPad");
-            fire.AddComponent<ETCTouchPad>();
-            Child(fire, "0").AddComponent<UnityEngine.UI.Image>();
-            Child(canvas, "aimpad").AddComponent<ETCTouchPad>();
+            ETCJoystick view = Control<ETCJoystick>(canvas, "rightJoyStick", null);
+            view.gameObject.AddComponent<UnityEngine.UI.Image>();
+            ETCTouchPad fire = Control<ETCTouchPad>(canvas, "TestPad", "2");
+            Child(fire.gameObject, "0").AddComponent<UnityEngine.UI.Image>();
+            Control<ETCTouchPad>(canvas, "aimpad", "1");
         };
         // The broadcast bar's background fades in and out with two tweens, which its window takes
         // by their order.
@@ -70,6 +85,18 @@ public static class Scenes
         new GameObject("UnityAds");
         new GameObject("NativeCallback", typeof(NativeCallback));
         new GameObject("ApplicationManager", typeof(ApplicationManager));
+    }
+
+    // A touch control whose axes are Horizontal and Vertical with that suffix (none for null).
+    static T Control<T>(GameObject canvas, string name, string axes) where T : ETCBase
+    {
+        T control = Child(canvas, name).AddComponent<T>();
+        if (axes != null)
+        {
+            control.axisX.name = "Horizontal" + axes;
+            control.axisY.name = "Vertical" + axes;
+        }
+        return control;
     }
 
     static GameObject Child(GameObject parent, string name)

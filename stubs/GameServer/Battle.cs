@@ -47,6 +47,7 @@ public sealed partial class GameServer
             Account waiting = m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && a.battleTeam == 0 && Now() - a.battleStart < wait * 1000L);
             m_account.battleTeam = 0;
             m_account.battlePos = null;
+            m_account.NewBattle();
             m_account.battleId = waiting != null ? waiting.battleId : m_server.m_nextBattle++;
             m_account.battleStart = waiting != null ? waiting.battleStart : Now();
             Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = BattleScene, type = m_server.BattleOverUdp ? 1 : 0 });
@@ -101,7 +102,7 @@ public sealed partial class GameServer
             {
                 playerID = role.playerID, level = role.level, name = role.name, roleId = role.roleId, floor = account.battleFloor,
                 pos = account.battlePos ?? new Vector3Info(), direction = new Vector3Info(),
-                attrInfo = new AttrInfo { hp = 100, maxHp = 100, stamina = 100, maxStamina = 100, groundHp = 100, maxGroundHp = 100 },
+                attrInfo = new AttrInfo { hp = account.hp, maxHp = 100, stamina = 100, maxStamina = 100, groundHp = 100, maxGroundHp = 100 },
                 hat = model.hat, glasses = model.glasses, coat = model.coat, tattoo = model.tattoo, glove = model.glove, belt = model.belt, trousers = model.trousers, shoes = model.shoes,
             };
         }
@@ -159,30 +160,7 @@ public sealed partial class GameServer
                     Send(new CGJoinAndQuitMatchResult { result = 1 });
                     break;
                 case CGQuitMatch _:
-                    // Leaving ends the player's battle: its place counts the players still in it.
-                    long battle = me.battleId;
-                    List<Account> players = m_server.InBattle(battle).ToList();
-                    me.role.battleNum++;
-                    Send(new GCPushGameOver { rank = players.Count, playerNum = players.Count, survivalTime = (int)((Now() - me.battleStart) / 1000) });
-                    me.battleId = 0;
-                    // The last one standing, or the last team, wins.
-                    List<Account> left = m_server.InBattle(battle).ToList();
-                    if (left.Count == 0 || left.Any(a => a.battleTeam != left[0].battleTeam) || (left[0].battleTeam == 0 && left.Count > 1)) break;
-                    foreach (Account winner in left)
-                    {
-                        winner.role.battleNum++;
-                        winner.role.chickenNum++;
-                        winner.battleId = 0;
-                        int seconds = (int)((Now() - winner.battleStart) / 1000);
-                        if (winner.battleTeam == 0)
-                        {
-                            m_server.SessionOf(winner)?.Send(new GCPushGameOver { rank = 1, playerNum = players.Count, survivalTime = seconds });
-                            continue;
-                        }
-                        var over = new MultiplayerMessage.GCTeamPushGameOver { rank = 1, playerNum = players.Count, survivalTime = seconds };
-                        over.teamMember.AddRange(left.Select(a => new TeamMemberInfo { playerId = a.role.playerID }));
-                        m_server.SessionOf(winner)?.Send(over);
-                    }
+                    m_server.Leave(me, "");
                     break;
             }
         }

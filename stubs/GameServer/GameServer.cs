@@ -70,7 +70,22 @@ public sealed partial class GameServer
         // On the waiting floor: the floor the lift is at, and when it goes on.
         public int liftFloor;
         public long liftNext;
+        // In the fight: hp, kills, the weapons held and the bag; once dead, the bag left on its floor.
+        public int hp = 100;
+        public int kills;
+        public readonly List<InnerMessage.WeaponInfo> weapons = new List<InnerMessage.WeaponInfo>();
+        public readonly List<PlayerMessage.BagInfo> bag = new List<PlayerMessage.BagInfo>();
+        public List<PlayerMessage.BagInfo> deadBag;
+        public (long battle, int floor) deadFloor;
         public DateTime lastSign;
+
+        public void NewBattle()
+        {
+            hp = 100;
+            kills = 0;
+            weapons.Clear();
+            bag.Clear();
+        }
     }
 
     public void Start()
@@ -384,6 +399,7 @@ public sealed partial class GameServer
                         AnswerActivities(message);
                         AnswerTeams(message);
                         AnswerBattle(message);
+                        AnswerFight(message);
                     }
                     break;
             }

@@ -142,6 +142,7 @@ namespace MitaTec
                 m_Movement = m_Instance.AddComponent<TankMovement>();
             }
             m_Movement.m_playerInfo = this;
+            m_Movement.enabled = true;
             m_Shooting = m_Instance.GetComponent<TankShooting>();
             if (m_Shooting == null)
             {

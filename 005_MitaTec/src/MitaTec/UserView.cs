@@ -34,7 +34,7 @@ namespace MitaTec
 
         /// <summary>
         /// Builds the player's game object from its model at its position and registers it; an
-        /// object built before is destroyed first.
+        /// object built before is destroyed first. The model's movement knows its player at once.
         /// </summary>
         public void Create(UserInfo user)
         {
@@ -45,6 +45,10 @@ namespace MitaTec
             obj.transform.position = movement.GetPosition3D();
             obj.transform.rotation = Quaternion.Euler(0, movement.GetFaceDir(), 0);
             obj.SetActive(m_Visible);
+            foreach (TankMovement tank in obj.GetComponents<TankMovement>())
+            {
+                tank.m_playerInfo = user;
+            }
             Actor = GfxSystem.CreateGameObject(obj, new SharedGameObjectInfo(user.GetId()));
         }
 

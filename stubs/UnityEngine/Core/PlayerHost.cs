@@ -33,6 +33,12 @@ namespace UnityEngine
             public string method;
         }
 
+        // A layer of the project's settings, by its number.
+        public static void NameLayer(int layer, string name)
+        {
+            LayerMask.s_names[layer] = name;
+        }
+
         // A scene is built by the host: the objects the code finds by name, its scripts added to them.
         public static void RegisterScene(int index, string name, Action build)
         {

@@ -69,8 +69,9 @@ namespace UnityEngine
 
     public struct LayerMask
     {
-        // Unity's built-in layers; the project's own layers are not known to the stand-in.
-        static readonly string[] s_names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
+        // Unity's built-in layers; the host names the project's own (PlayerHost.NameLayer).
+        internal static readonly string[] s_names = { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI", "", "",
+            "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
 
         // -1 for a name that is no layer.
         public static int NameToLayer(string layerName)

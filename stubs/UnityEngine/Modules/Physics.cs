@@ -1,5 +1,8 @@
+using System.Collections.Generic;
+using System.Linq;
 // Stand-in of the Unity engine (not Unity): bodies, colliders and the navigation agent hold their
-// settings; there is no physics world, so casts hit nothing and moves are applied at once.
+// settings; moves are applied at once. Casts and overlaps test the capsules and spheres of the
+// active objects as upright shapes (no scale, no rotation); there is no simulation.
 namespace UnityEngine
 {
     public enum RigidbodyConstraints { None = 0, FreezeAll = 126 }
@@ -21,6 +24,13 @@ namespace UnityEngine
     public class Collider : Component
     {
         public bool isTrigger { get; set; }
+
+        // The upright cylinder the casts test: its bottom centre, height and radius.
+        internal virtual void Shape(out Vector3 bottom, out float height, out float radius)
+        {
+            bottom = transform.position;
+            height = radius = 0f;
+        }
     }
 
     public sealed class CapsuleCollider : Collider
@@ -28,11 +38,25 @@ namespace UnityEngine
         public Vector3 center { get; set; }
         public float radius { get; set; } = 0.5f;
         public float height { get; set; } = 2f;
+
+        internal override void Shape(out Vector3 bottom, out float h, out float r)
+        {
+            bottom = transform.position + center - new Vector3(0f, height / 2f, 0f);
+            h = height;
+            r = radius;
+        }
     }
 
     public sealed class SphereCollider : Collider
     {
         public float radius { get; set; } = 0.5f;
+
+        internal override void Shape(out Vector3 bottom, out float h, out float r)
+        {
+            bottom = transform.position - new Vector3(0f, radius, 0f);
+            h = 2f * radius;
+            r = radius;
+        }
     }
 
     public static class Physics
@@ -41,20 +65,57 @@ namespace UnityEngine
 
         public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance)
         {
-            hitInfo = default(RaycastHit);
-            return false;
-        }
-        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask)
-        {
-            hitInfo = default(RaycastHit);
-            return false;
+            return Raycast(new Ray(origin, direction), out hitInfo, maxDistance, ~0);
         }
         public static bool Raycast(Ray ray, out RaycastHit hitInfo)
         {
-            hitInfo = default(RaycastHit);
-            return false;
+            return Raycast(ray, out hitInfo, float.PositiveInfinity, ~0);
         }
-        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask) { return new Collider[0]; }
+        // The nearest shape the ray enters within maxDistance, on the layers of layerMask.
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask)
+        {
+            hitInfo = default(RaycastHit);
+            foreach (Collider c in Colliders(layerMask))
+            {
+                c.Shape(out Vector3 bottom, out float height, out float radius);
+                float t = EnterCylinder(ray, bottom, height, radius);
+                if (t >= 0f && t <= maxDistance && (hitInfo.collider == null || t < hitInfo.distance))
+                {
+                    hitInfo = new RaycastHit { collider = c, distance = t, point = ray.origin + ray.direction * t, normal = -ray.direction };
+                }
+            }
+            return hitInfo.collider != null;
+        }
+        public static Collider[] OverlapSphere(Vector3 position, float radius, int layerMask)
+        {
+            return Colliders(layerMask).Where(c =>
+            {
+                c.Shape(out Vector3 bottom, out float height, out float r);
+                Vector3 nearest = new Vector3(bottom.x, Mathf.Clamp(position.y, bottom.y, bottom.y + height), bottom.z);
+                return (position - nearest).magnitude <= radius + r;
+            }).ToArray();
+        }
+
+        static IEnumerable<Collider> Colliders(int layerMask)
+        {
+            return PlayerHost.AllObjects().Where(g => g.activeInHierarchy && (layerMask & (1 << g.layer)) != 0)
+                .SelectMany(g => g.GetComponents<Collider>()).Where(c => (c is CapsuleCollider || c is SphereCollider));
+        }
+
+        // Where the ray first meets an upright cylinder (the shape's sides, or its inside), or -1.
+        static float EnterCylinder(Ray ray, Vector3 bottom, float height, float radius)
+        {
+            float ox = ray.origin.x - bottom.x, oz = ray.origin.z - bottom.z;
+            float dx = ray.direction.x, dz = ray.direction.z;
+            float a = dx * dx + dz * dz, b = 2f * (ox * dx + oz * dz), c = ox * ox + oz * oz - radius * radius;
+            float t;
+            if (c <= 0f) t = 0f;
+            else if (a < 1e-8f || b * b - 4f * a * c < 0f) return -1f;
+            else t = (-b - Mathf.Sqrt(b * b - 4f * a * c)) / (2f * a);
+            if (t < 0f) return -1f;
+            float y = ray.origin.y + ray.direction.y * t;
+            return y >= bottom.y && y <= bottom.y + height ? t : -1f;
+        }
     }
 }
 

@@ -1,0 +1,275 @@
+// Stand-in of the game's server (not the real server): the fight on a battle's floors. The items of
+// a floor's rubbish rows lie on it, one drop each; players pick them into their hands or their bag,
+// fire, lose the weapon's damage for each bullet that hits, and leave the battle at 0 hp. A dead
+// player's bag can be taken from the body.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using BattleMessage;
+using InnerMessage;
+using PlayerMessage;
+
+public sealed partial class GameServer
+{
+    // The slots of a bag with no bag equipped, as the client counts them (BagManager.BagMaxCount).
+    public const int BagSlots = 5;
+    // Fists: the weapon of a player with none, and its damage.
+    const int FistDamage = 10;
+    long m_nextDrop = 1;
+    readonly Dictionary<(long battle, int floor), List<Drop>> m_drops = new Dictionary<(long, int), List<Drop>>();
+
+    sealed class Drop
+    {
+        public long guid;
+        public int templateId;
+        public int num;
+        public bool equip;
+        public Vector3Info pos;
+    }
+
+    // What lies on a floor of a battle, laid out from the floor's rubbish rows the first time.
+    List<Drop> DropsOn(long battle, int floor)
+    {
+        if (!m_drops.TryGetValue((battle, floor), out List<Drop> drops))
+        {
+            drops = new List<Drop>();
+            foreach (config.RubbishInfo spot in m_config.rubbishInfo.Where(r => r.sceneid == BattleScene && r.floor == floor))
+            {
+                foreach (int item in spot.item)
+                {
+                    config.ItemData data = m_config.itemData.FirstOrDefault(i => i.ID == item);
+                    drops.Add(new Drop
+                    {
+                        guid = m_nextDrop++, templateId = item, num = data == null ? 1 : Math.Max(1, data.dropnumber),
+                        equip = m_config.equipment.Any(e => e.ID == item),
+                        pos = new Vector3Info { x = (int)(spot.x * 1000), y = (int)(spot.y * 1000), z = (int)(spot.z * 1000) },
+                    });
+                }
+            }
+            m_drops[(battle, floor)] = drops;
+        }
+        return drops;
+    }
+
+    // Those on the floor whose scene is loaded.
+    IEnumerable<Account> OnFloor(Account of)
+    {
+        return InBattle(of.battleId).Where(a => a.floorReady == of.battleFloor);
+    }
+
+    void SendOnFloor(Account of, object message)
+    {
+        foreach (Account a in OnFloor(of)) SessionOf(a)?.Send(message);
+    }
+
+    // A hit: the target loses the damage, and at 0 hp is out of the battle, with the kill told.
+    void Hurt(Account target, Account by, int damage, int weaponId)
+    {
+        int delta = Math.Min(damage, target.hp);
+        target.hp -= delta;
+        SendOnFloor(target, new GCUpdateHp
+        {
+            playerID = target.role.playerID, nowHp = target.hp, deltaHp = delta, weaponId = weaponId,
+            killId = by == null ? 0 : by.role.playerID, killName = by == null ? "" : by.role.name,
+            survivalState = target.hp > 0 ? 0 : 2, nowGroundHp = 0,
+        });
+        if (target.hp > 0) return;
+        long battle = target.battleId;
+        if (by != null)
+        {
+            by.kills++;
+            SessionOf(by)?.Send(new CGPushKillInfo { killNum = by.kills });
+            var feed = new GCBroadcastInfo { type = 0, parameters = target.role.name + "," + by.role.name + "," + weaponId };
+            foreach (Account a in InBattle(battle)) SessionOf(a)?.Send(feed);
+        }
+        // The dead keep their bag on the floor for the others to take.
+        target.deadBag = new List<BagInfo>(target.bag);
+        target.deadFloor = (battle, target.battleFloor);
+        Leave(target, by == null ? "" : by.role.name);
+        foreach (Account a in InBattle(battle)) SessionOf(a)?.Send(new GCPushSurvivorNum { num = InBattle(battle).Count() });
+    }
+
+    // The player's battle ends with its place; the last one standing, or the last team, wins.
+    void Leave(Account who, string killer)
+    {
+        long battle = who.battleId;
+        List<Account> players = InBattle(battle).ToList();
+        who.role.battleNum++;
+        SessionOf(who)?.Send(new GCPushGameOver { rank = players.Count, playerNum = players.Count, killerName = killer, killNum = who.kills, survivalTime = (int)((Now() - who.battleStart) / 1000) });
+        who.battleId = 0;
+        List<Account> left = InBattle(battle).ToList();
+        if (left.Count == 0 || left.Any(a => a.battleTeam != left[0].battleTeam) || (left[0].battleTeam == 0 && left.Count > 1)) return;
+        foreach (Account winner in left)
+        {
+            winner.role.battleNum++;
+            winner.role.chickenNum++;
+            winner.battleId = 0;
+            int seconds = (int)((Now() - winner.battleStart) / 1000);
+            if (winner.battleTeam == 0)
+            {
+                SessionOf(winner)?.Send(new GCPushGameOver { rank = 1, playerNum = players.Count, killNum = winner.kills, survivalTime = seconds });
+                continue;
+            }
+            var over = new MultiplayerMessage.GCTeamPushGameOver { rank = 1, playerNum = players.Count, survivalTime = seconds };
+            over.teamMember.AddRange(left.Select(a => new TeamMemberInfo { playerId = a.role.playerID }));
+            SessionOf(winner)?.Send(over);
+        }
+    }
+
+    sealed partial class Session
+    {
+        void AnswerFight(object message)
+        {
+            Account me = m_account;
+            if (me.battleId == 0) return;
+            switch (message)
+            {
+                case CGEnterFloorOk _:
+                    SendDrops();
+                    Send(new GCPushSurvivorNum { num = m_server.InBattle(me.battleId).Count() });
+                    break;
+                case CGPickEquip pick:
+                    Drop weapon = m_server.DropsOn(me.battleId, me.battleFloor).FirstOrDefault(d => d.guid == pick.guid && d.equip);
+                    if (weapon == null) break;
+                    m_server.DropsOn(me.battleId, me.battleFloor).Remove(weapon);
+                    var gone = new GCPushDropEquip { type = 2 };
+                    gone.dropEquips.Add(new DropEquip { guid = weapon.guid, templateId = weapon.templateId });
+                    m_server.SendOnFloor(me, gone);
+                    // The new weapon is in the hands, with a full magazine.
+                    config.Equipment kind = m_server.m_config.equipment.First(e => e.ID == weapon.templateId);
+                    foreach (WeaponInfo held in me.weapons) held.isUsed = 0;
+                    me.weapons.RemoveAll(w => w.type == kind.type1);
+                    me.weapons.Add(new WeaponInfo { templateID = kind.ID, type = kind.type1, isUsed = 1, buttleNum = kind.capacity });
+                    SendWeapons();
+                    break;
+                case CGPickDrop pick:
+                    Drop item = m_server.DropsOn(me.battleId, me.battleFloor).FirstOrDefault(d => d.guid == pick.guid && !d.equip);
+                    bool taken = item != null && Take(item.templateId, item.num, pick.type);
+                    if (taken)
+                    {
+                        m_server.DropsOn(me.battleId, me.battleFloor).Remove(item);
+                        var empty = new GCPushEmptyBox();
+                        empty.guid.Add(item.guid);
+                        m_server.SendOnFloor(me, empty);
+                    }
+                    Send(new GCPickDropResult { result = taken ? 1 : 0, guid = pick.guid, templateID = pick.templateID, type = pick.type });
+                    break;
+                case CGAttack attack:
+                    Attack(attack);
+                    break;
+                case CGFillButtle fill:
+                    // Reloading takes what the magazine lacks from the bag's ammunition.
+                    WeaponInfo gun = me.weapons.FirstOrDefault(w => w.templateID == fill.weaponId);
+                    config.Equipment gunKind = m_server.m_config.equipment.FirstOrDefault(e => e.ID == fill.weaponId);
+                    BagInfo ammo = gunKind == null ? null : me.bag.FirstOrDefault(b => b.templateId == gunKind.bullet);
+                    if (gun == null || ammo == null) break;
+                    int load = Math.Min(gunKind.capacity - gun.buttleNum, ammo.num);
+                    gun.buttleNum += load;
+                    ammo.num -= load;
+                    if (ammo.num <= 0) me.bag.Remove(ammo);
+                    Send(new GCPushWeaponButtle { weaponId = gun.templateID, buttleNum = gun.buttleNum });
+                    SendBag();
+                    break;
+                case CGChangeEquip change:
+                    // The weapon in the hands changes to the one asked for, if it is held.
+                    bool held2 = me.weapons.Any(w => w.templateID == change.templateID) || change.templateID == 0;
+                    if (held2) foreach (WeaponInfo w in me.weapons) w.isUsed = w.templateID == change.templateID ? 1 : 0;
+                    Send(new GCChangeEquipResult { result = held2 ? 1 : 0 });
+                    if (held2) SendWeapons();
+                    break;
+                case CGGetDeadItems dead:
+                    Account body = m_server.RoleAccount(dead.playerID);
+                    var items = new GCPushDeadItems { guid = dead.playerID };
+                    if (body != null && body.deadBag != null && body.deadFloor == (me.battleId, me.battleFloor)) items.bagInfos.AddRange(body.deadBag);
+                    Send(new GCGetDeadItemsResult());
+                    Send(items);
+                    break;
+                case CGPickDeadItem pickDead:
+                    Account from = m_server.RoleAccount(pickDead.playerID);
+                    BagInfo wanted = pickDead.pickItems.FirstOrDefault();
+                    BagInfo lying = from == null || from.deadBag == null || wanted == null || from.deadFloor != (me.battleId, me.battleFloor) ? null : from.deadBag.FirstOrDefault(b => b.guid == wanted.guid);
+                    bool got = lying != null && Take(lying.templateId, lying.num, lying.type);
+                    if (got)
+                    {
+                        from.deadBag.Remove(lying);
+                        var left = new GCPushDeadItems { guid = from.role.playerID };
+                        left.bagInfos.AddRange(from.deadBag);
+                        m_server.SendOnFloor(me, left);
+                    }
+                    Send(new CGPickDeadItemResult { result = got ? 1 : 0 });
+                    break;
+            }
+        }
+
+        // A stack goes into the bag: onto one of its kind, else into a free slot.
+        bool Take(int templateId, int num, int type)
+        {
+            Account me = m_account;
+            BagInfo stack = me.bag.FirstOrDefault(b => b.templateId == templateId);
+            if (stack == null && me.bag.Count >= BagSlots) return false;
+            if (stack == null) me.bag.Add(stack = new BagInfo { guid = m_server.m_nextDrop++, templateId = templateId, type = type, playerID = me.role.playerID });
+            stack.num += num;
+            SendBag();
+            return true;
+        }
+
+        void Attack(CGAttack attack)
+        {
+            Account me = m_account;
+            config.Equipment kind = m_server.m_config.equipment.FirstOrDefault(e => e.ID == attack.weaponId);
+            WeaponInfo weapon = me.weapons.FirstOrDefault(w => w.templateID == attack.weaponId);
+            // A gun fires only a bullet of its magazine; fists need none.
+            if (kind != null)
+            {
+                if (weapon == null || weapon.buttleNum < 1) return;
+                weapon.buttleNum--;
+                Send(new GCPushWeaponButtle { weaponId = weapon.templateID, buttleNum = weapon.buttleNum });
+            }
+            Account target = attack.targetType != 1 ? null : m_server.OnFloor(me).FirstOrDefault(a =>
+                a != me && a.role.playerID == attack.targetId && a.hp > 0 && (me.battleTeam == 0 || a.battleTeam != me.battleTeam));
+            var shot = new GCBroadAttack
+            {
+                playerID = me.role.playerID, targetId = attack.targetId, type = attack.type, clientTime = attack.clientTime, serverTime = Now(),
+                fromPos = attack.fromPos, fromDir = attack.fromDir, weaponId = attack.weaponId, attitude = attack.attitude, targetType = attack.targetType,
+            };
+            int hits = 0;
+            foreach (BulletInfo bullet in attack.bulletInfo)
+            {
+                bool hit = target != null && bullet.percent > 0;
+                if (hit) hits++;
+                shot.bulletInfo.Add(new BulletInfo { percent = bullet.percent, isHit = hit, hitPos = bullet.hitPos, dirPos = bullet.dirPos });
+            }
+            shot.grenadeInfo.AddRange(attack.grenadeInfo);
+            m_server.SendOnFloor(me, shot);
+            if (hits > 0) m_server.Hurt(target, me, hits * (kind == null ? FistDamage : kind.damage), attack.weaponId);
+        }
+
+        // What lies on the player's floor, and the player's bag.
+        void SendDrops()
+        {
+            List<Drop> drops = m_server.DropsOn(m_account.battleId, m_account.battleFloor);
+            var equips = new GCPushDropEquip { type = 1 };
+            equips.dropEquips.AddRange(drops.Where(d => d.equip).Select(d => new DropEquip { guid = d.guid, templateId = d.templateId, pos = d.pos, type = 1 }));
+            Send(equips);
+            var items = new GCPushRefreshItemInfo();
+            items.rubbishs.AddRange(drops.Where(d => !d.equip).Select(d => new RefreshItemInfo { guid = d.guid, itemId = d.templateId, num = d.num, pos = d.pos, type = 2 }));
+            Send(items);
+            SendBag();
+        }
+
+        void SendBag()
+        {
+            var bag = new GCPushBagInfo { serverTime = Now() };
+            bag.bagInfos.AddRange(m_account.bag);
+            Send(bag);
+        }
+
+        // The player's weapons, to everyone on the floor.
+        void SendWeapons()
+        {
+            PlayerInfo info = Player(m_account);
+            info.weapons.AddRange(m_account.weapons);
+            m_server.SendOnFloor(m_account, new GCPushPlayerInfo { playerInfo = info, serverTime = Now() });
+        }
+    }
+}
