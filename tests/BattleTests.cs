@@ -60,6 +60,24 @@ public partial class GameTests
         LeaveTheBattle();
     }
 
+    // A on floor 2, then Bob, who starts within the waiting time and comes to the same floor.
+    void OnAFloorWithBob()
+    {
+        StartASoloBattle();
+        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
+        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null, 20f), "not on the chosen floor");
+        s_bob.Dispose();
+        s_bob = new OtherPlayer(game.Server, "test-bob", "Bob");
+        s_bob.Send(new BattleMessage.CGJoinMatch());
+        long battle = s_bob.Next<BattleMessage.GCMatchResult>().battleId;
+        s_bob.Send(new PlayerMessage.CGEnterScene { playerID = s_bob.Id, roomId = battle });
+        s_bob.Send(new PlayerMessage.CGEnterFloor { playerID = s_bob.Id, floorId = 2 });
+        s_bob.Send(new PlayerMessage.CGEnterFloorOk { playerID = s_bob.Id, floorId = 2 });
+        Assert.Equal(2, s_bob.Next<PlayerMessage.GCPushFloorObj>(f => f.players.Count == 2).players.Count);
+        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.UserManager.GetUserInfo(s_bob.Id) != null), "Bob is not seen");
+    }
+
     void LeaveTheBattle()
     {
         game.Click("BattleMainWindow/settingBtn");
@@ -101,21 +119,7 @@ public partial class GameTests
     public void StepV6_PlayersOnOneFloorSeeEachOtherMove()
     {
         int exceptions = game.Exceptions.Count;
-        StartASoloBattle();
-        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
-        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
-        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null, 20f), "not on the chosen floor");
-
-        // Bob starts within the waiting time and comes to the same floor.
-        s_bob.Dispose();
-        s_bob = new OtherPlayer(game.Server, "test-bob", "Bob");
-        s_bob.Send(new BattleMessage.CGJoinMatch());
-        long battle = s_bob.Next<BattleMessage.GCMatchResult>().battleId;
-        s_bob.Send(new PlayerMessage.CGEnterScene { playerID = s_bob.Id, roomId = battle });
-        s_bob.Send(new PlayerMessage.CGEnterFloor { playerID = s_bob.Id, floorId = 2 });
-        s_bob.Send(new PlayerMessage.CGEnterFloorOk { playerID = s_bob.Id, floorId = 2 });
-        Assert.Equal(2, s_bob.Next<PlayerMessage.GCPushFloorObj>(f => f.players.Count == 2).players.Count);
-        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.UserManager.GetUserInfo(s_bob.Id) != null), "Bob is not seen");
+        OnAFloorWithBob();
 
         // Bob walks, and A's side puts him where he went.
         s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { x = 500, y = 0, z = 300 }, direction = 90, moveType = 1 });

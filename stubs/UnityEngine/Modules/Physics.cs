@@ -102,16 +102,15 @@ namespace UnityEngine
                 .SelectMany(g => g.GetComponents<Collider>()).Where(c => (c is CapsuleCollider || c is SphereCollider));
         }
 
-        // Where the ray first meets an upright cylinder (the shape's sides, or its inside), or -1.
+        // Where the ray first enters an upright cylinder through its side, or -1; as in Unity, a ray
+        // that starts inside a shape does not hit it.
         static float EnterCylinder(Ray ray, Vector3 bottom, float height, float radius)
         {
             float ox = ray.origin.x - bottom.x, oz = ray.origin.z - bottom.z;
             float dx = ray.direction.x, dz = ray.direction.z;
             float a = dx * dx + dz * dz, b = 2f * (ox * dx + oz * dz), c = ox * ox + oz * oz - radius * radius;
-            float t;
-            if (c <= 0f) t = 0f;
-            else if (a < 1e-8f || b * b - 4f * a * c < 0f) return -1f;
-            else t = (-b - Mathf.Sqrt(b * b - 4f * a * c)) / (2f * a);
+            if (c <= 0f || a < 1e-8f || b * b - 4f * a * c < 0f) return -1f;
+            float t = (-b - Mathf.Sqrt(b * b - 4f * a * c)) / (2f * a);
             if (t < 0f) return -1f;
             float y = ray.origin.y + ray.direction.y * t;
             return y >= bottom.y && y <= bottom.y + height ? t : -1f;

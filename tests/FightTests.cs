@@ -1,0 +1,58 @@
+using System.Linq;
+using Xunit;
+
+// The fight on a floor: moving with the stick, picking up, firing, and the rules they rest on.
+public partial class GameTests
+{
+    const string Pickable = "NewPickedWindow/pickedPanel/pickedlist/Viewport/Content/pickedItem(Clone)";
+
+    static MitaTec.UserInfo Self { get { return MitaTec.WorldSystem.Instance.SelfPlayer; } }
+
+    // What Bob is sent, while A's game runs.
+    T BobGets<T>(System.Func<T, bool> match = null) where T : class
+    {
+        T got = null;
+        Assert.True(game.RunUntil(() => (got = s_bob.Take(match)) != null), "Bob got no " + typeof(T).Name);
+        return got;
+    }
+
+    // Taps the entry of that name in the list of what lies near.
+    void PickUp(string name)
+    {
+        string entry = null;
+        Assert.True(game.RunUntil(() => (entry = Enumerable.Range(1, 5).Select(n => Pickable + "[" + n + "]").FirstOrDefault(e => game.Text(e + "/desBg/name") == name)) != null), "no " + name + " lies near");
+        game.Click(entry);
+    }
+
+    [Fact]
+    public void StepW1_ARiflePickedFromTheFloorKillsBob()
+    {
+        int exceptions = game.Exceptions.Count;
+        OnAFloorWithBob();
+        // Bob stands 6 m ahead of A.
+        s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { x = 0, y = 0, z = 600 }, moveType = 110 });
+
+        // The rifle and its ammunition lie beside A; A takes both.
+        PickUp("Rifle");
+        Assert.True(game.RunUntil(() => Self.nowWeapon.id == 1101), "the rifle is not in A's hands");
+        PickUp("Rifle ammunition");
+        Assert.True(game.RunUntil(() => BagManager.Instance.getBagItemNumById(2101) == 10), "the ammunition is not in the bag");
+        Assert.Equal("<color=#000000FF>5/10</color>", game.Text("BattleMainWindow/weaponChangedPanel/WeaponDown/bulletPanel/bulletNum"));
+
+        // A holds the fire pad: each hit takes the rifle's damage, 40, until Bob falls.
+        Program.Run("hold TestPad");
+        Assert.Equal(60, BobGets<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id).nowHp);
+        Assert.Equal(20, BobGets<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id).nowHp);
+        Assert.Equal(2, BobGets<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id).survivalState);
+        Program.Run("release TestPad");
+        Assert.Equal("Bob," + Self.GetName() + ",1101", BobGets<InnerMessage.GCBroadcastInfo>().parameters);
+        Assert.Equal(Self.GetName(), BobGets<BattleMessage.GCPushGameOver>().killerName);
+        Assert.True(game.RunUntil(() => game.Text("BattleMainWindow/tittlePanel/killInfo/num") == "1"), "A's kills did not count");
+        Assert.True(game.RunUntil(() => TipsManager.Instance.battleKillTipsList.Count > 0 || UIController.Instance.BattleKillInfoTipsWindow.isPlay), "A's kill feed is empty");
+        Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
+        // The last one standing wins.
+        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance for the winner");
+        game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+    }
+}
