@@ -60,8 +60,8 @@ public partial class GameTests
         LeaveTheBattle();
     }
 
-    // A on floor 2, then Bob, who starts within the waiting time and comes to the same floor.
-    void OnAFloorWithBob()
+    // A on floor 2, then Bob, who starts within the waiting time and comes to the same floor (or another).
+    void OnAFloorWithBob(int bobsFloor = 2)
     {
         StartASoloBattle();
         Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
@@ -72,8 +72,12 @@ public partial class GameTests
         s_bob.Send(new BattleMessage.CGJoinMatch());
         long battle = s_bob.Next<BattleMessage.GCMatchResult>().battleId;
         s_bob.Send(new PlayerMessage.CGEnterScene { playerID = s_bob.Id, roomId = battle });
-        s_bob.Send(new PlayerMessage.CGEnterFloor { playerID = s_bob.Id, floorId = 2 });
-        s_bob.Send(new PlayerMessage.CGEnterFloorOk { playerID = s_bob.Id, floorId = 2 });
+        s_bob.Send(new PlayerMessage.CGEnterFloor { playerID = s_bob.Id, floorId = bobsFloor });
+        s_bob.Send(new PlayerMessage.CGEnterFloorOk { playerID = s_bob.Id, floorId = bobsFloor });
+        if (bobsFloor != 2)
+        {
+            return;
+        }
         Assert.Equal(2, s_bob.Next<PlayerMessage.GCPushFloorObj>(f => f.players.Count == 2).players.Count);
         Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.UserManager.GetUserInfo(s_bob.Id) != null), "Bob is not seen");
     }

@@ -55,4 +55,22 @@ public partial class GameTests
         game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
         Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
     }
+
+    [Fact]
+    public void StepW2_TheGasHurtsOnlyOffTheSafeFloor()
+    {
+        // The gas comes a few seconds after the match, to every floor above the lowest.
+        game.Server.GasSeconds = 8;
+        OnAFloorWithBob(1);
+        Assert.True(game.RunUntil(() => FloorManager.Instance.GetFloorInfo(2).curGasState >= GasState.begin, 20f), "no gas warning");
+        Assert.True(game.RunUntil(() => Program.FindElement("GasCameraEffWindow/gasCameraEffParent") != null, 20f), "no gas on A's floor");
+        int hp = Self.Hp;
+        Assert.True(game.RunUntil(() => Self.Hp < hp - 1), "the gas does not hurt A");
+        Assert.Null(s_bob.Take<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id));
+        game.Server.GasSeconds = 0;
+        s_bob.Send(new BattleMessage.CGQuitMatch());
+        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance for the winner");
+        game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+    }
 }

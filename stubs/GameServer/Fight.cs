@@ -75,12 +75,13 @@ public sealed partial class GameServer
         });
         if (target.hp > 0) return;
         long battle = target.battleId;
+        // The kill feed: who killed whom with what (type 0), or who died in the gas (type 1).
+        var feed = new GCBroadcastInfo { type = by == null ? 1 : 0, parameters = by == null ? target.role.name : target.role.name + "," + by.role.name + "," + weaponId };
+        foreach (Account a in InBattle(battle)) SessionOf(a)?.Send(feed);
         if (by != null)
         {
             by.kills++;
             SessionOf(by)?.Send(new CGPushKillInfo { killNum = by.kills });
-            var feed = new GCBroadcastInfo { type = 0, parameters = target.role.name + "," + by.role.name + "," + weaponId };
-            foreach (Account a in InBattle(battle)) SessionOf(a)?.Send(feed);
         }
         // The dead keep their bag on the floor for the others to take.
         target.deadBag = new List<BagInfo>(target.bag);

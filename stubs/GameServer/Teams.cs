@@ -40,6 +40,7 @@ public sealed partial class GameServer
         lock (m_lock)
         {
             MoveLifts();
+            SpreadGas();
             long now = Now();
             foreach (Team team in m_teams.ToArray())
             {
