@@ -20,7 +20,7 @@ public partial class GameTests
     void PickUp(string name)
     {
         string entry = null;
-        Assert.True(game.RunUntil(() => (entry = Enumerable.Range(1, 5).Select(n => Pickable + "[" + n + "]").FirstOrDefault(e => game.Text(e + "/desBg/name") == name)) != null), "no " + name + " lies near");
+        Assert.True(game.RunUntil(() => (entry = Enumerable.Range(1, 9).Select(n => Pickable + "[" + n + "]").FirstOrDefault(e => game.Text(e + "/desBg/name") == name)) != null), "no " + name + " lies near");
         game.Click(entry);
     }
 

@@ -69,7 +69,7 @@ public sealed partial class GameServer
         target.hp -= delta;
         SendOnFloor(target, new GCUpdateHp
         {
-            playerID = target.role.playerID, nowHp = target.hp, deltaHp = delta, weaponId = weaponId,
+            playerID = target.role.playerID, nowHp = target.hp, deltaHp = -delta, weaponId = weaponId,
             killId = by == null ? 0 : by.role.playerID, killName = by == null ? "" : by.role.name,
             survivalState = target.hp > 0 ? 0 : 2, nowGroundHp = 0,
         });
@@ -177,6 +177,24 @@ public sealed partial class GameServer
                     if (held2) foreach (WeaponInfo w in me.weapons) w.isUsed = w.templateID == change.templateID ? 1 : 0;
                     Send(new GCChangeEquipResult { result = held2 ? 1 : 0 });
                     if (held2) SendWeapons();
+                    break;
+                case CGUseItem use:
+                    // One of the stack is used; an item with a buff heals by it.
+                    BagInfo used = me.bag.FirstOrDefault(b => b.guid == use.guid);
+                    Send(new GCUseItemResult { result = used == null ? 0 : 1, guid = use.guid, templateId = use.templateId });
+                    if (used == null) break;
+                    if (--used.num <= 0) me.bag.Remove(used);
+                    SendBag();
+                    config.ItemInfo info = m_server.m_config.itemInfo.FirstOrDefault(i => i.ID == used.templateId);
+                    config.BuffConfig buff = info == null ? null : m_server.m_config.buffConfig.FirstOrDefault(b => b.ID == info.effect);
+                    if (buff == null) break;
+                    int heal = Math.Min(buff.effectTime > 0 ? buff.effect * buff.effectTime / 1000 : buff.effect, 100 - me.hp);
+                    me.hp += heal;
+                    m_server.SendOnFloor(me, new GCUpdateHp { playerID = me.role.playerID, nowHp = me.hp, deltaHp = heal });
+                    break;
+                case CGDestoryItem destroy:
+                    me.bag.RemoveAll(b => b.guid == destroy.guid);
+                    SendBag();
                     break;
                 case CGGetDeadItems dead:
                     Account body = m_server.RoleAccount(dead.playerID);
