@@ -73,4 +73,68 @@ public partial class GameTests
         game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
         Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
     }
+
+    [Fact]
+    public void StepW3_AFullBagTakesNoMoreAndABandageHealsWhatAHitTook()
+    {
+        OnAFloorWithBob();
+        foreach (string thing in new[] { "Rifle ammunition", "Bandage", "Drink", "Battery", "Cloth" })
+        {
+            PickUp(thing);
+            Assert.True(game.RunUntil(() => BagManager.Instance.bagItemList.Any(i => I18NManager.Instance.GetI18NStringById(i.itemInfo.itemName) == thing)), thing + " is not in the bag");
+        }
+        Assert.True(game.RunUntil(() => BagManager.Instance.bagItemList.Count == BagManager.Instance.BagMaxCount), "the bag is not full");
+        // The sixth kind does not go in: it stays on the floor.
+        PickUp("Rope");
+        game.RunUntil(() => false, 1f);
+        Assert.Equal(5, BagManager.Instance.bagItemList.Count);
+        Assert.Contains(DropBaseManager.Instance.FindNearDrop(), d => d.itemInfo.itemId == 3105);
+
+        // Bob punches A twice: each takes the fists' damage, 10.
+        for (int punch = 0; punch < 2; punch++)
+        {
+            var attack = new BattleMessage.CGAttack { targetId = HeroProperty.Instance.id, targetType = 1, weaponId = 0 };
+            attack.bulletInfo.Add(new BattleMessage.BulletInfo { percent = 100 });
+            s_bob.Send(attack);
+        }
+        Assert.True(game.RunUntil(() => game.Text("BagShortCutWindow/HeroBloodPanel/blood_ui_bg/blood_text") == "80/100"), "the punches did not hurt A");
+        // The bandage, used from the bag, heals 20.
+        Program.Run("toggle BagShortCutWindow/shortCutPanel/bagBtn");
+        BagItemInfo bandage = BagManager.Instance.bagItemList.First(i => i.itemId == 3101);
+        string slot = "BagWindow/bagItemPanel/itemInfoPanel/Viewport/Content/item(Clone)[" + (BagManager.Instance.bagItemList.IndexOf(bandage) + 1) + "]/emptyItem";
+        while (Program.FindElement(slot).GetComponent<UnityEngine.UI.Toggle>().isOn)
+        {
+            Program.Run("toggle " + slot);
+        }
+        Program.Run("toggle " + slot);
+        Assert.Equal("Bandage", game.Text("BagWindow/checkedItemInfo/tittle/name"));
+        game.Click("BagWindow/checkedItemInfo/useBtn");
+        Assert.True(game.RunUntil(() => game.Text("BagShortCutWindow/HeroBloodPanel/blood_ui_bg/blood_text") == "100/100"), "the bandage did not heal A");
+        Assert.Equal(4, BagManager.Instance.bagItemList.Count);
+        s_bob.Send(new BattleMessage.CGQuitMatch());
+        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance for the winner");
+        game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+    }
+
+    [Fact]
+    public void StepW4_AnEmptyMagazineReloadsFromTheBagUntilNoAmmunitionIsLeft()
+    {
+        StartASoloBattle();
+        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
+        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        PickUp("Rifle");
+        PickUp("Rifle ammunition");
+        Assert.True(game.RunUntil(() => BagManager.Instance.getBagItemNumById(2101) == 10), "the ammunition is not in the bag");
+        // Firing on empties the magazine, then each reload takes 5 from the bag.
+        Program.Run("hold TestPad");
+        Assert.True(game.RunUntil(() => BagManager.Instance.getBagItemNumById(2101) == 5, 20f), "no first reload");
+        Assert.True(game.RunUntil(() => BagManager.Instance.getBagItemNumById(2101) == 0, 20f), "no second reload");
+        Assert.True(game.RunUntil(() => Self.nowWeapon.bulletCount == 0, 20f), "the magazine was not fired empty");
+        // With nothing left, firing on does nothing.
+        game.RunUntil(() => false, 2f);
+        Program.Run("release TestPad");
+        Assert.Equal(0, Self.nowWeapon.bulletCount);
+        LeaveTheBattle();
+    }
 }
