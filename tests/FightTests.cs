@@ -137,4 +137,41 @@ public partial class GameTests
         Assert.Equal(0, Self.nowWeapon.bulletCount);
         LeaveTheBattle();
     }
+
+    [Fact]
+    public void StepW5_AOpensADoorWalksToBobAndTakesHisBatteryFromHisBody()
+    {
+        int exceptions = game.Exceptions.Count;
+        OnAFloorWithBob();
+        // Carol, in the same battle, keeps it going after Bob is out.
+        var carol = new OtherPlayer(game.Server, "test-carol", "Carol");
+        carol.Send(new BattleMessage.CGJoinMatch());
+        carol.Send(new PlayerMessage.CGEnterScene { playerID = carol.Id, roomId = carol.Next<BattleMessage.GCMatchResult>().battleId });
+        s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { x = 0, y = 0, z = 600 }, moveType = 110 });
+        InnerMessage.RefreshItemInfo battery = s_bob.Next<BattleMessage.GCPushRefreshItemInfo>().rubbishs.First(r => r.itemId == 3103);
+        s_bob.Send(new PlayerMessage.CGPickDrop { guid = battery.guid, templateID = 3103, type = 1 });
+
+        // The door behind A opens, and Bob sees it.
+        game.Click("BattleMainWindow/openDoorBtn");
+        Assert.NotEqual(1, BobGets<BattleMessage.GCPushDoorChangeState>().toState);
+        Assert.True(game.RunUntil(() => DoorManager.Instance.FindDoor(2).doorState.curDoorState.stateId != DoorStateType.DoorCloseIdle), "the door did not open");
+
+        // A walks on with the stick until Bob's side sees A near him.
+        PickUp("Rifle");
+        Program.Run("stick leftJoystick 0 1");
+        BobGets<PlayerMessage.GCBroadPlayerMoveInfo>(m => m.playerID == HeroProperty.Instance.id && m.pos.z > 450);
+        Program.Run("release leftJoystick");
+
+        Program.Run("hold TestPad");
+        BobGets<BattleMessage.GCPushGameOver>();
+        Program.Run("release TestPad");
+        // Bob's body holds his battery; A takes it.
+        Program.Run("toggle NewPickedWindow/pickedBoxPanel/Viewport/Content/boxItem(Clone)[2]");
+        PickUp("Battery");
+        Assert.True(game.RunUntil(() => BagManager.Instance.getBagItemNumById(3103) == 1), "the battery is not in A's bag");
+        Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
+        LeaveTheBattle();
+        carol.Send(new BattleMessage.CGQuitMatch());
+        carol.Dispose();
+    }
 }

@@ -17,6 +17,9 @@ public sealed partial class GameServer
     const int FistDamage = 10;
     long m_nextDrop = 1;
     readonly Dictionary<(long battle, int floor), List<Drop>> m_drops = new Dictionary<(long, int), List<Drop>>();
+    // The doors of each battle that are not closed (the door table's doors start closed, state 1).
+    readonly Dictionary<(long battle, int door), int> m_doors = new Dictionary<(long, int), int>();
+    const int DoorClosed = 1;
 
     sealed class Drop
     {
@@ -126,6 +129,13 @@ public sealed partial class GameServer
             switch (message)
             {
                 case CGEnterFloorOk _:
+                    var doors = new BattleMessage.GCPushDoorInfo();
+                    doors.door.AddRange(m_server.m_config.doorConfig.Where(d => d.sceneid == BattleScene && d.floor == me.battleFloor).Select(d => new DoorInfo
+                    {
+                        doorId = d.ID, floor = d.floor, modelId = d.modelId, rotaY = d.rotaY, position = new Position3D { x = d.x, y = d.y, z = d.z },
+                        state = m_server.m_doors.TryGetValue((me.battleId, d.ID), out int state) ? state : DoorClosed,
+                    }));
+                    Send(doors);
                     SendDrops();
                     Send(new GCPushSurvivorNum { num = m_server.InBattle(me.battleId).Count() });
                     break;
@@ -177,6 +187,14 @@ public sealed partial class GameServer
                     if (held2) foreach (WeaponInfo w in me.weapons) w.isUsed = w.templateID == change.templateID ? 1 : 0;
                     Send(new GCChangeEquipResult { result = held2 ? 1 : 0 });
                     if (held2) SendWeapons();
+                    break;
+                case BattleMessage.CGChangeDoorState door:
+                    // A door changes only from the state it is in; everyone on its floor sees it.
+                    config.DoorConfig doorRow = m_server.m_config.doorConfig.FirstOrDefault(d => d.ID == door.doorId && d.sceneid == BattleScene && d.floor == me.battleFloor);
+                    int now = m_server.m_doors.TryGetValue((me.battleId, door.doorId), out int doorState) ? doorState : DoorClosed;
+                    if (doorRow == null || now != door.curState) break;
+                    m_server.m_doors[(me.battleId, door.doorId)] = door.toState;
+                    m_server.SendOnFloor(me, new BattleMessage.GCPushDoorChangeState { doorId = door.doorId, curState = now, toState = door.toState });
                     break;
                 case CGUseItem use:
                     // One of the stack is used; an item with a buff heals by it.
