@@ -152,6 +152,7 @@ public partial class GameTests
         s_bob.Send(new PlayerMessage.CGPickDrop { guid = battery.guid, templateID = 3103, type = 1 });
 
         // The door behind A opens, and Bob sees it.
+        Assert.True(game.RunUntil(() => Program.FindElement("BattleMainWindow/openDoorBtn") != null), "no door near A");
         game.Click("BattleMainWindow/openDoorBtn");
         Assert.NotEqual(1, BobGets<BattleMessage.GCPushDoorChangeState>().toState);
         Assert.True(game.RunUntil(() => DoorManager.Instance.FindDoor(2).doorState.curDoorState.stateId != DoorStateType.DoorCloseIdle), "the door did not open");

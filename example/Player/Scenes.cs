@@ -24,8 +24,9 @@ public static class Scenes
         // The project's layers: the players, and what lies on the floor to be picked up.
         PlayerHost.NameLayer(8, "players");
         PlayerHost.NameLayer(9, "trash");
-        // The roles' battle models, with the body and the speeds their prefabs give them; the movement
-        // waits, switched off, until its player is set up.
+        // The roles' battle models, with the body, the speeds and the hurt effect's material their
+        // prefabs give them; the movement and the health wait, switched off, until their player is
+        // set up.
         Assets.PrefabParts["idle_0"] = Assets.PrefabParts["idle_1"] = model =>
         {
             model.layer = 8;
@@ -36,6 +37,9 @@ public static class Scenes
             movement.m_runSpeed = 4;
             movement.m_walkSpeed = 2;
             movement.enabled = false;
+            RoleHealth health = model.AddComponent<RoleHealth>();
+            health.effectm = new Material((Shader)null);
+            health.enabled = false;
         };
         // The touch controls the battle's scripts take by name, with the axes they read: the left
         // stick moves, the aim pad turns and the fire pad (TestPad) fires and turns while held.

@@ -15,11 +15,21 @@ public sealed partial class GameServer
     public const int BagSlots = 5;
     // Fists: the weapon of a player with none, and its damage.
     const int FistDamage = 10;
+    // The kind of weapon (equipment type1) that is thrown.
+    const int Grenade = 9;
     long m_nextDrop = 1;
     readonly Dictionary<(long battle, int floor), List<Drop>> m_drops = new Dictionary<(long, int), List<Drop>>();
     // The doors of each battle that are not closed (the door table's doors start closed, state 1).
     readonly Dictionary<(long battle, int door), int> m_doors = new Dictionary<(long, int), int>();
     const int DoorClosed = 1;
+    // The traps laid on each floor of each battle, with who laid them.
+    readonly Dictionary<(long battle, int floor), List<(TrapMessage.TrapInfo trap, Account owner)>> m_traps = new Dictionary<(long, int), List<(TrapMessage.TrapInfo, Account)>>();
+
+    List<(TrapMessage.TrapInfo trap, Account owner)> TrapsOn(Account of)
+    {
+        if (!m_traps.TryGetValue((of.battleId, of.battleFloor), out var traps)) m_traps[(of.battleId, of.battleFloor)] = traps = new List<(TrapMessage.TrapInfo, Account)>();
+        return traps;
+    }
 
     sealed class Drop
     {
@@ -52,6 +62,14 @@ public sealed partial class GameServer
             m_drops[(battle, floor)] = drops;
         }
         return drops;
+    }
+
+    // The distance of two positions on the wire, each at its scale (the moves' 100, the rest's 1000).
+    static float Distance(Vector3Info a, float aScale, Vector3Info b, float bScale)
+    {
+        a = a ?? new Vector3Info();
+        double x = a.x / aScale - b.x / bScale, y = a.y / aScale - b.y / bScale, z = a.z / aScale - b.z / bScale;
+        return (float)Math.Sqrt(x * x + y * y + z * z);
     }
 
     // Those on the floor whose scene is loaded.
@@ -136,6 +154,9 @@ public sealed partial class GameServer
                         state = m_server.m_doors.TryGetValue((me.battleId, d.ID), out int state) ? state : DoorClosed,
                     }));
                     Send(doors);
+                    var traps = new TrapMessage.GCPushTrapInfos();
+                    traps.trapInfos.AddRange(m_server.TrapsOn(me).Select(t => t.trap));
+                    Send(traps);
                     SendDrops();
                     Send(new GCPushSurvivorNum { num = m_server.InBattle(me.battleId).Count() });
                     break;
@@ -196,6 +217,37 @@ public sealed partial class GameServer
                     m_server.m_doors[(me.battleId, door.doorId)] = door.toState;
                     m_server.SendOnFloor(me, new BattleMessage.GCPushDoorChangeState { doorId = door.doorId, curState = now, toState = door.toState });
                     break;
+                case TrapMessage.CGMakeTrap make:
+                    // A trap from the bag is laid where the player stands.
+                    BagInfo laid = me.bag.FirstOrDefault(b => b.guid == make.guid);
+                    if (laid == null || !m_server.m_config.trapConfig.Any(t => t.ID == laid.templateId)) break;
+                    if (--laid.num <= 0) me.bag.Remove(laid);
+                    SendBag();
+                    var trap = new TrapMessage.TrapInfo { guid = m_server.m_nextDrop++, templateId = laid.templateId, pos = make.pos, direction = make.direction, durable = 1, createTime = Now() };
+                    m_server.TrapsOn(me).Add((trap, me));
+                    m_server.SendOnFloor(me, new TrapMessage.GCUpdateTrap { operate = 1, trapInfo = trap });
+                    break;
+                case CGStartMove move:
+                    // Another's trap goes off under whoever comes within its trigger distance.
+                    foreach (var laidTrap in m_server.TrapsOn(me).Where(t => t.owner != me).ToList())
+                    {
+                        config.TrapConfig trapKind = m_server.m_config.trapConfig.First(t => t.ID == laidTrap.trap.templateId);
+                        if (Distance(move.pos, 100f, laidTrap.trap.pos, 1000f) > trapKind.triggerdistance) continue;
+                        m_server.TrapsOn(me).Remove(laidTrap);
+                        me.caught = (laidTrap.trap.templateId, laidTrap.owner);
+                        var bomb = new TrapMessage.GCTrapBomb { trapId = laidTrap.trap.templateId, pos = laidTrap.trap.pos, direction = laidTrap.trap.direction, guid = laidTrap.trap.guid, playerID = laidTrap.owner.role.playerID };
+                        bomb.playerIds.Add(me.role.playerID);
+                        m_server.SendOnFloor(me, bomb);
+                        m_server.SendOnFloor(me, new TrapMessage.GCUpdateTrap { operate = 0, trapInfo = laidTrap.trap });
+                    }
+                    break;
+                case TrapMessage.CGTrapHurtResult hurt:
+                    // The client tells that the trap it stepped on reached it.
+                    if (me.caught.by == null || me.caught.trap != hurt.trapId) break;
+                    Account layer = me.caught.by;
+                    me.caught = (0, null);
+                    m_server.Hurt(me, layer, m_server.m_config.trapConfig.First(t => t.ID == hurt.trapId).damage, hurt.trapId);
+                    break;
                 case CGUseItem use:
                     // One of the stack is used; an item with a buff heals by it.
                     BagInfo used = me.bag.FirstOrDefault(b => b.guid == use.guid);
@@ -255,6 +307,11 @@ public sealed partial class GameServer
             Account me = m_account;
             config.Equipment kind = m_server.m_config.equipment.FirstOrDefault(e => e.ID == attack.weaponId);
             WeaponInfo weapon = me.weapons.FirstOrDefault(w => w.templateID == attack.weaponId);
+            if (kind != null && kind.type1 == Grenade)
+            {
+                Throw(attack, weapon);
+                return;
+            }
             // A gun fires only a bullet of its magazine; fists need none.
             if (kind != null)
             {
@@ -264,11 +321,7 @@ public sealed partial class GameServer
             }
             Account target = attack.targetType != 1 ? null : m_server.OnFloor(me).FirstOrDefault(a =>
                 a != me && a.role.playerID == attack.targetId && a.hp > 0 && (me.battleTeam == 0 || a.battleTeam != me.battleTeam));
-            var shot = new GCBroadAttack
-            {
-                playerID = me.role.playerID, targetId = attack.targetId, type = attack.type, clientTime = attack.clientTime, serverTime = Now(),
-                fromPos = attack.fromPos, fromDir = attack.fromDir, weaponId = attack.weaponId, attitude = attack.attitude, targetType = attack.targetType,
-            };
+            GCBroadAttack shot = Shot(attack);
             int hits = 0;
             foreach (BulletInfo bullet in attack.bulletInfo)
             {
@@ -276,9 +329,46 @@ public sealed partial class GameServer
                 if (hit) hits++;
                 shot.bulletInfo.Add(new BulletInfo { percent = bullet.percent, isHit = hit, hitPos = bullet.hitPos, dirPos = bullet.dirPos });
             }
-            shot.grenadeInfo.AddRange(attack.grenadeInfo);
             m_server.SendOnFloor(me, shot);
             if (hits > 0) m_server.Hurt(target, me, hits * (kind == null ? FistDamage : kind.damage), attack.weaponId);
+        }
+
+        // What the others see of an attack.
+        GCBroadAttack Shot(CGAttack attack)
+        {
+            var shot = new GCBroadAttack
+            {
+                playerID = m_account.role.playerID, targetId = attack.targetId, type = attack.type, clientTime = attack.clientTime, serverTime = Now(),
+                fromPos = attack.fromPos, fromDir = attack.fromDir, weaponId = attack.weaponId, attitude = attack.attitude, targetType = attack.targetType,
+            };
+            shot.grenadeInfo.AddRange(attack.grenadeInfo);
+            return shot;
+        }
+
+        // A thrown grenade leaves the hands and bursts where its path ends (else at its target, else
+        // at the thrower), hurting everyone within its range.
+        void Throw(CGAttack attack, WeaponInfo grenade)
+        {
+            Account me = m_account;
+            if (grenade == null) return;
+            me.weapons.Remove(grenade);
+            m_server.SendOnFloor(me, Shot(attack));
+            SendWeapons();
+            GrenadeInfo path = attack.grenadeInfo.FirstOrDefault();
+            Vector3Info at = path != null && path.flyPath.Count > 0 ? path.flyPath.Last().pos : attack.targetPos;
+            config.ThrowingItemConfig blast = m_server.m_config.throwingItemConfig.First(t => t.ID == grenade.templateID);
+            if (at == null || attack.targetId == 0 || attack.targetId == me.role.playerID)
+            {
+                // Thrown at nobody, it flies the weapon's distance ahead.
+                Vector3Info from = attack.fromPos ?? new Vector3Info();
+                double yaw = (attack.fromDir == null ? 0 : attack.fromDir.y / 1000.0) * Math.PI / 180.0;
+                int reach = m_server.m_config.equipment.First(e => e.ID == grenade.templateID).distance * 1000;
+                at = new Vector3Info { x = from.x + (int)(Math.Sin(yaw) * reach), y = from.y, z = from.z + (int)(Math.Cos(yaw) * reach) };
+            }
+            foreach (Account near in m_server.OnFloor(me).Where(a => a.hp > 0 && Distance(a.battlePos, 100f, at, 1000f) <= blast.boomRange).ToList())
+            {
+                m_server.Hurt(near, me, blast.boomInitialDamge, grenade.templateID);
+            }
         }
 
         // What lies on the player's floor, and the player's bag.

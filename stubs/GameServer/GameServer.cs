@@ -77,6 +77,8 @@ public sealed partial class GameServer
         public readonly List<PlayerMessage.BagInfo> bag = new List<PlayerMessage.BagInfo>();
         public List<PlayerMessage.BagInfo> deadBag;
         public (long battle, int floor) deadFloor;
+        // The trap the role stepped on last, and who laid it.
+        public (int trap, Account by) caught;
         public DateTime lastSign;
 
         public void NewBattle()

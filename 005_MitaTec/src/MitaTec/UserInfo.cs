@@ -155,6 +155,7 @@ namespace MitaTec
                 health = m_Instance.AddComponent<RoleHealth>();
             }
             health.Owner = this;
+            health.enabled = true;
         }
 
         /// <summary>
