@@ -16,11 +16,22 @@ public partial class GameTests
         return got;
     }
 
-    // Taps the entry of that name in the list of what lies near.
+    // Taps the entry of that name in the list of what lies near, looking through each group (the
+    // floor's, each body's) in turn.
     void PickUp(string name)
     {
         string entry = null;
-        Assert.True(game.RunUntil(() => (entry = Enumerable.Range(1, 9).Select(n => Pickable + "[" + n + "]").FirstOrDefault(e => game.Text(e + "/desBg/name") == name)) != null), "no " + name + " lies near");
+        int group = 0;
+        Assert.True(game.RunUntil(() =>
+        {
+            entry = Enumerable.Range(1, 12).Select(n => Pickable + "[" + n + "]").FirstOrDefault(e => game.Text(e + "/desBg/name") == name);
+            string next = "NewPickedWindow/pickedBoxPanel/Viewport/Content/boxItem(Clone)[" + (group++ % 3 + 1) + "]";
+            if (entry == null && Program.FindElement(next) != null && !Program.FindElement(next).GetComponent<UnityEngine.UI.Toggle>().isOn)
+            {
+                Program.Run("toggle " + next);
+            }
+            return entry != null;
+        }), "no " + name + " lies near");
         game.Click(entry);
     }
 
@@ -77,6 +88,7 @@ public partial class GameTests
     [Fact]
     public void StepW3_AFullBagTakesNoMoreAndABandageHealsWhatAHitTook()
     {
+        int exceptions = game.Exceptions.Count;
         OnAFloorWithBob();
         foreach (string thing in new[] { "Rifle ammunition", "Bandage", "Drink", "Battery", "Cloth" })
         {
@@ -93,8 +105,8 @@ public partial class GameTests
         // Bob punches A twice: each takes the fists' damage, 10.
         for (int punch = 0; punch < 2; punch++)
         {
-            var attack = new BattleMessage.CGAttack { targetId = HeroProperty.Instance.id, targetType = 1, weaponId = 0 };
-            attack.bulletInfo.Add(new BattleMessage.BulletInfo { percent = 100 });
+            var attack = new BattleMessage.CGAttack { targetId = HeroProperty.Instance.id, targetType = 1, weaponId = 0, fromPos = new InnerMessage.Vector3Info(), fromDir = new InnerMessage.Vector3Info() };
+            attack.bulletInfo.Add(new BattleMessage.BulletInfo { percent = 100, dirPos = new InnerMessage.Vector3Info() });
             s_bob.Send(attack);
         }
         Assert.True(game.RunUntil(() => game.Text("BagShortCutWindow/HeroBloodPanel/blood_ui_bg/blood_text") == "80/100"), "the punches did not hurt A");
@@ -111,6 +123,7 @@ public partial class GameTests
         game.Click("BagWindow/checkedItemInfo/useBtn");
         Assert.True(game.RunUntil(() => game.Text("BagShortCutWindow/HeroBloodPanel/blood_ui_bg/blood_text") == "100/100"), "the bandage did not heal A");
         Assert.Equal(4, BagManager.Instance.bagItemList.Count);
+        Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
         s_bob.Send(new BattleMessage.CGQuitMatch());
         Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance for the winner");
         game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
@@ -139,7 +152,7 @@ public partial class GameTests
     }
 
     [Fact]
-    public void StepW5_AOpensADoorWalksToBobAndTakesHisBatteryFromHisBody()
+    public void StepW5_AOpensADoorThrowsAGrenadeStepsInATrapAndTakesAnItemFromBobsBody()
     {
         int exceptions = game.Exceptions.Count;
         OnAFloorWithBob();
@@ -147,9 +160,17 @@ public partial class GameTests
         var carol = new OtherPlayer(game.Server, "test-carol", "Carol");
         carol.Send(new BattleMessage.CGJoinMatch());
         carol.Send(new PlayerMessage.CGEnterScene { playerID = carol.Id, roomId = carol.Next<BattleMessage.GCMatchResult>().battleId });
+        // Bob takes a battery and a beast trap, lays the trap 3 m ahead of A and stands at 6 m.
+        var lying = s_bob.Next<BattleMessage.GCPushRefreshItemInfo>().rubbishs;
+        foreach (int thing in new[] { 3103, 3201 })
+        {
+            s_bob.Send(new PlayerMessage.CGPickDrop { guid = lying.First(r => r.itemId == thing).guid, templateID = thing, type = 1 });
+        }
+        PlayerMessage.BagInfo trap = s_bob.Next<PlayerMessage.GCPushBagInfo>(b => b.bagInfos.Any(i => i.templateId == 3201)).bagInfos.First(i => i.templateId == 3201);
+        s_bob.Send(new TrapMessage.CGMakeTrap { guid = trap.guid, templateId = 3201, type = 4, pos = new InnerMessage.Vector3Info { z = 3000 } });
         s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { x = 0, y = 0, z = 600 }, moveType = 110 });
-        InnerMessage.RefreshItemInfo battery = s_bob.Next<BattleMessage.GCPushRefreshItemInfo>().rubbishs.First(r => r.itemId == 3103);
-        s_bob.Send(new PlayerMessage.CGPickDrop { guid = battery.guid, templateID = 3103, type = 1 });
+        Assert.True(game.RunUntil(() => Singteion<DataInstance>.Instance().trapsInfo.Count == 1), "A does not know of the trap");
+        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.UserManager.GetUserInfo(s_bob.Id).m_Instance.transform.position.z > 5.9f), "A does not see Bob come");
 
         // The door behind A opens, and Bob sees it.
         Assert.True(game.RunUntil(() => Program.FindElement("BattleMainWindow/openDoorBtn") != null), "no door near A");
@@ -157,17 +178,27 @@ public partial class GameTests
         Assert.NotEqual(1, BobGets<BattleMessage.GCPushDoorChangeState>().toState);
         Assert.True(game.RunUntil(() => DoorManager.Instance.FindDoor(2).doorState.curDoorState.stateId != DoorStateType.DoorCloseIdle), "the door did not open");
 
-        // A walks on with the stick until Bob's side sees A near him.
+        // A takes the grenade and the rifle, changes to the grenade and throws it at Bob.
+        PickUp("Grenade");
         PickUp("Rifle");
+        Assert.True(game.RunUntil(() => Self.nowWeapon.id == 1101), "the rifle is not in A's hands");
+        Program.Run("toggle BattleMainWindow/weaponChangedPanel/grenadeWeapon");
+        Assert.True(game.RunUntil(() => Self.nowWeapon.id == 1901), "the grenade is not in A's hands");
+        Program.Run("press TestPad");
+        Assert.Equal(70, BobGets<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id).nowHp);
+        Assert.True(game.RunUntil(() => Self.nowWeapon.id == 1101), "the rifle did not come back to A's hands");
+
+        // A walks on with the stick, steps into Bob's trap, and goes on until Bob's side sees A near him.
         Program.Run("stick leftJoystick 0 1");
-        BobGets<PlayerMessage.GCBroadPlayerMoveInfo>(m => m.playerID == HeroProperty.Instance.id && m.pos.z > 450);
+        Assert.True(game.RunUntil(() => Self.Hp == 70), "the trap did not hurt A");
+        Assert.True(game.RunUntil(() => Self.m_Instance.transform.position.z > 4.5f), "A did not walk to Bob");
         Program.Run("release leftJoystick");
+        BobGets<PlayerMessage.GCBroadPlayerMoveInfo>(m => m.playerID == HeroProperty.Instance.id && m.pos.z > 450);
 
         Program.Run("hold TestPad");
         BobGets<BattleMessage.GCPushGameOver>();
         Program.Run("release TestPad");
         // Bob's body holds his battery; A takes it.
-        Program.Run("toggle NewPickedWindow/pickedBoxPanel/Viewport/Content/boxItem(Clone)[2]");
         PickUp("Battery");
         Assert.True(game.RunUntil(() => BagManager.Instance.getBagItemNumById(3103) == 1), "the battery is not in A's bag");
         Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));

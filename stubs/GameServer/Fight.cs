@@ -352,6 +352,7 @@ public sealed partial class GameServer
             Account me = m_account;
             if (grenade == null) return;
             me.weapons.Remove(grenade);
+            if (me.weapons.Count > 0 && !me.weapons.Any(w => w.isUsed == 1)) me.weapons[0].isUsed = 1;
             m_server.SendOnFloor(me, Shot(attack));
             SendWeapons();
             GrenadeInfo path = attack.grenadeInfo.FirstOrDefault();
