@@ -96,6 +96,9 @@ public partial class GameTests
             Assert.True(game.RunUntil(() => BagManager.Instance.bagItemList.Any(i => I18NManager.Instance.GetI18NStringById(i.itemInfo.itemName) == thing)), thing + " is not in the bag");
         }
         Assert.True(game.RunUntil(() => BagManager.Instance.bagItemList.Count == BagManager.Instance.BagMaxCount), "the bag is not full");
+        // The bandage and the drink also go to the shortcut bar.
+        Assert.Equal("1", game.Text("BagShortCutWindow/shortCutPanel/itemList/item1/num"));
+        Assert.Null(Program.FindElement("BagShortCutWindow/shortCutPanel/itemList/item2/itemIcon"));
         // The sixth kind does not go in: it stays on the floor.
         PickUp("Rope");
         game.RunUntil(() => false, 1f);

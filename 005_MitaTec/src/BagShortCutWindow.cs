@@ -312,6 +312,7 @@ public class BagShortCutWindow : UIWindow
         BagManager.Instance.OnBagItemInfoChanged -= RefreshBagToggleUI;
         MainWindowManager.Instance.OnHeroHealthChanged -= SetPlayerHealth;
         ItemManager.Instance.OnItemUsed -= OnItemUsed;
+        shortcutPanel.itemList.Clear();
 	}
 
 	class BagToggleUI

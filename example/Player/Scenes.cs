@@ -54,6 +54,19 @@ public static class Scenes
             Child(fire.gameObject, "0").AddComponent<UnityEngine.UI.Image>();
             Control<ETCTouchPad>(canvas, "aimpad", "1");
         };
+        // The battle's shortcut bar has a slot for each of the bag's shortcuts, which its window takes
+        // by their order.
+        Assets.PrefabParts["BagShortCutWindow"] = window =>
+        {
+            GameObject slots = Child(Child(window, "shortCutPanel"), "itemList");
+            for (int i = 0; i < BagManager.BagShortCutMaxCount; i++)
+            {
+                GameObject slot = Child(slots, "item" + i);
+                Child(slot, "itemIcon").AddComponent<UnityEngine.UI.Button>();
+                Child(slot, "num").AddComponent<UnityEngine.UI.Text>();
+                Child(slot, "Tutorial_RemindLight");
+            }
+        };
         // The broadcast bar's background fades in and out with two tweens, which its window takes
         // by their order.
         Assets.PrefabParts["BroadCastWindow"] = window =>
