@@ -15,6 +15,12 @@ public sealed partial class GameServer
     public const int BagSlots = 5;
     // Fists: the weapon of a player with none, and its damage.
     const int FistDamage = 10;
+    // A downed player's ground hp, what it loses each second, the seconds a help takes, and the hp
+    // it gives back.
+    const int MaxGroundHp = 100;
+    const int GroundBleed = 5;
+    public int HelpSeconds { get; set; } = 5;
+    const int ReviveHp = 20;
     // The kind of weapon (equipment type1) that is thrown.
     const int Grenade = 9;
     long m_nextDrop = 1;
@@ -83,18 +89,37 @@ public sealed partial class GameServer
         foreach (Account a in OnFloor(of)) SessionOf(a)?.Send(message);
     }
 
-    // A hit: the target loses the damage, and at 0 hp is out of the battle, with the kill told.
+    // A hit: the target loses the damage, and at 0 hp is out of the battle, with the kill told. In a
+    // team battle a player with a team member still standing goes down instead, and then loses ground
+    // hp, until helped up or out at 0.
     void Hurt(Account target, Account by, int damage, int weaponId)
     {
-        int delta = Math.Min(damage, target.hp);
-        target.hp -= delta;
+        int delta = Math.Min(damage, target.downed ? target.groundHp : target.hp);
+        if (target.downed) target.groundHp -= delta;
+        else target.hp -= delta;
+        bool down = !target.downed && target.hp <= 0 && target.battleTeam != 0 &&
+            InBattle(target.battleId).Any(a => a != target && a.battleTeam == target.battleTeam && a.hp > 0 && !a.downed);
+        if (down)
+        {
+            target.downed = true;
+            target.downedBy = by;
+            target.groundHp = MaxGroundHp;
+        }
+        if (target.downed && target.groundHp <= 0) target.downed = false;
+        StopHelp(target);
+        int state = target.downed ? 1 : target.hp > 0 ? 0 : 2;
         SendOnFloor(target, new GCUpdateHp
         {
-            playerID = target.role.playerID, nowHp = target.hp, deltaHp = -delta, weaponId = weaponId,
+            playerID = target.role.playerID, nowHp = target.hp, deltaHp = target.downed && !down ? 0 : -delta, weaponId = weaponId,
             killId = by == null ? 0 : by.role.playerID, killName = by == null ? "" : by.role.name,
-            survivalState = target.hp > 0 ? 0 : 2, nowGroundHp = 0,
+            survivalState = state, nowGroundHp = target.groundHp, deltaGroundHp = target.downed && !down ? -delta : 0,
         });
-        if (target.hp > 0) return;
+        if (target.battleTeam != 0)
+        {
+            var team = new MultiplayerMessage.GCUpdateTeamHp { playerID = target.role.playerID, nowHp = target.hp, deltaHp = -delta, survivalState = state, nowGroundHp = target.groundHp, weaponId = weaponId };
+            foreach (Account member in InBattle(target.battleId).Where(a => a.battleTeam == target.battleTeam)) SessionOf(member)?.Send(team);
+        }
+        if (state != 2) return;
         long battle = target.battleId;
         // The kill feed: who killed whom with what (type 0), or who died in the gas (type 1).
         var feed = new GCBroadcastInfo { type = by == null ? 1 : 0, parameters = by == null ? target.role.name : target.role.name + "," + by.role.name + "," + weaponId };
@@ -109,6 +134,39 @@ public sealed partial class GameServer
         target.deadFloor = (battle, target.battleFloor);
         Leave(target, by == null ? "" : by.role.name);
         foreach (Account a in InBattle(battle)) SessionOf(a)?.Send(new GCPushSurvivorNum { num = InBattle(battle).Count() });
+    }
+
+    // Each second: the downed lose ground hp, and a help that has taken its time gets its member up.
+    void Bleed()
+    {
+        long now = Now();
+        foreach (Account downed in m_accountsByDevice.Values.Where(a => a.role != null && a.battleId != 0 && a.downed).ToList())
+        {
+            Account helper = m_accountsByDevice.Values.FirstOrDefault(a => a.helping == downed);
+            if (helper == null)
+            {
+                Hurt(downed, downed.downedBy, GroundBleed, 0);
+                continue;
+            }
+            if (now < helper.helpDone) continue;
+            helper.helping = null;
+            downed.downed = false;
+            downed.hp = ReviveHp;
+            SessionOf(helper)?.Send(new MultiplayerMessage.GCHelpTeamMemberResult { result = 1, playerID = downed.role.playerID });
+            SessionOf(downed)?.Send(new MultiplayerMessage.GCResurrection { playerID = downed.role.playerID });
+            SendOnFloor(downed, new GCUpdateHp { playerID = downed.role.playerID, nowHp = downed.hp, deltaHp = ReviveHp, survivalState = 0 });
+        }
+    }
+
+    // A help in progress stops: its helper is told it failed, and the member that it breaks.
+    void StopHelp(Account either)
+    {
+        Account helper = either.helping != null ? either : m_accountsByDevice.Values.FirstOrDefault(a => a.helping == either);
+        if (helper == null || helper.helping == null) return;
+        Account downed = helper.helping;
+        helper.helping = null;
+        SessionOf(helper)?.Send(new MultiplayerMessage.GCHelpTeamMemberResult { result = 0, playerID = downed.role.playerID });
+        SessionOf(downed)?.Send(new MultiplayerMessage.GCBeHelpBreak { playerID = helper.role.playerID });
     }
 
     // The player's battle ends with its place; the last one standing, or the last team, wins.
@@ -228,6 +286,8 @@ public sealed partial class GameServer
                     m_server.SendOnFloor(me, new TrapMessage.GCUpdateTrap { operate = 1, trapInfo = trap });
                     break;
                 case CGStartMove move:
+                    // Walking away from the member being helped up stops the help.
+                    if (me.helping != null && Distance(move.pos, 100f, me.helping.battlePos ?? new Vector3Info(), 100f) > 2f) m_server.StopHelp(me);
                     // Another's trap goes off under whoever comes within its trigger distance.
                     foreach (var laidTrap in m_server.TrapsOn(me).Where(t => t.owner != me).ToList())
                     {
@@ -240,6 +300,16 @@ public sealed partial class GameServer
                         m_server.SendOnFloor(me, bomb);
                         m_server.SendOnFloor(me, new TrapMessage.GCUpdateTrap { operate = 0, trapInfo = laidTrap.trap });
                     }
+                    break;
+                case MultiplayerMessage.CGStartHelpTeamMember help:
+                    // A member standing beside a downed one of the team helps it up, unless moved or hurt.
+                    Account member = m_server.RoleAccount(help.playerID);
+                    bool can = member != null && member != me && member.downed && !me.downed && me.hp > 0 && member.battleId == me.battleId && member.battleTeam == me.battleTeam && member.battleFloor == me.battleFloor;
+                    Send(new MultiplayerMessage.GCStartHelpTeamMemberResult { result = can ? 1 : 0, playerID = help.playerID, time = m_server.HelpSeconds });
+                    if (!can) break;
+                    me.helping = member;
+                    me.helpDone = Now() + m_server.HelpSeconds * 1000L;
+                    m_server.SessionOf(member)?.Send(new MultiplayerMessage.GCBeHelp { playerID = me.role.playerID });
                     break;
                 case TrapMessage.CGTrapHurtResult hurt:
                     // The client tells that the trap it stepped on reached it.

@@ -77,6 +77,12 @@ public sealed partial class GameServer
         public readonly List<PlayerMessage.BagInfo> bag = new List<PlayerMessage.BagInfo>();
         public List<PlayerMessage.BagInfo> deadBag;
         public (long battle, int floor) deadFloor;
+        // Downed in a team battle, by whom, with its ground hp; the member it is helping up, and until when.
+        public bool downed;
+        public Account downedBy;
+        public int groundHp;
+        public Account helping;
+        public long helpDone;
         // The trap the role stepped on last, and who laid it.
         public (int trap, Account by) caught;
         public DateTime lastSign;
@@ -85,6 +91,8 @@ public sealed partial class GameServer
         {
             hp = 100;
             kills = 0;
+            downed = false;
+            helping = null;
             weapons.Clear();
             bag.Clear();
         }

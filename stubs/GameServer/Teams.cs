@@ -41,6 +41,7 @@ public sealed partial class GameServer
         {
             MoveLifts();
             SpreadGas();
+            Bleed();
             long now = Now();
             foreach (Team team in m_teams.ToArray())
             {
