@@ -24,12 +24,16 @@ public static class Scenes
         // The project's layers: the players, and what lies on the floor to be picked up.
         PlayerHost.NameLayer(8, "players");
         PlayerHost.NameLayer(9, "trash");
-        // The roles' battle models, with the body, the speeds and the hurt effect's material their
-        // prefabs give them; the movement and the health wait, switched off, until their player is
+        // The roles' battle models, with the body, the animator, the speeds and the hurt effect's
+        // material their prefabs give them; the movement and the health wait, switched off, until their player is
         // set up.
         Assets.PrefabParts["idle_0"] = Assets.PrefabParts["idle_1"] = model =>
         {
             model.layer = 8;
+            // Its animator's controller starts standing.
+            var controller = new RuntimeAnimatorController { name = "playermove" };
+            controller.defaults["stand"] = true;
+            model.AddComponent<Animator>().runtimeAnimatorController = controller;
             CapsuleCollider body = model.AddComponent<CapsuleCollider>();
             body.center = new Vector3(0f, 1f, 0f);
             body.height = 1.95f;

@@ -84,6 +84,8 @@ namespace UnityEngine
     public class RuntimeAnimatorController : Object
     {
         public AnimationClip[] animationClips { get; internal set; } = new AnimationClip[0];
+        // The parameters' values before any is set, as the controller asset gives them.
+        public readonly Dictionary<string, object> defaults = new Dictionary<string, object>();
     }
 
     public sealed class AnimatorOverrideController : RuntimeAnimatorController { }
@@ -126,7 +128,11 @@ namespace UnityEngine
         public void Play(string stateName) { m_state = stateName; }
 
         // Parameters are kept under the name or the id they were set with.
-        T Get<T>(object key) { return key != null && m_parameters.TryGetValue(key, out object v) && v is T t ? t : default(T); }
+        T Get<T>(object key)
+        {
+            if (key != null && (m_parameters.TryGetValue(key, out object v) || key is string name && runtimeAnimatorController != null && runtimeAnimatorController.defaults.TryGetValue(name, out v)) && v is T t) return t;
+            return default(T);
+        }
         void Set(object key, object value) { if (key != null) m_parameters[key] = value; }
 
         public bool GetBool(string name) { return Get<bool>(name); }
