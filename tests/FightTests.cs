@@ -209,4 +209,31 @@ public partial class GameTests
         carol.Send(new BattleMessage.CGQuitMatch());
         carol.Dispose();
     }
+
+    [Fact]
+    public void StepW6_AnAirDropLandsAndAWalkToItsBoxOpensIt()
+    {
+        int exceptions = game.Exceptions.Count;
+        game.Server.AirDropSeconds = 12;
+        StartASoloBattle();
+        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
+        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        Assert.True(game.RunUntil(() => FloorManager.Instance.GetFloorInfo(2).airDropList.Count == 1, 20f), "no air drop announced");
+        Assert.True(game.RunUntil(() => AirDropManager.Instance.FindAirDropBox(1) != null, 20f), "the air drop did not land");
+        game.Server.AirDropSeconds = 90;
+        // A turns to the box, 3 m to the right, and walks to it.
+        Program.Run("stick aimpad 5 0");
+        Assert.True(game.RunUntil(() => Self.m_Instance.transform.forward.x > 0.95f), "A did not turn");
+        Program.Run("release aimpad");
+        Program.Run("stick leftJoystick 0 1");
+        Assert.True(game.RunUntil(() => Program.FindElement("BattleMainWindow/pickedBtn") != null), "no pick button by the box");
+        Program.Run("release leftJoystick");
+        game.Click("BattleMainWindow/pickedBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("BagPickedWindow")), "the box did not open");
+        Assert.Equal("Bandage", game.Text("BagPickedWindow/onlyOneItemPanel/tittle/name"));
+        game.Click("BagPickedWindow/onlyOneItemPanel/pickedBtn");
+        Assert.True(game.RunUntil(() => BagManager.Instance.getBagItemNumById(3101) == 1), "the bandage is not in the bag");
+        Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
+        LeaveTheBattle();
+    }
 }

@@ -16,7 +16,7 @@ using UnityEngine.UI;
 ///   wait SECONDS              lets the game run
 ///   waitfor WINDOW [SECONDS]  lets the game run until the window is open (10 s at most)
 ///   server COMMAND ...        an operator's line to the server this player started
-///   stick CONTROL X Y         holds a touch control moved to X, Y (each -1 to 1)
+///   stick CONTROL X Y         holds a touch control moved by X, Y (a stick's tilt, -1 to 1; a pad's move a frame)
 ///   hold CONTROL              holds a touch control or button where it is
 ///   press CONTROL             taps it: holds it for one frame, then lets go
 ///   release CONTROL           lets go of it

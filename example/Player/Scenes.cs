@@ -45,6 +45,8 @@ public static class Scenes
             health.effectm = new Material((Shader)null);
             health.enabled = false;
         };
+        // The air drop's box has a body on the layer of what can be picked up.
+        Assets.PrefabParts["airdrop_box"] = box => box.AddComponent<SphereCollider>().radius = 0.5f;
         // The touch controls the battle's scripts take by name, with the axes they read: the left
         // stick moves, the aim pad turns and the fire pad (TestPad) fires and turns while held.
         Assets.PrefabParts["easytouchcontrolscanvas"] = canvas =>

@@ -232,7 +232,7 @@ public sealed partial class GameServer
                     me.weapons.Add(new WeaponInfo { templateID = kind.ID, type = kind.type1, isUsed = 1, buttleNum = kind.capacity });
                     SendWeapons();
                     break;
-                case CGPickDrop pick:
+                case CGPickDrop pick when pick.guid != 0:
                     Drop item = m_server.DropsOn(me.battleId, me.battleFloor).FirstOrDefault(d => d.guid == pick.guid && !d.equip);
                     bool taken = item != null && Take(item.templateId, item.num, pick.type);
                     if (taken)

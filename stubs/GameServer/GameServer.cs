@@ -410,6 +410,7 @@ public sealed partial class GameServer
                         AnswerTeams(message);
                         AnswerBattle(message);
                         AnswerFight(message);
+                        AnswerAirDrop(message);
                     }
                     break;
             }

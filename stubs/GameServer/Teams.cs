@@ -42,6 +42,7 @@ public sealed partial class GameServer
             MoveLifts();
             SpreadGas();
             Bleed();
+            DropFromTheAir();
             long now = Now();
             foreach (Team team in m_teams.ToArray())
             {
