@@ -182,13 +182,16 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => DoorManager.Instance.FindDoor(2).doorState.curDoorState.stateId != DoorStateType.DoorCloseIdle), "the door did not open");
 
         // A takes the grenade and the rifle, changes to the grenade and throws it at Bob.
-        PickUp("Grenade");
+        PickUp("Fire grenade");
         PickUp("Rifle");
         Assert.True(game.RunUntil(() => Self.nowWeapon.id == 1101), "the rifle is not in A's hands");
         Program.Run("toggle BattleMainWindow/weaponChangedPanel/grenadeWeapon");
-        Assert.True(game.RunUntil(() => Self.nowWeapon.id == 1901), "the grenade is not in A's hands");
+        Assert.True(game.RunUntil(() => Self.nowWeapon.id == 1902), "the grenade is not in A's hands");
         Program.Run("press TestPad");
-        Assert.Equal(70, BobGets<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id).nowHp);
+        Assert.Equal(90, BobGets<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id).nowHp);
+        BobGets<BattleMessage.GCPushGrenadeFireBufOn>();
+        Assert.Equal(85, BobGets<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id).nowHp);
+        BobGets<BattleMessage.GCPushGrenadeFireBufOff>();
         Assert.True(game.RunUntil(() => Self.nowWeapon.id == 1101), "the rifle did not come back to A's hands");
 
         // A walks on with the stick, steps into Bob's trap, and goes on until Bob's side sees A near him.
@@ -218,8 +221,8 @@ public partial class GameTests
         StartASoloBattle();
         Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
         game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
-        Assert.True(game.RunUntil(() => FloorManager.Instance.GetFloorInfo(2).airDropList.Count == 1, 20f), "no air drop announced");
-        Assert.True(game.RunUntil(() => AirDropManager.Instance.FindAirDropBox(1) != null, 20f), "the air drop did not land");
+        Assert.True(game.RunUntil(() => FloorManager.Instance.curFloorNum > 0 && FloorManager.Instance.curFloorInfo.airDropList.Count == 1, 20f), "no air drop announced");
+        Assert.True(game.RunUntil(() => AirDropManager.Instance.airDropBoxDic.Count == 1, 20f), "the air drop did not land");
         game.Server.AirDropSeconds = 90;
         // A turns to the box, 3 m to the right, and walks to it.
         Program.Run("stick aimpad 5 0");

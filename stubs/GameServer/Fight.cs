@@ -136,10 +136,23 @@ public sealed partial class GameServer
         foreach (Account a in InBattle(battle)) SessionOf(a)?.Send(new GCPushSurvivorNum { num = InBattle(battle).Count() });
     }
 
-    // Each second: the downed lose ground hp, and a help that has taken its time gets its member up.
+    // Each second: the burning take the fire's damage until it goes out, the downed lose ground hp,
+    // and a help that has taken its time gets its member up.
     void Bleed()
     {
         long now = Now();
+        foreach (Account burning in m_accountsByDevice.Values.Where(a => a.burning.fire != null).ToList())
+        {
+            var (until, fire, by) = burning.burning;
+            if (burning.battleId != 0 && now >= burning.burnNext && burning.burnNext <= until)
+            {
+                burning.burnNext += Math.Max(1, fire.effectTimeInterval);
+                Hurt(burning, by, fire.effectdamage, fire.ID);
+            }
+            if (burning.battleId != 0 && now < until) continue;
+            burning.burning = (0, null, null);
+            if (burning.battleId != 0) SendOnFloor(burning, new GCPushGrenadeFireBufOff { playerId = burning.role.playerID });
+        }
         foreach (Account downed in m_accountsByDevice.Values.Where(a => a.role != null && a.battleId != 0 && a.downed).ToList())
         {
             Account helper = m_accountsByDevice.Values.FirstOrDefault(a => a.helping == downed);
@@ -439,6 +452,11 @@ public sealed partial class GameServer
             foreach (Account near in m_server.OnFloor(me).Where(a => a.hp > 0 && Distance(a.battlePos, 100f, at, 1000f) <= blast.boomRange).ToList())
             {
                 m_server.Hurt(near, me, blast.boomInitialDamge, grenade.templateID);
+                // A fire grenade sets those it caught burning for a while.
+                if (blast.effectLastTime <= 0 || near.battleId == 0) continue;
+                near.burning = (Now() + blast.effectLastTime, blast, me);
+                near.burnNext = Now() + blast.effectTimeInterval;
+                m_server.SendOnFloor(near, new GCPushGrenadeFireBufOn { playerId = near.role.playerID });
             }
         }
 

@@ -83,6 +83,9 @@ public sealed partial class GameServer
         public int groundHp;
         public Account helping;
         public long helpDone;
+        // The fire of a fire grenade on the role: until when, which, whose, and its next burn.
+        public (long until, config.ThrowingItemConfig fire, Account by) burning;
+        public long burnNext;
         // The trap the role stepped on last, and who laid it.
         public (int trap, Account by) caught;
         public DateTime lastSign;
@@ -93,6 +96,7 @@ public sealed partial class GameServer
             kills = 0;
             downed = false;
             helping = null;
+            burning = (0, null, null);
             weapons.Clear();
             bag.Clear();
         }
