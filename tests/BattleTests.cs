@@ -18,13 +18,27 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => game.IsOpen("SelectFloorWindow"), 20f), "the lift did not open");
     }
 
+    // A solo battle, and out of its lift at the first floor it stops at.
+    void OutOfTheLift()
+    {
+        StartASoloBattle();
+        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
+        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+    }
+
+    // From the battle's balance back to the lobby.
+    void BackFromTheBalance()
+    {
+        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance");
+        game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+    }
+
     [Fact]
     public void StepV1_ASoloBattleGoesFromStartToTheBalanceAndBack()
     {
         int battles = HeroProperty.Instance.GetPropertyValue(PropertyType.bettleNum);
-        StartASoloBattle();
-        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
-        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        OutOfTheLift();
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
         Assert.True(game.IsOpen("BattleMainWindow"));
         Assert.Equal("1/1", FloorManager.Instance.curFloorPlayerNum + "/" + FloorManager.Instance.allPlayerNum);
@@ -49,9 +63,7 @@ public partial class GameTests
     [Fact]
     public void StepV3_TheStairsLeadToAnotherFloor()
     {
-        StartASoloBattle();
-        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
-        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        OutOfTheLift();
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
         FloorNetWork.Instance.CGEnterFloor(HeroProperty.Instance.id, 1, 0);
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "1F", 20f), "the stairs led nowhere");
@@ -63,9 +75,7 @@ public partial class GameTests
     // A on floor 2, then Bob, who starts within the waiting time and comes to the same floor (or another).
     void OnAFloorWithBob(int bobsFloor = 2)
     {
-        StartASoloBattle();
-        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
-        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        OutOfTheLift();
         Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null, 20f), "not on the chosen floor");
         s_bob.Dispose();
         s_bob = new OtherPlayer(game.Server, "test-bob", "Bob");
@@ -87,17 +97,13 @@ public partial class GameTests
         game.Click("BattleMainWindow/settingBtn");
         game.Click("Settingwindow/quitBtn");
         game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
-        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance");
-        game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
-        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+        BackFromTheBalance();
     }
 
     [Fact]
     public void StepV4_ALostConnectionInBattleComesBackToTheFloor()
     {
-        StartASoloBattle();
-        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
-        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        OutOfTheLift();
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
         game.Server.DropConnections();
         // The heartbeat gives up after its wait; the offline window then logs in again.
@@ -111,9 +117,7 @@ public partial class GameTests
     public void StepV5_TheBattleIsReachedOverTheKcpPathToo()
     {
         game.Server.BattleOverUdp = true;
-        StartASoloBattle();
-        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
-        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        OutOfTheLift();
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
         game.Server.BattleOverUdp = false;
         LeaveTheBattle();

@@ -62,9 +62,7 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => TipsManager.Instance.battleKillTipsList.Count > 0 || UIController.Instance.BattleKillInfoTipsWindow.isPlay), "A's kill feed is empty");
         Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
         // The last one standing wins.
-        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance for the winner");
-        game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
-        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+        BackFromTheBalance();
     }
 
     [Fact]
@@ -80,9 +78,7 @@ public partial class GameTests
         Assert.Null(s_bob.Take<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id));
         game.Server.GasSeconds = 0;
         s_bob.Send(new BattleMessage.CGQuitMatch());
-        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance for the winner");
-        game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
-        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+        BackFromTheBalance();
     }
 
     [Fact]
@@ -128,17 +124,13 @@ public partial class GameTests
         Assert.Equal(4, BagManager.Instance.bagItemList.Count);
         Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
         s_bob.Send(new BattleMessage.CGQuitMatch());
-        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance for the winner");
-        game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
-        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+        BackFromTheBalance();
     }
 
     [Fact]
     public void StepW4_AnEmptyMagazineReloadsFromTheBagUntilNoAmmunitionIsLeft()
     {
-        StartASoloBattle();
-        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
-        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        OutOfTheLift();
         PickUp("Rifle");
         PickUp("Rifle ammunition");
         Assert.True(game.RunUntil(() => BagManager.Instance.getBagItemNumById(2101) == 10), "the ammunition is not in the bag");
@@ -218,9 +210,7 @@ public partial class GameTests
     {
         int exceptions = game.Exceptions.Count;
         game.Server.AirDropSeconds = 12;
-        StartASoloBattle();
-        Assert.True(game.RunUntil(() => Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null), "the lift stopped at no floor");
-        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        OutOfTheLift();
         Assert.True(game.RunUntil(() => FloorManager.Instance.curFloorNum > 0 && FloorManager.Instance.curFloorInfo.airDropList.Count == 1, 20f), "no air drop announced");
         Assert.True(game.RunUntil(() => AirDropManager.Instance.airDropBoxDic.Count == 1, 20f), "the air drop did not land");
         game.Server.AirDropSeconds = 90;

@@ -29,16 +29,14 @@ public sealed partial class GameServer
     void DropFromTheAir()
     {
         long now = Now();
-        foreach (long battle in m_accountsByDevice.Values.Where(a => a.role != null && a.battleId != 0).Select(a => a.battleId).Distinct().ToList())
+        foreach (var (battle, players, since) in RunningBattles(now))
         {
-            List<Account> players = InBattle(battle).ToList();
-            long since = now - players.Min(a => a.battleStart);
             bool lands = since >= AirDropSeconds * 1000L && !m_airDrops.Keys.Any(k => k.battle == battle);
             if (lands)
             {
                 foreach (config.VendingMachineInfo drop in AirDrops)
                 {
-                    m_airDrops[(battle, drop.ID)] = drop.item.Select(i => new DropInfo { templateID = i, num = m_config.itemData.FirstOrDefault(d => d.ID == i)?.dropnumber ?? 1, type = 2 }).ToList();
+                    m_airDrops[(battle, drop.ID)] = drop.item.Select(i => new DropInfo { templateID = i, num = DropCount(i), type = 2 }).ToList();
                 }
             }
             else if (m_airDropsAnnounced.Contains(battle) || since < (AirDropSeconds - AirDropWarning) * 1000L)

@@ -38,6 +38,13 @@ public sealed partial class GameServer
         return m_accountsByDevice.Values.Where(a => a.role != null && a.battleId == battleId && battleId != 0);
     }
 
+    // The battles in progress, each with its players and the milliseconds since its match.
+    List<(long battle, List<Account> players, long since)> RunningBattles(long now)
+    {
+        return m_accountsByDevice.Values.Where(a => a.role != null && a.battleId != 0).GroupBy(a => a.battleId)
+            .Select(g => (g.Key, g.ToList(), now - g.Min(a => a.battleStart))).ToList();
+    }
+
     sealed partial class Session
     {
         void Match()

@@ -12,7 +12,7 @@ using PlayerMessage;
 public sealed partial class GameServer
 {
     // The slots of a bag with no bag equipped, as the client counts them (BagManager.BagMaxCount).
-    public const int BagSlots = 5;
+    const int BagSlots = 5;
     // Fists: the weapon of a player with none, and its damage.
     const int FistDamage = 10;
     // A downed player's ground hp, what it loses each second, the seconds a help takes, and the hp
@@ -46,6 +46,13 @@ public sealed partial class GameServer
         public Vector3Info pos;
     }
 
+    // How many of an item come in one drop (the item table's dropnumber, at least one).
+    int DropCount(int item)
+    {
+        config.ItemData data = m_config.itemData.FirstOrDefault(i => i.ID == item);
+        return data == null ? 1 : Math.Max(1, data.dropnumber);
+    }
+
     // What lies on a floor of a battle, laid out from the floor's rubbish rows the first time.
     List<Drop> DropsOn(long battle, int floor)
     {
@@ -56,10 +63,9 @@ public sealed partial class GameServer
             {
                 foreach (int item in spot.item)
                 {
-                    config.ItemData data = m_config.itemData.FirstOrDefault(i => i.ID == item);
                     drops.Add(new Drop
                     {
-                        guid = m_nextDrop++, templateId = item, num = data == null ? 1 : Math.Max(1, data.dropnumber),
+                        guid = m_nextDrop++, templateId = item, num = DropCount(item),
                         equip = m_config.equipment.Any(e => e.ID == item),
                         pos = new Vector3Info { x = (int)(spot.x * 1000), y = (int)(spot.y * 1000), z = (int)(spot.z * 1000) },
                     });

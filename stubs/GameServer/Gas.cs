@@ -24,11 +24,10 @@ public sealed partial class GameServer
         config.SmogConfig smog = Smog;
         int seconds = GasSeconds > 0 ? GasSeconds : smog.refreshtime;
         long now = Now();
-        foreach (long battle in m_accountsByDevice.Values.Where(a => a.role != null && a.battleId != 0).Select(a => a.battleId).Distinct().ToList())
+        int safe = SafeFloor;
+        var floors = m_config.floorConfig.Where(f => Battle.floorIds.Contains(f.ID) && f.floor != safe).Select(f => f.floor).ToList();
+        foreach (var (battle, players, since) in RunningBattles(now))
         {
-            List<Account> players = InBattle(battle).ToList();
-            long since = now - players.Min(a => a.battleStart);
-            var floors = m_config.floorConfig.Where(f => Battle.floorIds.Contains(f.ID) && f.floor != SafeFloor).Select(f => f.floor).ToList();
             if (!m_gas.TryGetValue(battle, out long came) && since >= (seconds - smog.marktime) * 1000L)
             {
                 m_gas[battle] = 0;
@@ -36,7 +35,7 @@ public sealed partial class GameServer
                 warning.smogInfo.AddRange(floors.Select(f => new SmogInfo { floor = f, time = (int)System.Math.Max(0, seconds - since / 1000) }));
                 foreach (Account a in players)
                 {
-                    SessionOf(a)?.Send(new GCPushCenterSmogFloor { floor = SafeFloor });
+                    SessionOf(a)?.Send(new GCPushCenterSmogFloor { floor = safe });
                     SessionOf(a)?.Send(warning);
                 }
             }
