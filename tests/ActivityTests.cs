@@ -116,9 +116,10 @@ public partial class GameTests
         Assert.Contains("heroPanel/modeBtn/Text: \"双人\"", shown);
     }
 
-    static string RunPlayer(string device, string lines)
+    // The example player as a device of its own, on a server of its own ("-") or on the one given.
+    static string RunPlayer(string device, string lines, string server = "-")
     {
-        var start = new ProcessStartInfo("dotnet", "\"" + typeof(Program).Assembly.Location + "\" - " + device)
+        var start = new ProcessStartInfo("dotnet", "\"" + typeof(Program).Assembly.Location + "\" " + server + " " + device)
         {
             RedirectStandardInput = true,
             RedirectStandardOutput = true,

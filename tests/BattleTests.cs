@@ -79,7 +79,7 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null, 20f), "not on the chosen floor");
         s_bob.Dispose();
         s_bob = new OtherPlayer(game.Server, "test-bob", "Bob");
-        s_bob.Send(new BattleMessage.CGJoinMatch());
+        s_bob.Send(new BattleMessage.CGJoinMatch { sceneLinkId = knockout.EnterType.RANDOM });
         long battle = s_bob.Next<BattleMessage.GCMatchResult>().battleId;
         s_bob.Send(new PlayerMessage.CGEnterScene { playerID = s_bob.Id, roomId = battle });
         s_bob.Send(new PlayerMessage.CGEnterFloor { playerID = s_bob.Id, floorId = bobsFloor });

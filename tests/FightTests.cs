@@ -153,7 +153,7 @@ public partial class GameTests
         OnAFloorWithBob();
         // Carol, in the same battle, keeps it going after Bob is out.
         var carol = new OtherPlayer(game.Server, "test-carol", "Carol");
-        carol.Send(new BattleMessage.CGJoinMatch());
+        carol.Send(new BattleMessage.CGJoinMatch { sceneLinkId = knockout.EnterType.RANDOM });
         carol.Send(new PlayerMessage.CGEnterScene { playerID = carol.Id, roomId = carol.Next<BattleMessage.GCMatchResult>().battleId });
         // Bob takes a battery and a beast trap, lays the trap 3 m ahead of A and stands at 6 m.
         var lying = s_bob.Next<BattleMessage.GCPushRefreshItemInfo>().rubbishs;

@@ -145,6 +145,10 @@ public partial class GameTests : IClassFixture<GameFixture>
     static string TipsShown()
     {
         var texts = new List<string>();
+        if (!UIController.Instance.MessageTipsWindow.IsInited)
+        {
+            return "";
+        }
         foreach (UnityEngine.UI.Text t in UIController.Instance.MessageTipsWindow.TransUIContainer.GetComponentsInChildren<UnityEngine.UI.Text>(true))
         {
             texts.Add(t.text);

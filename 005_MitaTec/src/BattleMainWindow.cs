@@ -698,6 +698,11 @@ public class BattleMainWindow : UIWindow
 			int netId = int.Parse(curShowBag.gameObject.name.Substring(9));
 			BagNetWork.Instance.CGDecvice(netId, 2);
 		}
+		else if (curShowBag != null)
+		{
+			// The guide's trash box: the tutorial takes the gun out of it.
+			NotificationCenter.Instance.postNotification("GUIDE_LOOT_FAKE_NPC", curShowBag.gameObject);
+		}
 	}
 
 	public void SetAidBtnVisibile(bool visibile, long playerId)

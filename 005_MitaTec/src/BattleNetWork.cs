@@ -746,24 +746,56 @@ public class BattleNetWork
 
 	}
 
+	// An impact's damage leaves the character it hit with the hp the server gives; an NPC that
+	// lives on shows the hit.
 	void Msg_RC_ImpactDamage (MessageID id, Msg_RC_ImpactDamage msg)
 	{
+		CharacterInfo character = WorldSystem.Instance.GetCharacterById (msg.role_id);
+		if (character == null) {
+			return;
+		}
+		character.SetHp (Operate_Type.OT_Absolute, msg.hp);
+		NpcView view = EntityManager.Instance.GetNpcViewById (msg.role_id);
+		if (view != null && msg.hp > 0) {
+			view.PlayAnimation (Animation_Type.AT_Hurt0);
+		}
 	}
 
+	// An NPC casts a skill where it stands, facing the way given.
 	void Msg_RC_NpcSkill (MessageID id, Msg_RC_NpcSkill msg)
 	{
+		NpcInfo npc = WorldSystem.Instance.NpcManager.GetNpcInfo (msg.npc_id);
+		if (npc == null) {
+			return;
+		}
+		if (msg.stand_pos != null) {
+			npc.GetMovementStateInfo ().SetPosition (Utils.ProtoVector3 (msg.stand_pos, 0.01f));
+		}
+		npc.GetMovementStateInfo ().SetFaceDir (msg.face_direction);
+		ControlSystemOperation.AdjustCharacterFaceDir (msg.npc_id, msg.face_direction);
+		npc.SkillController.ForceStartSkill (msg.skill_id);
 	}
 
 	void Msg_CRC_NpcStopSkill (MessageID id, Msg_CRC_NpcStopSkill msg)
 	{
+		NpcInfo npc = WorldSystem.Instance.NpcManager.GetNpcInfo (msg.npc_id);
+		if (npc != null) {
+			npc.SkillController.ForceInterruptCurSkill ();
+		}
 	}
 
 	void Msg_RC_ImpactRage (MessageID id, Msg_RC_ImpactRage msg)
 	{
+		CharacterInfo character = WorldSystem.Instance.GetCharacterById (msg.role_id);
+		if (character != null) {
+			character.Rage = msg.rage;
+		}
 	}
 
+	// An impact on a character shows on it for its duration.
 	void Msg_CRC_SendImpactToEntity (MessageID id, Msg_CRC_SendImpactToEntity msg)
 	{
+		GfxModule.Impact.GfxImpactSystem.Instance.SendImpactToCharacter (msg.target_id, msg.duration);
 	}
 
 	void gcPushVendingMachineInfo (MessageID _msgno, GCPushVendingMachineInfo _pack)

@@ -245,7 +245,8 @@ public class LoginNetWork
             }
             else
             {
-                UIController.Instance.CreateRoleWindow.Open();
+                // A new player first sees the opening cut scene, whose end opens CreateRoleWindow.
+                UIController.Instance.cutScenesWindow.Open();
             }
             GameFunOption.InitGameFun(msg.switchFunctionInfo);
             

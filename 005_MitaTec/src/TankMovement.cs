@@ -999,7 +999,8 @@ public class TankMovement : MonoBehaviour
 				if (distTemp <= nearDist && scrPoint.z >= 0f && showArea.Contains(new Vector2(scrPoint.x,scrPoint.y)))
 				{
 					nearDist = distTemp;
-					if (t1.gameObject.name.Contains("airClone_") && !Singteion<DataInstance>.Instance().airBoxState.ContainsKey(int.Parse(t1.gameObject.name.Substring(9))) && canSeeThrough(transform, t1))
+					// In the guide, the trash box that holds the player's first gun is offered too.
+					if ((t1.gameObject.name.Contains("airClone_") && !Singteion<DataInstance>.Instance().airBoxState.ContainsKey(int.Parse(t1.gameObject.name.Substring(9))) || TutorialManager.Instance.isInGuide() && t1.gameObject.name.StartsWith("trashClone_")) && canSeeThrough(transform, t1))
 					{
 						ifin = true;
 						trashTemp = t1;

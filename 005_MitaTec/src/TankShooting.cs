@@ -677,8 +677,8 @@ public class TankShooting : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The first candidate that passes wins (break), not the nearest one. For ranged weapons only
-	/// players can pass, so NPCs are never picked here.
+	/// The first candidate that passes wins (break), not the nearest one. For ranged weapons an NPC
+	/// struck by the ray passes too, hit in the body (the guide's monsters are shot so).
 	/// </summary>
 	void checkHitStatus ()
 	{
@@ -737,6 +737,9 @@ public class TankShooting : MonoBehaviour
 							} else {
 								HitPos = 2;
 							}
+						} else {
+							_isin = true;
+							HitPos = 2;
 						}
 					} else {
 						HitPos = 0;

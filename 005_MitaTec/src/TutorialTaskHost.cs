@@ -41,7 +41,7 @@ public class TutorialTaskHost : MonoBehaviour
     /// <summary>
     /// Starts the first step.
     /// </summary>
-    public void StartTasks()
+    public virtual void StartTasks()
     {
         m_current = -1;
         NextTask();

@@ -272,6 +272,16 @@ public static class Program
             text.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "player {0}{1} at ({2:0.0}, {3:0.0}) hp {4}",
                 user.GetName(), user.isSelfPlayer() ? " (you)" : "", at.x, at.z, user.Hp));
         }
+        // And the NPCs in sight.
+        for (var node = MitaTec.WorldSystem.Instance.NpcManager.Npcs.FirstValue; node != null; node = node.Next)
+        {
+            MitaTec.NpcView view = MitaTec.EntityManager.Instance.GetNpcViewById(node.Value.GetId());
+            Vector3 at = node.Value.GetMovementStateInfo().GetPosition3D();
+            if (view != null && view.Visible)
+            {
+                text.AppendLine(string.Format(System.Globalization.CultureInfo.InvariantCulture, "npc {0} at ({1:0.0}, {2:0.0}) hp {3}", node.Value.GetName(), at.x, at.z, node.Value.Hp));
+            }
+        }
         return text.ToString();
     }
 

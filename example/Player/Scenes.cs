@@ -19,6 +19,7 @@ public static class Scenes
         PlayerHost.RegisterScene(2, "Floor_Top", () => BuildFloor(typeof(ReadySceneManager)));
         PlayerHost.RegisterScene(3, "Floor_1", () => BuildFloor(typeof(GameManager)));
         PlayerHost.RegisterScene(4, "Floor_2", () => BuildFloor(typeof(GameManager)));
+        PlayerHost.RegisterScene(5, "Level_Tutorial", BuildTutorial);
         // The battle's animator controllers, which it loads without naming their type.
         Assets.FolderTypes["AnimatorController"] = typeof(RuntimeAnimatorController);
         // The project's layers: the players, and what lies on the floor to be picked up.
@@ -27,23 +28,35 @@ public static class Scenes
         // The roles' battle models, with the body, the animator, the speeds and the hurt effect's
         // material their prefabs give them; the movement and the health wait, switched off, until their player is
         // set up.
-        Assets.PrefabParts["idle_0"] = Assets.PrefabParts["idle_1"] = model =>
+        Assets.PrefabParts["idle_0"] = Assets.PrefabParts["idle_1"] = RoleModel;
+        // The other player of the tutorial's opening is a role in its cinematic model. Its cinematic
+        // stands still until the guide plays it, and tells the guide when it ends.
+        Assets.PrefabParts["Cinmatic02_P"] = model =>
         {
-            model.layer = 8;
-            // Its animator's controller starts standing.
-            var controller = new RuntimeAnimatorController { name = "playermove" };
-            controller.defaults["stand"] = true;
-            model.AddComponent<Animator>().runtimeAnimatorController = controller;
-            CapsuleCollider body = model.AddComponent<CapsuleCollider>();
-            body.center = new Vector3(0f, 1f, 0f);
-            body.height = 1.95f;
-            TankMovement movement = model.AddComponent<TankMovement>();
-            movement.m_runSpeed = 4;
-            movement.m_walkSpeed = 2;
-            movement.enabled = false;
-            RoleHealth health = model.AddComponent<RoleHealth>();
-            health.effectm = new Material((Shader)null);
-            health.enabled = false;
+            RoleModel(model);
+            var cinematic = new GameObject("NPC_Cinematic_p", typeof(CutScenesOverEvent));
+            cinematic.transform.SetParent(model.transform, false);
+            var clip = new AnimationClip { name = "cinematic" };
+            clip.AddEvent(new AnimationEvent { functionName = "ChangePic", stringParameter = "GUIDE_MOVIE2_END" });
+            Animator player = cinematic.AddComponent<Animator>();
+            player.runtimeAnimatorController = new RuntimeAnimatorController { name = "cinematic", animationClips = new[] { clip } };
+            player.speed = 0f;
+        };
+        // The NPCs' models are a body on the players' layer, which the aim and the fists find, and an
+        // animator; nothing else is on them.
+        Assets.PrefabParts["npc_monster"] = Assets.PrefabParts["npc_zombie"] = npc =>
+        {
+            npc.layer = 8;
+            Body(npc);
+            npc.AddComponent<Rigidbody>();
+            npc.AddComponent<Animator>();
+        };
+        Assets.WholePrefabs.UnionWith(new[] { "npc_monster", "npc_zombie" });
+        // A trash box has a body on the layer of what can be picked up.
+        Assets.PrefabParts["trashbox"] = box =>
+        {
+            box.layer = 9;
+            box.AddComponent<SphereCollider>().radius = 0.5f;
         };
         // The air drop's box has a body on the layer of what can be picked up.
         Assets.PrefabParts["airdrop_box"] = box => box.AddComponent<SphereCollider>().radius = 0.5f;
@@ -81,6 +94,34 @@ public static class Scenes
             background.AddComponent<QTweener>();
             background.AddComponent<QTweener>();
         };
+    }
+
+    // A role's battle model: a body on the players' layer with a neck bone at its height, an animator
+    // whose controller starts standing, the speeds, and the hurt effect's material.
+    static void RoleModel(GameObject model)
+    {
+        model.layer = 8;
+        var neck = new GameObject("Neck");
+        neck.transform.SetParent(model.transform, false);
+        neck.transform.localPosition = new Vector3(0f, 1.5f, 0f);
+        var controller = new RuntimeAnimatorController { name = "playermove" };
+        controller.defaults["stand"] = true;
+        model.AddComponent<Animator>().runtimeAnimatorController = controller;
+        Body(model);
+        TankMovement movement = model.AddComponent<TankMovement>();
+        movement.m_runSpeed = 4;
+        movement.m_walkSpeed = 2;
+        movement.enabled = false;
+        RoleHealth health = model.AddComponent<RoleHealth>();
+        health.effectm = new Material((Shader)null);
+        health.enabled = false;
+    }
+
+    static void Body(GameObject model)
+    {
+        CapsuleCollider body = model.AddComponent<CapsuleCollider>();
+        body.center = new Vector3(0f, 1f, 0f);
+        body.height = 1.95f;
     }
 
     // Starts the stand-in of the game's server on this machine and points the client at it.
@@ -135,6 +176,40 @@ public static class Scenes
         new GameObject("Main Camera", typeof(Camera), typeof(AudioListener)) { tag = "MainCamera" };
         new GameObject("main", typeof(EmptyMonoBehaviour));
         new GameObject("gameManager", floorScript);
+    }
+
+    // The tutorial's floor: the waiting floor's objects, and the guide with the places it marks, its
+    // doors and its elevator, which the player walks into.
+    private static void BuildTutorial()
+    {
+        BuildFloor(typeof(ReadySceneManager));
+        var guideBase = new GameObject("GuideBase");
+        GameObject points = Place(guideBase, "AimPoints", 0f, 0f, true);
+        Place(points, "TrashBoxPos", 1.2f, 5.3f, true);
+        Place(guideBase, "fakeMovePlayer2", 0f, 6f, true);
+        NewbieTutorial guide = guideBase.AddComponent<NewbieTutorial>();
+        guide.AimPoint1 = Place(points, "AimPoint1", 0.8f, 5.2f, false);
+        guide.AimPoint2 = Place(points, "AimPoint2", 0f, 14f, false);
+        guide.AimPoint3 = Place(points, "AimPoint3", 0f, 20f, false);
+        guide.MonsterBirthPos0 = Place(points, "MonsterBirthPos0", 0f, 7.5f, true);
+        guide.MonsterBirthPos1 = Place(points, "MonsterBirthPos1", 0.2f, 8f, true);
+        guide.MonsterBirthPos2 = Place(points, "MonsterBirthPos2", -0.2f, 8.5f, true);
+        guide.Door0 = Place(guideBase, "Door0", 0f, 13f, true);
+        guide.Door1 = Place(guideBase, "Door1", 0f, 17f, true);
+        guide.ElevatorDoor0 = Place(guideBase, "ElevatorDoor0", 0f, 22f, false);
+        SphereCollider lift = guide.ElevatorDoor0.AddComponent<SphereCollider>();
+        lift.radius = 1.5f;
+        lift.isTrigger = true;
+        guide.playerCameraObj = Place(guideBase, "PlayerCamera", 0f, 0f, true);
+    }
+
+    static GameObject Place(GameObject parent, string name, float x, float z, bool active)
+    {
+        var place = new GameObject(name);
+        place.transform.SetParent(parent.transform, false);
+        place.transform.localPosition = new Vector3(x, 0f, z);
+        place.SetActive(active);
+        return place;
     }
 
     private static void BuildLogin()

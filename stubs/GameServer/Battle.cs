@@ -1,6 +1,8 @@
 // Stand-in of the game's server (not the real server): the battle side on the same ports. A match
 // puts the role into a battle of the client's battle table; the client enters its waiting floor,
-// chooses a floor, moves between floors and leaves, and the end of the battle counts in its role.
+// chooses a floor, moves between floors and leaves, and the end of the battle counts in its role. A
+// match asked for with the tutorial's link is a battle of its own on the tutorial's floor, which the
+// client plays by itself; it ends when the client clears the role's guide flag.
 using System.Collections.Generic;
 using System.Linq;
 using BattleMessage;
@@ -12,6 +14,10 @@ public sealed partial class GameServer
     // The battle table's row that a match uses, and its waiting floor.
     const int BattleScene = 1;
     const int WaitingFloor = -1;
+    // The scene link the client asks for the tutorial with (knockout.EnterType.TUTORIAL), and the
+    // battle table's row of the tutorial.
+    const int TutorialLink = 0;
+    const int TutorialScene = 2;
     long m_nextBattle = 1;
 
     // Whether matches send the client to the battle over its KCP path (UDP, type 1) or TCP (0).
@@ -41,23 +47,24 @@ public sealed partial class GameServer
     // The battles in progress, each with its players and the milliseconds since its match.
     List<(long battle, List<Account> players, long since)> RunningBattles(long now)
     {
-        return m_accountsByDevice.Values.Where(a => a.role != null && a.battleId != 0).GroupBy(a => a.battleId)
+        return m_accountsByDevice.Values.Where(a => a.role != null && a.battleId != 0 && !a.tutorial).GroupBy(a => a.battleId)
             .Select(g => (g.Key, g.ToList(), now - g.Min(a => a.battleStart))).ToList();
     }
 
     sealed partial class Session
     {
-        void Match()
+        void Match(bool tutorial)
         {
             // Players who start within the battle's waiting time meet in one battle.
             int wait = m_server.Battle.waitTime;
-            Account waiting = m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && a.battleTeam == 0 && Now() - a.battleStart < wait * 1000L);
+            Account waiting = tutorial ? null : m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && a.battleTeam == 0 && !a.tutorial && Now() - a.battleStart < wait * 1000L);
+            m_account.tutorial = tutorial;
             m_account.battleTeam = 0;
             m_account.battlePos = null;
             m_account.NewBattle();
             m_account.battleId = waiting != null ? waiting.battleId : m_server.m_nextBattle++;
             m_account.battleStart = waiting != null ? waiting.battleStart : Now();
-            Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = BattleScene, type = m_server.BattleOverUdp ? 1 : 0 });
+            Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = tutorial ? TutorialScene : BattleScene, type = m_server.BattleOverUdp ? 1 : 0 });
         }
 
         // The battle's connection names its role in its first message.
@@ -70,7 +77,8 @@ public sealed partial class GameServer
                 return;
             }
             m_account = account;
-            config.BattleScenes battle = m_server.Battle;
+            int scene = account.tutorial ? TutorialScene : BattleScene;
+            config.BattleScenes battle = m_server.m_config.battleScenes.First(b => b.ID == scene);
             var floors = new BattleSceneConfig { totalFloors = battle.totalfloor };
             foreach (int floor in battle.floorIds)
             {
@@ -78,7 +86,7 @@ public sealed partial class GameServer
                 floors.smokeParam.Add("");
                 floors.floorType.Add(0);
             }
-            Send(new GCEnterSceneResult { result = 1, serverTime = Now(), sceneLinkId = BattleScene, battleSceneConfig = floors });
+            Send(new GCEnterSceneResult { result = 1, serverTime = Now(), sceneLinkId = scene, battleSceneConfig = floors });
             // The battle starts on its waiting floor.
             account.battleFloor = WaitingFloor;
             account.floorReady = int.MinValue;
@@ -119,9 +127,17 @@ public sealed partial class GameServer
             Account me = m_account;
             switch (message)
             {
-                case CGJoinMatch _:
+                case CGJoinMatch join:
                     // Start pressed again while matched changes nothing.
-                    if (me.battleId == 0) Match();
+                    if (me.battleId == 0) Match(join.sceneLinkId == TutorialLink);
+                    break;
+                case CGSetGuide guide:
+                    // Cleared once the tutorial is started; clearing it at the tutorial's end ends
+                    // its battle.
+                    me.role.guide = guide.guide;
+                    if (!guide.guide && me.tutorial) me.battleId = 0;
+                    me.tutorial &= guide.guide;
+                    Send(new GCSetGuideResult { result = true });
                     break;
                 case CGEnterFloorOk _:
                     me.floorReady = me.battleFloor;
@@ -129,7 +145,8 @@ public sealed partial class GameServer
                     // The others on the floor, once their own floor is loaded, see the player come.
                     foreach (Account other in m_server.InBattle(me.battleId).Where(a => a != me && a.floorReady == me.battleFloor)) m_server.SessionOf(other)?.SendFloor();
                     Send(new GCPushStartTime { beginTime = me.battleStart });
-                    if (me.battleFloor == WaitingFloor)
+                    m_server.SendNpcs(me);
+                    if (me.battleFloor == WaitingFloor && !me.tutorial)
                     {
                         // The countdown to the start, then the lift opens and starts from above the
                         // top floor.

@@ -62,6 +62,8 @@ public sealed partial class GameServer
         // The battle the role is in (0 for none), when it began, and the floor the role is on.
         public long battleId;
         public long battleTeam;
+        // Whether the battle is the role's tutorial.
+        public bool tutorial;
         public InnerMessage.Vector3Info battlePos;
         // The floor whose scene the client has loaded (CGEnterFloorOk).
         public int floorReady = int.MinValue;
@@ -440,6 +442,9 @@ public sealed partial class GameServer
                 other.m_account = null;
             }
             m_account = account;
+            // A tutorial left unfinished ends with the next login: its battle was the client's alone.
+            if (account.tutorial) account.battleId = 0;
+            account.tutorial = false;
             Send(new LoginMessage.GCLoginResult { result = 1, roleInfo = account.role, switchFunctionInfo = new LoginMessage.SwitchFunctionInfo() });
             if (account.role != null)
             {
@@ -479,7 +484,7 @@ public sealed partial class GameServer
                 level = 1,
                 gold = NewRoleGold,
                 diamond = NewRoleDiamonds,
-                guide = false,
+                guide = true,
                 allowFriendApply = true,
                 baseCoat = create.baseCoatId,
                 baseTrousers = create.baseTrousersId,

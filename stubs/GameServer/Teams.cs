@@ -43,6 +43,7 @@ public sealed partial class GameServer
             SpreadGas();
             Bleed();
             DropFromTheAir();
+            MoveNpcs();
             long now = Now();
             foreach (Team team in m_teams.ToArray())
             {

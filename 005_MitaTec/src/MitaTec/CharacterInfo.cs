@@ -42,6 +42,10 @@ namespace MitaTec
 
         public GameObject m_Instance;
         public CharType charType;
+        /// <summary>
+        /// The rage impacts have raised, as the server gives it.
+        /// </summary>
+        public int Rage;
         public int Floor;
 
         public CharacterInfo(long id)

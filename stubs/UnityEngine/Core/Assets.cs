@@ -31,6 +31,8 @@ namespace UnityEngine
     {
         // What the host knows of a missing prefab, by its name: it adds the parts to the placeholder.
         public static readonly Dictionary<string, Action<GameObject>> PrefabParts = new Dictionary<string, Action<GameObject>>();
+        // The prefabs whose parts the host gives in full: no child or component is made on them.
+        public static readonly HashSet<string> WholePrefabs = new HashSet<string>();
 
         // A blank placeholder of an asset: a prefab that is not there is an object outside the scene
         // whose children and components are made when they are asked for.
@@ -45,12 +47,13 @@ namespace UnityEngine
             if (type == typeof(GameObject) || type == typeof(Object) || typeof(Component).IsAssignableFrom(type))
             {
                 // An asset outlives the scene that loaded it.
-                var go = new GameObject(name) { isPlaceholder = true, m_asset = true, m_keepOnLoad = true };
+                bool blank = !WholePrefabs.Contains(name);
+                var go = new GameObject(name) { isPlaceholder = blank, m_asset = true, m_keepOnLoad = true };
                 if (PrefabParts.TryGetValue(name, out Action<GameObject> addParts))
                 {
                     addParts(go);
-                    // The parts are blank placeholders of the asset too.
-                    foreach (Transform part in go.GetComponentsInChildren<Transform>(true)) part.gameObject.isPlaceholder = part.gameObject.m_asset = true;
+                    // The parts are blank placeholders of the asset too, unless the prefab is whole.
+                    foreach (Transform part in go.GetComponentsInChildren<Transform>(true)) { part.gameObject.isPlaceholder = blank; part.gameObject.m_asset = true; }
                 }
                 return type == typeof(GameObject) || type == typeof(Object) ? (object)go : go.GetComponent(type);
             }

@@ -161,6 +161,7 @@ namespace UnityEngine
             rect.CopyFrom(old);
             m_components[0] = rect;
             foreach (Transform child in old.m_children) child.m_parent = rect;
+            rect.m_children.AddRange(old.m_children);
             if (old.m_parent != null) old.m_parent.m_children[old.m_parent.m_children.IndexOf(old)] = rect;
         }
 

@@ -14,6 +14,7 @@ namespace UnityEngine
     {
         static readonly List<GameObject> s_objects = new List<GameObject>();
         static readonly List<MonoBehaviour> s_behaviours = new List<MonoBehaviour>();
+        static readonly List<Animator> s_animators = new List<Animator>();
         static readonly List<Coroutine> s_coroutines = new List<Coroutine>();
         static readonly List<Timer> s_timers = new List<Timer>();
         static readonly Dictionary<int, Scene.Info> s_scenes = new Dictionary<int, Scene.Info>();
@@ -100,6 +101,7 @@ namespace UnityEngine
             {
                 s_fixedTimeLeft -= Time.fixedDeltaTime;
                 Send("FixedUpdate");
+                Physics.StepTriggers();
             }
             if (steps >= 5) s_fixedTimeLeft = 0f;
             foreach (MonoBehaviour b in s_behaviours.ToArray())
@@ -109,6 +111,8 @@ namespace UnityEngine
                 Call(b, "Start");
             }
             Send("Update");
+            s_animators.RemoveAll(a => a.m_destroyed || a.gameObject.m_destroyed);
+            foreach (Animator a in s_animators.ToArray()) a.Advance(Time.deltaTime);
             StepCoroutines(false);
             Send("LateUpdate");
             StepCoroutines(true);
@@ -168,6 +172,7 @@ namespace UnityEngine
 
         internal static void ComponentAdded(Component c)
         {
+            if (c is Animator a && !c.gameObject.transform.root.gameObject.m_asset) s_animators.Add(a);
             if (!(c is MonoBehaviour b) || c.gameObject.transform.root.gameObject.m_asset) return;
             if (!s_behaviours.Contains(b)) s_behaviours.Add(b);
             if (!b.gameObject.activeInHierarchy) return;

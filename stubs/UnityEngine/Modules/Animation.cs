@@ -1,7 +1,9 @@
 // Stand-in of the Unity engine (not Unity): Animation and Animator hold their clips, states and
-// parameters; nothing moves and no animation event fires. On a blank placeholder object (a prefab
-// that is not there) a clip or bone asked for is made on the spot, empty, as the placeholder's
-// children and components are.
+// parameters; nothing moves. An animator plays its controller's first clip once, while its speed is
+// above 0, and sends the clip's animation events to the scripts of its object as their time passes.
+// On a blank placeholder object (a prefab that is not there) a clip or bone asked for is made on the
+// spot, empty, as the placeholder's children and components are: its controller has one clip, of no
+// length, which ends at once.
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -83,7 +85,8 @@ namespace UnityEngine
 
     public class RuntimeAnimatorController : Object
     {
-        public AnimationClip[] animationClips { get; internal set; } = new AnimationClip[0];
+        // The host gives a controller of a missing asset its clips.
+        public AnimationClip[] animationClips { get; set; } = new AnimationClip[0];
         // The parameters' values before any is set, as the controller asset gives them.
         public readonly Dictionary<string, object> defaults = new Dictionary<string, object>();
     }
@@ -101,13 +104,16 @@ namespace UnityEngine
 
         public float speed { get; set; } = 1f;
         internal string m_state;
+        float m_clipTime;
+        bool m_live;
+        readonly HashSet<AnimationEvent> m_fired = new HashSet<AnimationEvent>();
 
         public RuntimeAnimatorController runtimeAnimatorController
         {
             get
             {
                 if (m_controller == null && gameObject != null && gameObject.isPlaceholder)
-                    m_controller = new RuntimeAnimatorController { name = name };
+                    m_controller = new RuntimeAnimatorController { name = name, animationClips = new[] { new AnimationClip { name = name } } };
                 return m_controller;
             }
             set { m_controller = value; }
@@ -126,6 +132,24 @@ namespace UnityEngine
         }
 
         public void Play(string stateName) { m_state = stateName; }
+
+        // A frame of the first clip, which starts again each time the animator is switched on: the
+        // events whose time is reached are sent, each once.
+        internal void Advance(float deltaTime)
+        {
+            AnimationClip clip = m_controller == null ? null : m_controller.animationClips.FirstOrDefault();
+            bool wasLive = m_live;
+            m_live = enabled && gameObject.activeInHierarchy;
+            if (!m_live || clip == null || speed <= 0f) return;
+            if (!wasLive)
+            {
+                m_clipTime = 0f;
+                m_fired.Clear();
+            }
+            m_clipTime = Mathf.Min(clip.length, m_clipTime + deltaTime * speed);
+            foreach (AnimationEvent e in clip.m_events.OrderBy(e => e.time).ToList())
+                if (e.time <= m_clipTime && m_fired.Add(e)) gameObject.SendMessage(e.functionName, e.stringParameter);
+        }
 
         // Parameters are kept under the name or the id they were set with.
         T Get<T>(object key)

@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 // Stand-in of the Unity engine (not Unity): bodies, colliders and the navigation agent hold their
 // settings; moves are applied at once. Casts and overlaps test the capsules and spheres of the
-// active objects as upright shapes (no scale, no rotation); there is no simulation.
+// active objects as upright shapes (no scale, no rotation); there is no simulation. At each fixed
+// step a trigger's scripts get OnTriggerEnter and OnTriggerExit as another shape comes to overlap it
+// and leaves it.
 namespace UnityEngine
 {
     public enum RigidbodyConstraints { None = 0, FreezeAll = 126 }
@@ -94,6 +96,26 @@ namespace UnityEngine
                 Vector3 nearest = new Vector3(bottom.x, Mathf.Clamp(position.y, bottom.y, bottom.y + height), bottom.z);
                 return (position - nearest).magnitude <= radius + r;
             }).ToArray();
+        }
+
+        static HashSet<(Collider trigger, Collider other)> s_touching = new HashSet<(Collider, Collider)>();
+
+        internal static void StepTriggers()
+        {
+            List<Collider> all = Colliders(~0).ToList();
+            var touching = new HashSet<(Collider, Collider)>(all.Where(t => t.isTrigger)
+                .SelectMany(t => all.Where(o => o.gameObject != t.gameObject && !o.isTrigger && Overlap(t, o)).Select(o => (t, o))));
+            foreach (var p in touching.Where(p => !s_touching.Contains(p)).ToList()) p.Item1.gameObject.SendMessage("OnTriggerEnter", p.Item2);
+            foreach (var p in s_touching.Where(p => !touching.Contains(p) && p.trigger != null && p.other != null).ToList()) p.trigger.gameObject.SendMessage("OnTriggerExit", p.other);
+            s_touching = touching;
+        }
+
+        static bool Overlap(Collider a, Collider b)
+        {
+            a.Shape(out Vector3 bottomA, out float heightA, out float radiusA);
+            b.Shape(out Vector3 bottomB, out float heightB, out float radiusB);
+            return new Vector2(bottomA.x - bottomB.x, bottomA.z - bottomB.z).magnitude <= radiusA + radiusB
+                && bottomA.y <= bottomB.y + heightB && bottomB.y <= bottomA.y + heightA;
         }
 
         static IEnumerable<Collider> Colliders(int layerMask)
