@@ -169,6 +169,16 @@ public class MessageTipsWindow : UIWindow
         base.OnOpened();
     }
 
+    /// <summary>
+    /// The drains stop with the container, so the next tip starts them again.
+    /// </summary>
+    public override void OnDestroyUIContainer()
+    {
+        isPlay = false;
+        isImPlay = false;
+        base.OnDestroyUIContainer();
+    }
+
     protected override void OnClosed()
     {
         base.OnClosed();

@@ -123,8 +123,8 @@ public class UIWindow : MonoBehaviour
     }
 
     /// <summary>
-    /// Drops the container; the next Open loads it again. The window itself stays, with its
-    /// coroutines.
+    /// Drops the container, and the window's coroutines that work on it; the next Open loads it
+    /// again.
     /// </summary>
     public void clear()
     {
@@ -132,6 +132,7 @@ public class UIWindow : MonoBehaviour
         {
             return;
         }
+        StopAllCoroutines();
         OnDestroyUIContainer();
         Destroy(TransUIContainer.gameObject);
         TransUIContainer = null;

@@ -191,9 +191,9 @@ public static class Scenes
         guide.AimPoint1 = Place(points, "AimPoint1", 0.8f, 5.2f, false);
         guide.AimPoint2 = Place(points, "AimPoint2", 0f, 14f, false);
         guide.AimPoint3 = Place(points, "AimPoint3", 0f, 20f, false);
-        guide.MonsterBirthPos0 = Place(points, "MonsterBirthPos0", 0f, 7.5f, true);
-        guide.MonsterBirthPos1 = Place(points, "MonsterBirthPos1", 0.2f, 8f, true);
-        guide.MonsterBirthPos2 = Place(points, "MonsterBirthPos2", -0.2f, 8.5f, true);
+        guide.MonsterBirthPos0 = Place(points, "MonsterBirthPos0", 0f, 7.2f, true);
+        guide.MonsterBirthPos1 = Place(points, "MonsterBirthPos1", 0f, 7.7f, true);
+        guide.MonsterBirthPos2 = Place(points, "MonsterBirthPos2", 0f, 8.2f, true);
         guide.Door0 = Place(guideBase, "Door0", 0f, 13f, true);
         guide.Door1 = Place(guideBase, "Door1", 0f, 17f, true);
         guide.ElevatorDoor0 = Place(guideBase, "ElevatorDoor0", 0f, 22f, false);
