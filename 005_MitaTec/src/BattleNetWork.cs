@@ -771,7 +771,6 @@ public class BattleNetWork
 		if (msg.stand_pos != null) {
 			npc.GetMovementStateInfo ().SetPosition (Utils.ProtoVector3 (msg.stand_pos, 0.01f));
 		}
-		npc.GetMovementStateInfo ().SetFaceDir (msg.face_direction);
 		ControlSystemOperation.AdjustCharacterFaceDir (msg.npc_id, msg.face_direction);
 		npc.SkillController.ForceStartSkill (msg.skill_id);
 	}
