@@ -1,5 +1,5 @@
-// Stand-in of the phone's side of the client (not its Android code): what the client asks of the
-// device through AndroidJavaClass. The Google sign-in answers failure, so the client's own guest
+// Stand-in of the phone's side of the client (not its Android code): the client runs as on an
+// Android phone, and this answers what it asks of the device through AndroidJavaClass. The Google sign-in answers failure, so the client's own guest
 // login runs; the store's billing answers that nothing was paid; files the client reads from its
 // package come from StreamingAssets; the rest is a plain answer or nothing.
 using System;
@@ -15,6 +15,7 @@ public static class Device
     public static void Install()
     {
         Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "player-data", Id);
+        Application.platform = RuntimePlatform.Android;
         AndroidJavaObject.device = Answer;
     }
 

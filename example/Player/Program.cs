@@ -41,6 +41,7 @@ public static class Program
         if (args.Length > 0 && args[0] != "-")
         {
             ClientServerConfigs.ServerAddress = args[0];
+            Scenes.PointContentAt(args[0]);
         }
         else
         {

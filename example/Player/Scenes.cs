@@ -130,9 +130,17 @@ public static class Scenes
         var server = new GameServer();
         server.Start();
         ClientServerConfigs.ServerAddress = server.Address;
+        PointContentAt(server.Address);
         ClientServerConfigs.LoginServerList[0] = new ServerConfig("127.0.0.1", server.TcpPort, false);
         ClientServerConfigs.BattleServerList[0] = new ServerConfig("127.0.0.1", server.BattlePort, false);
         return server;
+    }
+
+    // The content server the client downloads the battle's level bundle from is the game server's
+    // stand-in too.
+    public static void PointContentAt(string address)
+    {
+        PlayerHost.PointHost("cdn.gamecontent.example", "http://" + address);
     }
 
     // The folder that holds 005_MitaTec: above the working folder or above the program.

@@ -42,6 +42,13 @@ public sealed partial class GameServer
     // While closed for maintenance, logins are refused.
     public bool Closed { get; set; }
 
+    // The client version the login names as the newest; a client below it is asked to update.
+    public int LatestVersion { get; set; } = 1;
+
+    // How many of the next downloads of the battle's level bundle are refused, as a failing
+    // content server would.
+    public int BundleRefusals { get; set; }
+
     class Account
     {
         public long uid;
@@ -167,7 +174,8 @@ public sealed partial class GameServer
             try { answer = AnswerHttp(context.Request); }
             catch (Exception e) { answer = null; Console.Error.WriteLine("GameServer: " + e); }
             context.Response.StatusCode = answer == null ? 404 : 200;
-            byte[] body = Encoding.UTF8.GetBytes(answer == null ? "" : JsonSerializer.Serialize(answer));
+            // The content server's part: the battle's level bundle, a blank one.
+            byte[] body = answer as byte[] ?? Encoding.UTF8.GetBytes(answer == null ? "" : JsonSerializer.Serialize(answer));
             context.Response.ContentType = "application/json";
             context.Response.OutputStream.Write(body, 0, body.Length);
             context.Response.Close();
@@ -179,7 +187,19 @@ public sealed partial class GameServer
         string path = request.Url.AbsolutePath.Trim('/');
         if (path == "user_vision")
         {
-            return new Dictionary<string, object> { { "expansion_path", "" }, { "version", 5 } };
+            return new Dictionary<string, object> { { "expansion_path", "1" }, { "version", 5 } };
+        }
+        if (path.EndsWith("/Levels_Battle.unity3d"))
+        {
+            lock (m_lock)
+            {
+                if (BundleRefusals > 0)
+                {
+                    BundleRefusals--;
+                    return null;
+                }
+            }
+            return new byte[0];
         }
         if (path != "user_info")
         {
@@ -211,7 +231,7 @@ public sealed partial class GameServer
         {
             { "host", "127.0.0.1" }, { "port", TcpPort }, { "sid", "1" }, { "uid", account.uid }, { "status", 0 },
             { "token", account.token }, { "token_et", DateTimeOffset.UtcNow.AddDays(1).ToUnixTimeSeconds().ToString() },
-            { "version", 1 }, { "expansion_path", "" }, { "game_port", 0 },
+            { "version", LatestVersion }, { "expansion_path", "" }, { "game_port", 0 },
         };
     }
 

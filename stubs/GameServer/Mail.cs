@@ -28,13 +28,18 @@ public sealed partial class GameServer
         {
             return GiveBox(words[1], words[2]);
         }
+        if (words.Length == 2 && words[0] == "version" && int.TryParse(words[1], out int version))
+        {
+            LatestVersion = version;
+            return "the newest client version is " + version;
+        }
         if ((words.Length == 3 && words[0] == "code") || (words.Length > 1 && words[0] == "notice"))
         {
             return Operate(words);
         }
         if (words.Length == 0 || words[0] != "mail")
         {
-            return "unknown command; mail NAME TITLE; TEXT; REWARDS, box NAME BOXID, code CODE REWARDS or notice TEXT";
+            return "unknown command; mail NAME TITLE; TEXT; REWARDS, box NAME BOXID, code CODE REWARDS, notice TEXT or version N";
         }
         if (words.Length < 3)
         {

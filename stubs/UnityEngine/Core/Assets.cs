@@ -133,11 +133,12 @@ namespace UnityEngine
             this.url = url;
             if (url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || url.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
+                string at = PlayerHost.PointedAt(url);
                 Task.Run(async () =>
                 {
                     try
                     {
-                        HttpResponseMessage response = await s_http.GetAsync(url);
+                        HttpResponseMessage response = await s_http.GetAsync(at);
                         m_bytes = await response.Content.ReadAsByteArrayAsync();
                         if (!response.IsSuccessStatusCode) m_error = (int)response.StatusCode + " " + response.ReasonPhrase;
                     }

@@ -68,7 +68,8 @@ namespace UnityEngine
         public static string streamingAssetsPath { get; set; } = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
         public static string persistentDataPath { get; set; } = Path.Combine(Path.GetTempPath(), "player-data");
         public static string dataPath { get { return AppContext.BaseDirectory; } }
-        public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
+        // The platform the host plays the client on.
+        public static RuntimePlatform platform { get; set; } = RuntimePlatform.LinuxPlayer;
         public static bool isMobilePlatform { get { return false; } }
         public static bool isEditor { get { return false; } }
         public static string version { get; set; } = "1.0";

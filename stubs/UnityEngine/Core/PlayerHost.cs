@@ -34,6 +34,16 @@ namespace UnityEngine
             public string method;
         }
 
+        // Web addresses whose host the host program points at another ("http://127.0.0.1:8080"), as a
+        // hosts file would: the code's URLs stay, the requests go there.
+        static readonly Dictionary<string, string> s_hosts = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        public static void PointHost(string host, string at) { s_hosts[host] = at.TrimEnd('/'); }
+        internal static string PointedAt(string url)
+        {
+            var uri = new Uri(url);
+            return s_hosts.TryGetValue(uri.Host, out string at) ? at + uri.PathAndQuery : url;
+        }
+
         // A layer of the project's settings, by its number.
         public static void NameLayer(int layer, string name)
         {
