@@ -52,7 +52,7 @@ namespace UnityEngine.Networking
                     }
                     else
                     {
-                        HttpResponseMessage response = await s_http.GetAsync(url);
+                        HttpResponseMessage response = await s_http.GetAsync(PlayerHost.PointedAt(url));
                         downloadHandler.m_data = await response.Content.ReadAsByteArrayAsync();
                         responseCode = (int)response.StatusCode;
                         if (!response.IsSuccessStatusCode) error = "HTTP/1.1 " + responseCode + " " + response.ReasonPhrase;

@@ -40,8 +40,7 @@ namespace UnityEngine
         public static void PointHost(string host, string at) { s_hosts[host] = at.TrimEnd('/'); }
         internal static string PointedAt(string url)
         {
-            var uri = new Uri(url);
-            return s_hosts.TryGetValue(uri.Host, out string at) ? at + uri.PathAndQuery : url;
+            return Uri.TryCreate(url, UriKind.Absolute, out Uri uri) && s_hosts.TryGetValue(uri.Host, out string at) ? at + uri.PathAndQuery : url;
         }
 
         // A layer of the project's settings, by its number.
