@@ -411,18 +411,18 @@ public sealed partial class GameServer
             Account target = attack.targetType != 1 ? null : m_server.OnFloor(me).FirstOrDefault(a =>
                 a != me && a.role.playerID == attack.targetId && a.hp > 0 && (me.battleTeam == 0 || a.battleTeam != me.battleTeam));
             // An NPC standing on the floor (target type 2) can be hit too.
-            bool npc = attack.targetType == 2 && m_server.HurtNpc(me, attack.targetId, 0);
+            Npc npc = attack.targetType == 2 ? m_server.StandingNpc(me, attack.targetId) : null;
             GCBroadAttack shot = Shot(attack);
             int hits = 0;
             foreach (BulletInfo bullet in attack.bulletInfo)
             {
-                bool hit = (target != null || npc) && bullet.percent > 0;
+                bool hit = (target != null || npc != null) && bullet.percent > 0;
                 if (hit) hits++;
                 shot.bulletInfo.Add(new BulletInfo { percent = bullet.percent, isHit = hit, hitPos = bullet.hitPos, dirPos = bullet.dirPos });
             }
             m_server.SendOnFloor(me, shot);
             int damage = hits * (kind == null ? FistDamage : kind.damage);
-            if (hits > 0 && npc) m_server.HurtNpc(me, attack.targetId, damage);
+            if (hits > 0 && npc != null) m_server.HurtNpc(me, npc, damage);
             else if (hits > 0) m_server.Hurt(target, me, damage, attack.weaponId);
         }
 

@@ -98,7 +98,7 @@ public sealed partial class GameServer
         }
         if (target == null) return;
         Vector3Info at = target.battlePos ?? new Vector3Info();
-        float dx = at.x / 100f - npc.x, dz = at.z / 100f - npc.z, distance = DistanceTo(npc, target);
+        float dx = at.x / 100f - npc.x, dz = at.z / 100f - npc.z, distance = (float)Math.Sqrt(dx * dx + dz * dz);
         npc.face = (float)Math.Atan2(dx, dz);
         if (distance > npc.row.attackrange)
         {
@@ -139,15 +139,17 @@ public sealed partial class GameServer
         return (float)Math.Sqrt(Math.Pow(at.x / 100f - npc.x, 2) + Math.Pow(at.z / 100f - npc.z, 2));
     }
 
-    // A player's hit on an NPC of its floor; false when there is no such NPC standing.
-    bool HurtNpc(Account by, long npcId, int damage)
+    // The NPC of that id standing on the player's floor, or null.
+    Npc StandingNpc(Account player, long npcId)
     {
-        Npc npc = NpcsOf(by).FirstOrDefault(n => n.id == npcId && n.floor == by.battleFloor && n.hp > 0 && !n.gone);
-        if (npc == null) return false;
-        if (damage <= 0) return true;
+        return NpcsOf(player).FirstOrDefault(n => n.id == npcId && n.floor == player.battleFloor && n.hp > 0 && !n.gone);
+    }
+
+    // A player's hit on an NPC of its floor.
+    void HurtNpc(Account by, Npc npc, int damage)
+    {
         npc.hp = Math.Max(0, npc.hp - damage);
         SendOnNpcFloor(by.battleId, npc, new Msg_RC_ImpactDamage { role_id = npc.id, attacker_id = by.role.playerID, hp = npc.hp, is_killer = npc.hp == 0, is_ordinary = true });
         if (npc.hp == 0) SendOnNpcFloor(by.battleId, npc, new GCPushNpcDead { npcId = npc.id, serverTime = Now() });
-        return true;
     }
 }

@@ -147,6 +147,7 @@ namespace UnityEngine
                 m_fired.Clear();
             }
             m_clipTime = Mathf.Min(clip.length, m_clipTime + deltaTime * speed);
+            if (m_fired.Count == clip.m_events.Count) return;
             foreach (AnimationEvent e in clip.m_events.OrderBy(e => e.time).ToList())
                 if (e.time <= m_clipTime && m_fired.Add(e)) gameObject.SendMessage(e.functionName, e.stringParameter);
         }
