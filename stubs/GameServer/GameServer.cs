@@ -103,6 +103,9 @@ public sealed partial class GameServer
         {
             hp = 100;
             kills = 0;
+            // No lift runs, and no floor is loaded, until the new battle's waiting floor.
+            liftFloor = 0;
+            floorReady = int.MinValue;
             downed = false;
             helping = null;
             burning = (0, null, null);
