@@ -18,7 +18,7 @@ public partial class GameTests
     }
 
     [Fact]
-    public void StepW7_AZombieComesAtAOnTheFirstFloorHitsAndFallsToItsFists()
+    public void StepW7_AZombieComesAtAOnTheFirstFloorHitsAndFallsToARifle()
     {
         int exceptions = game.Exceptions.Count;
         StartASoloBattle();
@@ -27,16 +27,18 @@ public partial class GameTests
         game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
         MitaTec.NpcInfo zombie = null;
         Assert.True(game.RunUntil(() => (zombie = Npc("Zombie")) != null && Shown(zombie), 20f), "no zombie on the first floor");
-        Assert.Equal(30, zombie.Hp);
+        Assert.Equal(50, zombie.Hp);
+        PickUp("Rifle");
+        PickUp("Rifle ammunition");
 
         // Within its warn range it takes A for its target, comes at A and hits.
         WalkUntil(() => zombie.GetAiStateInfo().Target == Self.GetId(), "the zombie did not take A for its target");
         Assert.True(game.RunUntil(() => zombie.GetMovementStateInfo().IsMoving), "the zombie did not come");
         Assert.True(game.RunUntil(() => Self.Hp < 100, 10f), "the zombie did not hit A");
 
-        // Each punch costs it the fists' damage, until it dies and its body goes.
+        // Each shot costs it the rifle's damage, until it dies and its body goes.
         Program.Run("hold TestPad");
-        Assert.True(game.RunUntil(() => zombie.Hp == 20), "A's punch did not hurt the zombie");
+        Assert.True(game.RunUntil(() => zombie.Hp == 10), "A's shot did not hurt the zombie");
         Assert.True(Shown(zombie));
         Assert.True(game.RunUntil(() => zombie.IsDead() && !Shown(zombie)), "the zombie did not die");
         Program.Run("release TestPad");

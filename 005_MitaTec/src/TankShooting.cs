@@ -795,6 +795,9 @@ public class TankShooting : MonoBehaviour
 					ray.direction = cameraTf.forward;
 					_dis += (cameraTf.position - transform.position).magnitude;
 				}
+			} else if (m_targetPlayer != null && !m_targetPlayer.isPlayer ()) {
+				// An NPC that checkHitStatus picked is aimed at as a player is.
+				ray.direction = m_targetPlayer.getGameObject ().transform.position + shootLowPos - ray.origin;
 			}
 			// With a target, a hit counts only if the target is the first thing struck. Without
 			// one, any struck collider counts.
