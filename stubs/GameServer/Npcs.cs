@@ -2,7 +2,8 @@
 // client's unit table (the units placed in each battle scene) and NPC table. An NPC stands where its
 // unit puts it until a player on its floor comes within its warn range; then it targets that player,
 // walks toward it at its move speed, and from within its attack range casts its first skill at it
-// each attack interval, costing it the NPC's attack. Players' hits cost it their weapon's damage
+// each attack interval, costing it the NPC's attack; it turns to a target that moves within its reach,
+// and breaks off its skill when the target leaves it. Players' hits cost it their weapon's damage
 // (Msg_RC_ImpactDamage), and at 0 hp it dies. An NPC whose row has a release time disappears that
 // long after its battle began.
 using System;
@@ -25,6 +26,7 @@ public sealed partial class GameServer
         public Account target;
         public bool moving;
         public long nextSkill;
+        public bool casting;
         public bool gone;
     }
 
@@ -93,15 +95,20 @@ public sealed partial class GameServer
             .OrderBy(a => DistanceTo(npc, a)).FirstOrDefault();
         if (target != npc.target)
         {
+            StopSkill(battle, npc, now);
             npc.target = target;
             SendOnNpcFloor(battle, npc, new GCPushNpcTarget { npcId = npc.id, floorId = npc.floor, targetId = target == null ? 0 : target.role.playerID, serverTime = now });
         }
         if (target == null) return;
         Vector3Info at = target.battlePos ?? new Vector3Info();
         float dx = at.x / 100f - npc.x, dz = at.z / 100f - npc.z, distance = (float)Math.Sqrt(dx * dx + dz * dz);
-        npc.face = (float)Math.Atan2(dx, dz);
+        float face = (float)Math.Atan2(dx, dz);
+        bool turned = Math.Abs(face - npc.face) > 0.01f;
+        npc.face = face;
         if (distance > npc.row.attackrange)
         {
+            // Its target out of reach, it breaks off its skill and follows.
+            StopSkill(battle, npc, now);
             // A second's walk, to just within its reach.
             float step = Math.Min(npc.row.movespeed, distance - npc.row.attackrange * 0.5f);
             npc.x += dx / distance * step;
@@ -123,6 +130,11 @@ public sealed partial class GameServer
                 velocity = npc.row.movespeed, serverTime = now,
             });
         }
+        else if (turned)
+        {
+            // Standing within reach, it turns to its target as it moves.
+            SendOnNpcFloor(battle, npc, new GCPushNpcFace { npcId = npc.id, floorId = npc.floor, faceDirection = npc.face, serverTime = now });
+        }
         if (now < npc.nextSkill) return;
         npc.nextSkill = now + npc.row.attackinterval;
         SendOnNpcFloor(battle, npc, new GCPushNpcSkill
@@ -130,7 +142,15 @@ public sealed partial class GameServer
             npcId = npc.id, skillId = npc.row.SkillList.FirstOrDefault(), floorId = npc.floor, standPosX = npc.x, standPosY = npc.y, standPosZ = npc.z,
             faceDirection = npc.face, serverTime = now,
         });
+        npc.casting = true;
         Hurt(target, null, npc.row.attack, 0);
+    }
+
+    void StopSkill(long battle, Npc npc, long now)
+    {
+        if (!npc.casting) return;
+        npc.casting = false;
+        SendOnNpcFloor(battle, npc, new GCPushNpcStopSkill { npcId = npc.id, floorId = npc.floor, skillId = npc.row.SkillList.FirstOrDefault(), serverTime = now });
     }
 
     static float DistanceTo(Npc npc, Account player)
