@@ -464,9 +464,11 @@ public sealed partial class GameServer
                 other.Send(new PlayerMessage.GCPushLoginStatusChanged { opCode = 1 });
                 other.m_account = null;
             }
-            m_account = account;
-            // A tutorial left unfinished ends with the next login: its battle was the client's alone.
+            // A battle left by quitting the game ends with the next login (a lost connection comes
+            // back to it by CGRequestRelogin instead); a tutorial's battle was the client's alone.
             if (account.tutorial) account.battleId = 0;
+            else if (account.battleId != 0) m_server.Leave(account, "");
+            m_account = account;
             account.tutorial = false;
             Send(new LoginMessage.GCLoginResult { result = 1, roleInfo = account.role, switchFunctionInfo = new LoginMessage.SwitchFunctionInfo() });
             if (account.role != null)
