@@ -86,6 +86,25 @@ public static class Scenes
                 Child(slot, "Tutorial_RemindLight");
             }
         };
+        // The lobby's box panel has a slot for each of the stand-in's box slots, which its window takes
+        // by their order.
+        Assets.PrefabParts["MainWindow"] = window =>
+        {
+            GameObject grid = Child(Child(window, "boxPanel"), "Grid");
+            for (int i = 0; i < GameServer.BoxSlots; i++)
+            {
+                GameObject slot = Child(grid, "boxItem" + i);
+                Child(slot, "bgEmpty");
+                GameObject info = Child(slot, "boxInfo");
+                Child(Child(info, "processBg"), "processbar").AddComponent<UnityEngine.UI.Image>();
+                Child(info, "AreUnlocked");
+                Child(Child(info, "time"), "timeTxt").AddComponent<UnityEngine.UI.Text>();
+                Child(info, "tips");
+                GameObject icon = Child(info, "boxIcon");
+                icon.AddComponent<UnityEngine.UI.Image>();
+                icon.AddComponent<UnityEngine.UI.Button>();
+            }
+        };
         // The broadcast bar's background fades in and out with two tweens, which its window takes
         // by their order.
         Assets.PrefabParts["BroadCastWindow"] = window =>

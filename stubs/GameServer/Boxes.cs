@@ -7,7 +7,7 @@ using ShopMessage;
 
 public sealed partial class GameServer
 {
-    const int BoxSlots = 4;
+    public const int BoxSlots = 4;
     // A slot's state (the client's BoxState): closed, counting down, ready to open.
     const int BoxClosed = 0;
     const int BoxCounting = 1;
