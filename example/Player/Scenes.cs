@@ -105,6 +105,15 @@ public static class Scenes
                 icon.AddComponent<UnityEngine.UI.Button>();
             }
         };
+        // The shop's pages of boxes, gold and diamonds have a piece of goods for each entry of their
+        // lists, which its panel matches by their order.
+        Assets.PrefabParts["NewShopWindow"] = window =>
+        {
+            GameObject shop = Child(window, "shopPanel");
+            Goods(Child(shop, "boxPage"), ShopSystem.ShopManager.Instance.GetTreasureBoxList().Count, true);
+            Goods(Child(shop, "goldPage"), ShopSystem.ShopManager.Instance.GetCurrencyGoodsList().Count, false);
+            Goods(Child(shop, "diamondPage"), ShopSystem.ShopManager.Instance.GetDiamondGoodsList().Count, false);
+        };
         // The broadcast bar's background fades in and out with two tweens, which its window takes
         // by their order.
         Assets.PrefabParts["BroadCastWindow"] = window =>
@@ -113,6 +122,22 @@ public static class Scenes
             background.AddComponent<QTweener>();
             background.AddComponent<QTweener>();
         };
+    }
+
+    // A shop page's goods: their name, icon, price and buy button, and a box's preview button.
+    static void Goods(GameObject page, int count, bool box)
+    {
+        GameObject list = Child(page, "GoodsList");
+        for (int i = 0; i < count; i++)
+        {
+            GameObject goods = Child(list, "goods" + i);
+            Child(Child(goods, "tittle"), "name").AddComponent<UnityEngine.UI.Text>();
+            Child(goods, "Icon").AddComponent<UnityEngine.UI.Image>();
+            GameObject buy = Child(goods, "buyPanel");
+            Child(Child(buy, "moneyItem"), "Text").AddComponent<UnityEngine.UI.Text>();
+            Child(buy, "buyBtn").AddComponent<UnityEngine.UI.Button>();
+            if (box) Child(goods, "lookBoxBtn").AddComponent<UnityEngine.UI.Button>();
+        }
     }
 
     // A role's battle model: a body on the players' layer with a neck bone at its height, an animator

@@ -25,18 +25,28 @@ public sealed partial class GameServer
             {
                 return account == null ? "no role is named " + name : "no box " + boxId;
             }
-            ToolBoxInfo slot = account.boxes.FirstOrDefault(b => b.boxId == 0);
-            if (slot == null)
+            if (!PutBox(account, box.ID))
             {
                 return name + " has no free slot";
             }
-            slot.boxId = box.ID;
-            slot.state = BoxClosed;
-            slot.time = 0;
-            slot.randomCode = m_nextGuid++;
-            SessionOf(account)?.SendBoxes();
             return "box " + box.ID + " given to " + name;
         }
+    }
+
+    // A box, handed or bought, goes into the role's first free slot; false when none is free.
+    bool PutBox(Account account, int boxId)
+    {
+        ToolBoxInfo slot = account.boxes.FirstOrDefault(b => b.boxId == 0);
+        if (slot == null)
+        {
+            return false;
+        }
+        slot.boxId = boxId;
+        slot.state = BoxClosed;
+        slot.time = 0;
+        slot.randomCode = m_nextGuid++;
+        SessionOf(account)?.SendBoxes();
+        return true;
     }
 
     sealed partial class Session

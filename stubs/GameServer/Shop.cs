@@ -11,9 +11,10 @@ using ShopMessage;
 
 public sealed partial class GameServer
 {
-    // Shop rows of these types are dress and head icons; page 4 sells gold.
+    // Shop rows of these types are dress and head icons; page 2 sells boxes, page 4 gold.
     const int ShopFashion = 6;
     const int ShopHeadIcon = 11;
+    const int ShopBoxPage = 2;
     const int ShopGoldPage = 4;
     long m_nextGuid = 1;
     long m_nextOrder = 1;
@@ -74,6 +75,13 @@ public sealed partial class GameServer
             {
                 case CGBuyItem buy:
                     List<config.ShopConfig> rows = buy.id.Select(id => tables.shopConfig.FirstOrDefault(r => r.ID == id)).ToList();
+                    // A head icon the role has, or a box with no free slot for it, is not sold.
+                    if (rows.Any(r => r != null && (r.type == ShopHeadIcon && m_account.headPhotos.Any(h => h.photoId == r.sid)
+                        || r.page == ShopBoxPage && !m_account.boxes.Any(b => b.boxId == 0))))
+                    {
+                        Send(new GCBuyItemResult { result = 0, errorCode = ErrorNotSold });
+                        break;
+                    }
                     if (rows.Count == 0 || rows.Contains(null) || rows.Sum(r => r.gold) > role.gold || rows.Sum(r => r.diamond) > role.diamond)
                     {
                         Send(new GCBuyItemResult { result = 0, errorCode = ErrorMoneyShort });
@@ -89,6 +97,8 @@ public sealed partial class GameServer
                             AddFashion(row.sid, row.number);
                         else if (row.page == ShopGoldPage)
                             role.gold += m_server.Amount(row.number);
+                        else if (row.page == ShopBoxPage)
+                            m_server.PutBox(m_account, row.sid);
                     }
                     Send(new GCBuyItemResult { result = 1, id = buy.id[0], gold = role.gold });
                     SendGoods();
@@ -198,4 +208,5 @@ public sealed partial class GameServer
     const int ShopCard = 19;
     public const int ErrorMoneyShort = 30106;
     public const int ErrorNoOrder = 30107;
+    public const int ErrorNotSold = 30108;
 }

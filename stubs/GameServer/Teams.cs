@@ -11,6 +11,8 @@ public sealed partial class GameServer
 {
     // How long an invite waits for its answer, in seconds.
     public int InviteSeconds { get; set; } = 15;
+    // The code of an answer past its time, which the client's errorMap shows (TEAM_MATCH_OUT_TIME).
+    const int ErrorInviteTimedOut = 14004;
     long m_nextTeam = 1;
     // The server's clock (Tick), kept from collection.
     Timer m_clock;
@@ -123,7 +125,8 @@ public sealed partial class GameServer
                 case CGChangeTeamType change when team != null && team.captain == me:
                     team.type = change.type;
                     Send(new GCChangeTeamTypeResult { result = 1, type = change.type });
-                    m_server.TellOthers(team, me, new GCPushTeamTypeChange { teamID = team.id, type = change.type });
+                    // Every member is told, the captain too: the client's result handler does nothing.
+                    m_server.TellOthers(team, null, new GCPushTeamTypeChange { teamID = team.id, type = change.type });
                     break;
                 case CGChangeAutoAdditional auto when team != null:
                     team.autoAdditional = auto.autoAdditional;
@@ -153,7 +156,7 @@ public sealed partial class GameServer
                     Team inviting = inviter == null ? null : m_server.TeamOf(inviter);
                     if (inviting == null || !inviting.invites.Remove(me))
                     {
-                        Send(new GCAcceptMultiBattleInviteResult { result = 0, playerId = answer.playerId });
+                        Send(new GCAcceptMultiBattleInviteResult { result = 0, playerId = answer.playerId, errorCode = ErrorInviteTimedOut });
                         break;
                     }
                     m_server.SessionOf(inviter)?.Send(new GCPushAcceptMultiBattleInvite { playerId = me.role.playerID, playerName = me.role.name, result = answer.result });
