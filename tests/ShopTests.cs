@@ -7,19 +7,30 @@ public partial class GameTests
 {
     void OpenTheShop(string page)
     {
-        UIController.Instance.CloseAll();
-        UIController.Instance.MainWindow.Open();
+        BackToTheMainWindow();
         game.Click("MainWindow/heroPanel/shopBtn");
-        // The page tabs are no group here: a tab that is on is turned off first.
-        string tab = "NewShopWindow/tittle/tglList/" + page;
-        if (Program.FindElement(tab).GetComponent<UnityEngine.UI.Toggle>().isOn)
+        Choose("NewShopWindow/tittle/tglList/" + page);
+    }
+
+    // Turns a toggle on as a tap does: these are in no group, so one that is on is turned off first.
+    static void Choose(string toggle)
+    {
+        if (Program.FindElement(toggle).GetComponent<UnityEngine.UI.Toggle>().isOn)
         {
-            Program.Run("toggle " + tab);
+            Program.Run("toggle " + toggle);
         }
-        Program.Run("toggle " + tab);
+        Program.Run("toggle " + toggle);
+    }
+
+    // Taps the buy button of the first goods of a page of the shop's shop tab, and agrees.
+    void BuyFromPage(string page)
+    {
+        game.Click("NewShopWindow/shopPanel/" + page + "/GoodsList/goods0/buyPanel/buyBtn");
+        game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
     }
 
     int Gold { get { return HeroProperty.Instance.GetPropertyValue(PropertyType.gold); } }
+    int Diamonds { get { return HeroProperty.Instance.GetPropertyValue(PropertyType.diamond); } }
 
     [Fact]
     public void Step9c_AHeadIconIsBoughtForGoldAndUsed()
@@ -33,6 +44,12 @@ public partial class GameTests
         game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
         Assert.True(game.RunUntil(() => Gold == gold - 300), "the gold did not fall");
         Assert.Contains(HeroProperty.Instance.headIconList, h => h.confId == 4);
+
+        // Bought again while the panel still offers it, it is refused and costs nothing.
+        game.Click("NewShopWindow/headIconPanel/buyPanel/buyBtn");
+        game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
+        game.RunUntil(() => false, 0.5f);
+        Assert.Equal(gold - 300, Gold);
 
         // Chosen again, the owned icon offers its use.
         Program.Run("toggle " + item);
@@ -85,27 +102,40 @@ public partial class GameTests
     }
 
     [Fact]
-    public void Step9f_ABuyWithTooLittleGoldAsksForMore()
+    public void Step9f_BoxesAndGoldAreBoughtWithDiamondsUntilTooFewAreLeft()
     {
-        var bought = new List<int> { 1 };
-        ShopSystem.ShopManager.Instance.BuyItem(bought, Gold, 0);
-        Assert.Equal("Buy this?", game.Text("ConfirmWindow/SureCancelPanel/content"));
-        UIController.Instance.ConfirmWindow.Close();
-        ShopSystem.ShopManager.Instance.BuyItem(bought, Gold + 1, 0);
-        Assert.Equal("Not enough gold. Get more?", game.Text("ConfirmWindow/SureClosePanel/content"));
+        int gold = Gold;
+        OpenTheShop("shop");
+        BuyFromPage("boxPage");
+        Assert.True(game.RunUntil(() => Diamonds == GameServer.NewRoleDiamonds - 20), "the diamonds did not fall");
+        Assert.Equal("01:00:00", game.Text("MainWindow/boxPanel/Grid/boxItem0/boxInfo/time/timeTxt"));
+        BuyFromPage("boxPage");
+        Assert.True(game.RunUntil(() => Diamonds == 10), "the diamonds did not fall");
+
+        // Too few for a box: the shop offers its diamond page.
+        game.Click("NewShopWindow/shopPanel/boxPage/GoodsList/goods0/buyPanel/buyBtn");
+        Assert.Equal("Not enough diamonds. Get more?", game.Text("ConfirmWindow/SureClosePanel/content"));
         game.Click("ConfirmWindow/SureClosePanel/sureBtn");
-        Assert.True(game.IsOpen("NewShopWindow"), "no way to more gold");
+        Assert.Equal("60 diamonds", game.Text("NewShopWindow/shopPanel/diamondPage/GoodsList/goods0/tittle/name"));
+
+        Choose("NewShopWindow/shopPanel/left/tglListPanel/Viewport/Content/gold");
+        BuyFromPage("goldPage");
+        Assert.True(game.RunUntil(() => Gold == gold + 1000), "the gold did not come");
+        Assert.Equal(0, Diamonds);
+        // The purchases' tips, one each 2 s, run out before a later step loads the tutorial's floor.
+        Assert.True(game.RunUntil(() => !UIController.Instance.MessageTipsWindow.isPlay));
     }
 
     [Fact]
     public void Step9g_DiamondsStayUnpaidUntilAPurchaseIsReported()
     {
-        int diamonds = HeroProperty.Instance.GetPropertyValue(PropertyType.diamond);
+        int diamonds = Diamonds;
         OpenTheShop("shop");
+        Choose("NewShopWindow/shopPanel/left/tglListPanel/Viewport/Content/daimond");
         OrderMessage.GCRequestOrderResult order = null;
         System.Action<OrderMessage.GCRequestOrderResult, bool> seen = (o, cache) => order = o;
         ShopSystem.ShopManager.Instance.buyDimondRespone += seen;
-        ShopSystem.ShopManager.Instance.BuyDimond(301);
+        game.Click("NewShopWindow/shopPanel/diamondPage/GoodsList/goods0/buyPanel/buyBtn");
         Assert.True(game.RunUntil(() => order != null), "no order");
         ShopSystem.ShopManager.Instance.buyDimondRespone -= seen;
         game.RunUntil(() => false, 0.5f);
@@ -125,23 +155,24 @@ public partial class GameTests
     [Fact]
     public void Step9h_ALobbyBoxCountsDownOrOpensForDiamonds()
     {
+        // The two bought boxes fill the first slots.
+        const string slot = "MainWindow/boxPanel/Grid/boxItem2/boxInfo/";
+        const string open = "MainWindow/boxConfimPanel/bg/bottom/open/";
         int gold = Gold;
-        int diamonds = HeroProperty.Instance.GetPropertyValue(PropertyType.diamond);
+        int diamonds = Diamonds;
+        BackToTheMainWindow();
         game.Server.Command("box Mita2 1");
-        Assert.True(game.RunUntil(() => OpenBoxManager.Instance.boxPosList.Any(b => !b.isEmpty)), "no box came");
-        BoxPosInfo box = OpenBoxManager.Instance.boxPosList.Single(b => !b.isEmpty);
-        Assert.Equal(BoxState.NotOpen, box.boxState);
-        Assert.True(OpenBoxManager.Instance.GetIsCanOpen(box.guid));
+        Assert.True(game.RunUntil(() => game.Text(slot + "time/timeTxt") == "01:00:00"), "no box came");
 
         // Unlocked, it counts down the box's hour; opened now, it costs the diamonds of that hour.
-        OpenBoxNetWork.Instance.CGOpenToolBox(box.guid, PlayerMessage.OpenBoxWay.unlock);
-        Assert.True(game.RunUntil(() => box.boxState == BoxState.Ready), "the box does not count down");
-        Assert.InRange(box.leftTime, 3590, 3600);
-        int price = box.openBoxNeedMoney;
-        Assert.Equal(30, price);
-        OpenBoxNetWork.Instance.CGOpenToolBox(box.guid, PlayerMessage.OpenBoxWay.userMoney);
-        Assert.True(game.RunUntil(() => box.isEmpty), "the box did not open");
-        Assert.Equal(diamonds - price, HeroProperty.Instance.GetPropertyValue(PropertyType.diamond));
+        game.Click(slot + "boxIcon");
+        game.Click(open + "openBtn");
+        Assert.True(game.RunUntil(() => game.Text(slot + "time/timeTxt") == "00:59:59"), "the box does not count down");
+        game.Click(slot + "boxIcon");
+        Assert.Equal("30", game.Text(open + "diamond/num"));
+        game.Click(open + "openBtn");
+        Assert.True(game.RunUntil(() => game.Text(slot + "time/timeTxt") == null), "the box did not open");
+        Assert.Equal(diamonds - 30, Diamonds);
         Assert.InRange(Gold, gold + 50, gold + 100);
     }
 }

@@ -56,6 +56,21 @@ public partial class GameTests
     }
 
     [Fact]
+    public void StepU3a_TheCaptainSwitchesToSquadAndBackToDuo()
+    {
+        BobJoinsTheTeam();
+        Choose("MainWindow/heroPanel/ModeBtnList/SquadBtn");
+        Assert.Equal(2, s_bob.Next<GCPushTeamTypeChange>().type);
+        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Quaternity), "the captain is not in a squad");
+        Choose("MainWindow/heroPanel/ModeBtnList/TwosomeBtn");
+        Assert.Equal(1, s_bob.Next<GCPushTeamTypeChange>().type);
+        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Twosome), "the captain is not back in a duo");
+        Assert.Equal("Duo", game.Text("MainWindow/heroPanel/modeBtn/Text"));
+        s_bob.Send(new CGQuitTeam { playerId = HeroProperty.Instance.id });
+        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().hallMemberNum == 1), "Bob is still in the team");
+    }
+
+    [Fact]
     public void StepU4_TheTeamBreaksUpWhenTheCaptainQuits()
     {
         BobJoinsTheTeam();
@@ -73,11 +88,7 @@ public partial class GameTests
         s_bob = new OtherPlayer(game.Server, "test-bob", "Bob");
         // After quitting, the player is alone: the duo button makes a team again.
         BackToTheMainWindow();
-        if (Program.FindElement("MainWindow/heroPanel/ModeBtnList/TwosomeBtn").GetComponent<UnityEngine.UI.Toggle>().isOn)
-        {
-            Program.Run("toggle MainWindow/heroPanel/ModeBtnList/TwosomeBtn");
-        }
-        Program.Run("toggle MainWindow/heroPanel/ModeBtnList/TwosomeBtn");
+        Choose("MainWindow/heroPanel/ModeBtnList/TwosomeBtn");
         Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamState == E_TeamState.Inviting), "no duo team");
         BobJoinsTheTeam();
         s_bob.Send(new CGMultiBattleReady { playerId = HeroProperty.Instance.id, type = 1 });
