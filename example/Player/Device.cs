@@ -1,7 +1,8 @@
 // Stand-in of the phone's side of the client (not its Android code): the client runs as on an
 // Android phone, and this answers what it asks of the device through AndroidJavaClass. The Google sign-in answers failure, so the client's own guest
-// login runs; the store's billing answers that nothing was paid; files the client reads from its
-// package come from StreamingAssets; the rest is a plain answer or nothing.
+// login runs; the store's billing answers that nothing was paid; the phone has only Google's store
+// and not the offer wall's partner app; files the client reads from its package come from
+// StreamingAssets; the rest is a plain answer or nothing (the offer wall's download button).
 using System;
 using System.IO;
 using UnityEngine;
@@ -37,6 +38,10 @@ public static class Device
             case "LoadFile":
                 string path = Path.Combine(Application.streamingAssetsPath, (string)args[0]);
                 return File.Exists(path) ? File.ReadAllBytes(path) : null;
+            case "isOnlyHaveGooglePlay":
+                return true;
+            case "isAOWInstalled":
+                return false;
             case "getExternalIDDirPath":
                 return Application.persistentDataPath;
             default:

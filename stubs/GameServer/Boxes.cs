@@ -12,6 +12,9 @@ public sealed partial class GameServer
     const int BoxClosed = 0;
     const int BoxCounting = 1;
     const int BoxReady = 2;
+    // What one rewarded ad takes off a box, and the ads a day that do (the client's OpenBoxManager).
+    const int AdMinutes = 15;
+    const int AdsADay = 5;
     readonly Random m_random = new Random();
 
     // An operator's line "box NAME BOXID": the box goes into the role's first free slot.
@@ -54,6 +57,7 @@ public sealed partial class GameServer
 
         void AnswerBoxes(object message)
         {
+            if (message is PlayerMessage.CGWatchAdByBoxId watched) WatchAd(watched.boxId);
             if (!(message is CGOpenToolBox open)) return;
             ToolBoxInfo slot = m_account.boxes.FirstOrDefault(b => b.id == open.guid && b.boxId != 0);
             config.ToolBoxConfig box = slot == null ? null : m_server.m_config.toolBoxConfig.FirstOrDefault(b => b.ID == slot.boxId);
@@ -93,6 +97,21 @@ public sealed partial class GameServer
                 slot.time = 0;
             }
             Send(new GCOpenToolBoxResult());
+            SendBoxes();
+            SendRole();
+        }
+
+        // A rewarded ad watched for a counting box takes the client's minutes (playOnceAdsSubCd)
+        // off its time; the day's views are counted, up to the client's most a day.
+        void WatchAd(long guid)
+        {
+            ToolBoxInfo slot = m_account.boxes.FirstOrDefault(b => b.id == guid && b.boxId != 0 && b.state == BoxCounting);
+            if (m_account.adDay != DateTime.Today) m_account.role.todayWatchAdTimes = 0;
+            m_account.adDay = DateTime.Today;
+            if (slot == null || m_account.role.todayWatchAdTimes >= AdsADay) return;
+            m_account.role.todayWatchAdTimes++;
+            slot.time -= AdMinutes * 60000L;
+            if (slot.time <= Now()) slot.state = BoxReady;
             SendBoxes();
             SendRole();
         }

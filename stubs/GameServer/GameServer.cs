@@ -98,6 +98,8 @@ public sealed partial class GameServer
         // The trap the role stepped on last, and who laid it.
         public (int trap, Account by) caught;
         public DateTime lastSign;
+        // The day of the rewarded ads counted in the role's todayWatchAdTimes.
+        public DateTime adDay;
 
         public void NewBattle()
         {
@@ -440,6 +442,7 @@ public sealed partial class GameServer
                         AnswerBattle(message);
                         AnswerFight(message);
                         AnswerAirDrop(message);
+                        AnswerOfferWall(message);
                     }
                     break;
             }
@@ -470,7 +473,9 @@ public sealed partial class GameServer
             else if (account.battleId != 0) m_server.Leave(account, "");
             m_account = account;
             account.tutorial = false;
-            Send(new LoginMessage.GCLoginResult { result = 1, roleInfo = account.role, switchFunctionInfo = new LoginMessage.SwitchFunctionInfo() });
+            // The offer wall's rows come before the lobby opens, which shows its button by them.
+            SendRewardsInfo();
+            Send(new LoginMessage.GCLoginResult { result = 1, roleInfo = account.role, switchFunctionInfo = Switches() });
             if (account.role != null)
             {
                 Send(new LoginMessage.GCLoginSuccess());

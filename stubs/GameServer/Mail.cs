@@ -33,13 +33,17 @@ public sealed partial class GameServer
             LatestVersion = version;
             return "the newest client version is " + version;
         }
+        if (words.Length > 0 && words[0] == "open")
+        {
+            return Open(line.Split(' ', StringSplitOptions.RemoveEmptyEntries).Skip(1));
+        }
         if ((words.Length == 3 && words[0] == "code") || (words.Length > 1 && words[0] == "notice"))
         {
             return Operate(words);
         }
         if (words.Length == 0 || words[0] != "mail")
         {
-            return "unknown command; mail NAME TITLE; TEXT; REWARDS, box NAME BOXID, code CODE REWARDS, notice TEXT or version N";
+            return "unknown command; mail NAME TITLE; TEXT; REWARDS, box NAME BOXID, code CODE REWARDS, notice TEXT, version N or open N ...";
         }
         if (words.Length < 3)
         {

@@ -1,5 +1,5 @@
 // Stand-in of the Unity engine (not Unity): device and platform facts, the Android bridge (nothing to
-// call off Android), Unity Ads (not supported), JsonUtility, the serialization attributes and enums.
+// call off Android), Unity Ads (ready, but every ad fails), JsonUtility, the serialization attributes and enums.
 using System;
 using System.Text.Json;
 
@@ -104,13 +104,21 @@ namespace UnityEngine.Advertisements
         public Action<ShowResult> resultCallback { get; set; }
     }
 
-    // Ads are not supported here: nothing is ever ready, and a show fails at once.
+    // Ads are supported and always ready, but no ad service is here: each show reports at once that
+    // the ad failed, unless a test's own call (FinishNext) reports the next one watched to its end.
     public static class Advertisement
     {
-        public static bool isSupported { get { return false; } }
+        static bool s_finishNext;
+        public static bool isSupported { get { return true; } }
         public static bool debugMode { get; set; }
         public static void Initialize(string appId, bool testMode) { }
-        public static bool IsReady(string placementId) { return false; }
-        public static void Show(ShowOptions showOptions) { showOptions?.resultCallback?.Invoke(ShowResult.Failed); }
+        public static bool IsReady(string placementId) { return true; }
+        public static void FinishNext() { s_finishNext = true; }
+        public static void Show(ShowOptions showOptions)
+        {
+            ShowResult result = s_finishNext ? ShowResult.Finished : ShowResult.Failed;
+            s_finishNext = false;
+            showOptions?.resultCallback?.Invoke(result);
+        }
     }
 }
