@@ -65,7 +65,6 @@ public sealed partial class GameServer
             m_account.battleId = waiting != null ? waiting.battleId : m_server.m_nextBattle++;
             m_account.battleStart = waiting != null ? waiting.battleStart : Now();
             Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = tutorial ? TutorialScene : BattleScene, type = m_server.BattleOverUdp ? 1 : 0 });
-            if (!tutorial) SendRandomFloor(m_account.battleId);
         }
 
         // The battle's connection names its role in its first message.
@@ -154,6 +153,7 @@ public sealed partial class GameServer
                         int wait = m_server.Battle.waitTime;
                         Send(new GCPushStartCountdown { time = wait });
                         Send(new GCPushReadyStart { beginTime = me.battleStart + wait * 1000L });
+                        SendRandomFloor(me.battleId);
                         Send(new GCPushSelectFloorWindows { beginFloor = WaitingFloor });
                         me.liftFloor = m_server.Battle.totalfloor + 1;
                         me.liftNext = Now() + 1000;

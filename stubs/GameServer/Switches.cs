@@ -43,7 +43,8 @@ public sealed partial class GameServer
             Send(rewards);
         }
 
-        // The random floor, one of the battle's floors picked at its match.
+        // The random floor, one of the battle's floors picked for the battle, as its players come to
+        // the waiting floor (a push on the lobby's connection is lost as the client goes to the battle).
         void SendRandomFloor(long battle)
         {
             if (!m_server.OpenFunctions.Contains(FunctionRandomFloor)) return;

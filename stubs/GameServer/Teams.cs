@@ -205,7 +205,6 @@ public sealed partial class GameServer
                         m_server.SessionOf(member)?.Send(new GCPushStartMatchResult { result = 1, playerId = team.captain.role.playerID, playerName = team.captain.role.name });
                         m_server.SessionOf(member)?.Send(members);
                         m_server.SessionOf(member)?.Send(result);
-                        m_server.SessionOf(member)?.SendRandomFloor(battle);
                     }
                     break;
                 case CGRemoveTeamMember remove when team != null && team.captain == me:
