@@ -42,11 +42,11 @@ public partial class GameTests
     public void StepS3_WithTheRandomFloorOpenTheLiftStopsAtThePushedFloor()
     {
         // A new player left its tutorial; logged in again with the random floor open, its lift
-        // stops by itself at the floor the match pushed, and it comes out there.
+        // stops by itself at the floor the match pushed, and it comes out there; then it leaves.
         game.Server.Command("open 1 4 5");
         string device = "test-random-" + System.Guid.NewGuid().ToString("N");
         RunPlayer(device, "waitfor LoginWindow\nclick LoginWindow/playBtn\nwaitfor CreateRoleWindow\ntype CreateRoleWindow/nameInput/InputField Rafa\nclick CreateRoleWindow/createBtn\nwaitfor MainWindow\nclick MainWindow/heroPanel/startBtn\nwaitfor TutorialMoveSceneWindow 20\nquit\n", game.Server.Address);
-        string shown = RunPlayer(device, "waitfor LoginWindow\nclick LoginWindow/playBtn\nwaitfor MainWindow\nwait 1\nclick MainWindow/heroPanel/ModeBtnList/SingleBtn\nwait 1\nclick MainWindow/heroPanel/startBtn\nwaitfor SelectFloorWindow 20\nshow\nwaitfor NewMiniMapWindow 30\nshow\nquit\n", game.Server.Address);
+        string shown = RunPlayer(device, "waitfor LoginWindow\nclick LoginWindow/playBtn\nwaitfor MainWindow\nwait 1\nclick MainWindow/heroPanel/ModeBtnList/SingleBtn\nwait 1\nclick MainWindow/heroPanel/startBtn\nwaitfor SelectFloorWindow 20\nshow\nwaitfor NewMiniMapWindow 30\nshow\nclick BattleMainWindow/settingBtn\nclick Settingwindow/quitBtn\nclick ConfirmWindow/SureCancelPanel/sureBtn\nwaitfor BattleBalanceWindow 20\nclick BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn\nwaitfor MainWindow 20\nquit\n", game.Server.Address);
         game.Server.Command("open 1 4");
         Match floor = Regex.Match(shown, "randomFloorTips: \"The lift stops at floor (\\d)\"");
         Assert.True(floor.Success, shown);
