@@ -153,6 +153,7 @@ public sealed partial class GameServer
                         int wait = m_server.Battle.waitTime;
                         Send(new GCPushStartCountdown { time = wait });
                         Send(new GCPushReadyStart { beginTime = me.battleStart + wait * 1000L });
+                        SendRandomFloor(me.battleId);
                         Send(new GCPushSelectFloorWindows { beginFloor = WaitingFloor });
                         me.liftFloor = m_server.Battle.totalfloor + 1;
                         me.liftNext = Now() + 1000;
