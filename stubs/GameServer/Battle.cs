@@ -133,9 +133,14 @@ public sealed partial class GameServer
                     break;
                 case CGSetGuide guide:
                     // Cleared once the tutorial is started; clearing it at the tutorial's end ends
-                    // its battle.
+                    // its battle, which pays its first place.
                     me.role.guide = guide.guide;
-                    if (!guide.guide && me.tutorial) me.battleId = 0;
+                    if (!guide.guide && me.tutorial)
+                    {
+                        me.battleId = 0;
+                        m_server.Reward(me, 1, out _, out _, out _);
+                        SendRole();
+                    }
                     me.tutorial &= guide.guide;
                     Send(new GCSetGuideResult { result = true });
                     break;

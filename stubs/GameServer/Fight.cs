@@ -139,7 +139,6 @@ public sealed partial class GameServer
         target.deadBag = new List<BagInfo>(target.bag);
         target.deadFloor = (battle, target.battleFloor);
         Leave(target, by == null ? "" : by.role.name);
-        foreach (Account a in InBattle(battle)) SessionOf(a)?.Send(new GCPushSurvivorNum { num = InBattle(battle).Count() });
     }
 
     // Each second: the burning take the fire's damage until it goes out, the downed lose ground hp,
@@ -188,31 +187,81 @@ public sealed partial class GameServer
         SessionOf(downed)?.Send(new MultiplayerMessage.GCBeHelpBreak { playerID = helper.role.playerID });
     }
 
-    // The player's battle ends with its place; the last one standing, or the last team, wins.
+    // The player's battle ends with its place and that place's rewards; the others still in it learn
+    // the survivors, and the last one standing, or the last team, wins.
     void Leave(Account who, string killer)
     {
         long battle = who.battleId;
         List<Account> players = InBattle(battle).ToList();
         who.role.battleNum++;
-        SessionOf(who)?.Send(new GCPushGameOver { rank = players.Count, playerNum = players.Count, killerName = killer, killNum = who.kills, survivalTime = (int)((Now() - who.battleStart) / 1000) });
+        GCPushGameOver over = GameOver(who, players.Count, players.Count);
+        over.killerName = killer;
+        SessionOf(who)?.Send(over);
+        SessionOf(who)?.Send(new LoginMessage.GCUpdateRoleInfo { roleInfo = who.role });
         who.battleId = 0;
         List<Account> left = InBattle(battle).ToList();
+        foreach (Account a in left) SessionOf(a)?.Send(new GCPushSurvivorNum { num = left.Count });
         if (left.Count == 0 || left.Any(a => a.battleTeam != left[0].battleTeam) || (left[0].battleTeam == 0 && left.Count > 1)) return;
         foreach (Account winner in left)
         {
             winner.role.battleNum++;
             winner.role.chickenNum++;
             winner.battleId = 0;
-            int seconds = (int)((Now() - winner.battleStart) / 1000);
+            over = GameOver(winner, 1, players.Count);
             if (winner.battleTeam == 0)
             {
-                SessionOf(winner)?.Send(new GCPushGameOver { rank = 1, playerNum = players.Count, killNum = winner.kills, survivalTime = seconds });
+                SessionOf(winner)?.Send(over);
+                SessionOf(winner)?.Send(new LoginMessage.GCUpdateRoleInfo { roleInfo = winner.role });
                 continue;
             }
-            var over = new MultiplayerMessage.GCTeamPushGameOver { rank = 1, playerNum = players.Count, survivalTime = seconds };
-            over.teamMember.AddRange(left.Select(a => new TeamMemberInfo { playerId = a.role.playerID }));
-            SessionOf(winner)?.Send(over);
+            // TeamBalanceWindow shows the rewards only with sendReward, reads the role's level and
+            // exp as they are by then, and shows the box as got at status 0.
+            SessionOf(winner)?.Send(new LoginMessage.GCUpdateRoleInfo { roleInfo = winner.role });
+            var teamOver = new MultiplayerMessage.GCTeamPushGameOver
+            {
+                rank = 1, playerNum = players.Count, killNum = winner.kills, survivalTime = over.survivalTime, sendReward = true,
+                exp = over.exp, gameMoney = over.gameMoney, toolBoxId = over.toolBoxId, boxStatus = over.boxStatus == BoxGot ? 0 : 1,
+            };
+            teamOver.teamMember.AddRange(left.Select(a => new TeamMemberInfo { playerId = a.role.playerID, killNum = a.kills }));
+            SessionOf(winner)?.Send(teamOver);
         }
+    }
+
+    // The balance of a place, whose rewards are paid. BattleBalanceWindow shows a box that went into
+    // a slot by the status BoxState_HadOpen.
+    const int BoxGot = 4;
+
+    GCPushGameOver GameOver(Account who, int rank, int playerNum)
+    {
+        bool boxed = Reward(who, rank, out int exp, out int gold, out int box);
+        return new GCPushGameOver
+        {
+            rank = rank, playerNum = playerNum, killNum = who.kills, survivalTime = (int)((Now() - who.battleStart) / 1000),
+            exp = exp, gameMoney = gold, toolBoxId = box, boxStatus = boxed ? BoxGot : 0,
+        };
+    }
+
+    // The row of the rank table for the role's battle scene, team type and place is paid: its exp
+    // raises the level by the level table, its money the gold, and its box goes into the first free
+    // lobby slot (true), if there is one.
+    bool Reward(Account who, int place, out int exp, out int gold, out int box)
+    {
+        int scene = who.tutorial ? TutorialScene : BattleScene;
+        int teamType = who.battleTeam == 0 ? 0 : TeamOf(who)?.type ?? 0;
+        config.TeamBanttlerank row = m_config.teamBanttlerank.FirstOrDefault(r => r.scenesId == scene && r.teamType == teamType && r.rank == place);
+        exp = row == null ? 0 : row.exp;
+        gold = row == null ? 0 : row.gamemoney + row.gameextramoney;
+        box = row == null ? 0 : row.killerboxid;
+        LoginMessage.RoleInfo role = who.role;
+        role.exp += exp;
+        role.gold += gold;
+        config.LevelConfig level;
+        while ((level = m_config.levelConfig.FirstOrDefault(l => l.level == role.level)) != null && role.exp >= level.exp && m_config.levelConfig.Any(l => l.level == role.level + 1))
+        {
+            role.exp -= level.exp;
+            role.level++;
+        }
+        return box != 0 && PutBox(who, box);
     }
 
     sealed partial class Session
