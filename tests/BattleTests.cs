@@ -136,4 +136,46 @@ public partial class GameTests
         LeaveTheBattle();
         Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
     }
+
+    [Fact]
+    public void StepV7_ThePlacesRewardsComeInTheBalanceAndTheRole()
+    {
+        OnAFloorWithBob();
+        int gold = HeroProperty.Instance.GetPropertyValue(PropertyType.gold);
+        int level = HeroProperty.Instance.GetPropertyValue(PropertyType.level);
+        int exp = HeroProperty.Instance.GetPropertyValue(PropertyType.exp) + 55;
+        int need = HeroProperty.Instance.levelUpNeedExp;
+        // A quits first: the last of two places, 55 exp and 90 gold, no box.
+        game.Click("BattleMainWindow/settingBtn");
+        game.Click("Settingwindow/quitBtn");
+        game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance");
+        Assert.Equal("+55", game.Text("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/level/exp/addNum"));
+        Assert.Null(Program.FindElement("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/box/name"));
+        BackFromTheBalance();
+        Assert.Equal(gold + 90, HeroProperty.Instance.GetPropertyValue(PropertyType.gold));
+        Assert.Equal(exp >= need ? (level + 1, exp - need) : (level, exp), (HeroProperty.Instance.GetPropertyValue(PropertyType.level), HeroProperty.Instance.GetPropertyValue(PropertyType.exp)));
+        // Bob, the last one standing, learns the survivors, then wins the first place and its box.
+        Assert.Equal(1, s_bob.Next<BattleMessage.GCPushSurvivorNum>(n => n.num == 1).num);
+        BattleMessage.GCPushGameOver bobs = s_bob.Next<BattleMessage.GCPushGameOver>();
+        Assert.Equal((1, 60, 150, 1, 4), (bobs.rank, bobs.exp, bobs.gameMoney, bobs.toolBoxId, bobs.boxStatus));
+    }
+
+    [Fact]
+    public void StepV8_ALevelUpOpensLevelUpWindowInTheLobby()
+    {
+        BackToTheMainWindow();
+        int level = HeroProperty.Instance.GetPropertyValue(PropertyType.level);
+        // Each battle left alone is a first place, worth 60 exp.
+        for (int battle = 0; battle < 8 && HeroProperty.Instance.GetPropertyValue(PropertyType.level) == level; battle++)
+        {
+            Assert.False(game.IsOpen("LevelUpWindow"));
+            OutOfTheLift();
+            Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
+            LeaveTheBattle();
+        }
+        Assert.Equal(level + 1, HeroProperty.Instance.GetPropertyValue(PropertyType.level));
+        Assert.True(game.IsOpen("LevelUpWindow"), "no LevelUpWindow");
+        Assert.Equal("Lv." + (level + 1), game.Text("LevelUpWindow/Group/level"));
+    }
 }

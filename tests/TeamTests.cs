@@ -92,10 +92,23 @@ public partial class GameTests
         Assert.Equal(E_TeamMode.Twosome, Singteion<TeamManager>.Instance().mTeamMode);
         // Both are in the one battle: the lift counts them.
         Assert.True(game.RunUntil(() => game.Text("SelectFloorWindow/FloorInside/SoldierNum/Text_SoldierNum1") == "1/2", 20f), "not in one battle");
-        // When Bob leaves, A's team is the last one standing.
-        s_bob.Send(new BattleMessage.CGQuitMatch());
+        // Carol's duo of one matches into the same battle, and quits it from a floor: A and Bob's
+        // team is the last one standing, and both get the win's layout with its rewards.
+        var carol = new OtherPlayer(game.Server, "test-carol", "Carol");
+        carol.Send(new CGCreateMultiplayerBattle { type = 1 });
+        carol.Send(new CGMultiBattleMatch());
+        carol.Next<GCPushMultiBattleMatchConfirm>();
+        carol.Send(new CGMultiBattleMatchConfirm { type = 1 });
+        Assert.Equal(bobs.battleId, carol.Next<BattleMessage.GCMatchResult>().battleId);
+        carol.Send(new PlayerMessage.CGEnterScene { playerID = carol.Id, roomId = bobs.battleId });
+        carol.Send(new PlayerMessage.CGEnterFloor { playerID = carol.Id, floorId = 2 });
+        carol.Send(new BattleMessage.CGQuitMatch());
         Assert.True(game.RunUntil(() => game.IsOpen("TeamBalanceWindow")), "no team balance");
+        Assert.Null(Program.FindElement("TeamBalanceWindow/losePanel"));
+        Assert.Equal("+60", game.Text("TeamBalanceWindow/Group/rewardInfoObj/rewardPanel/level/exp/addNum"));
+        Assert.True(s_bob.Next<GCTeamPushGameOver>().sendReward);
         Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
+        carol.Dispose();
         s_bob.Dispose();
     }
 }

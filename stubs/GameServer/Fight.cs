@@ -247,7 +247,7 @@ public sealed partial class GameServer
     bool Reward(Account who, int place, out int exp, out int gold, out int box)
     {
         int scene = who.tutorial ? TutorialScene : BattleScene;
-        int teamType = who.battleTeam == 0 ? 0 : TeamOf(who)?.type ?? 0;
+        int teamType = who.battleTeam == 0 ? 0 : m_battleTeamTypes[who.battleTeam];
         config.TeamBanttlerank row = m_config.teamBanttlerank.FirstOrDefault(r => r.scenesId == scene && r.teamType == teamType && r.rank == place);
         exp = row == null ? 0 : row.exp;
         gold = row == null ? 0 : row.gamemoney + row.gameextramoney;

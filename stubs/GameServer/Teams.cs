@@ -30,6 +30,9 @@ public sealed partial class GameServer
     }
 
     readonly List<Team> m_teams = new List<Team>();
+    // The type of each team that went to a battle, by its id: the team itself ends when its members
+    // leave the lobby for the battle.
+    readonly Dictionary<long, int> m_battleTeamTypes = new Dictionary<long, int>();
 
     Team TeamOf(Account account)
     {
@@ -194,8 +197,11 @@ public sealed partial class GameServer
                     }
                     team.confirmed.Add(me);
                     if (team.confirmed.Count < team.members.Count) break;
-                    // All joined: the team goes to one battle on this server.
-                    long battle = m_server.m_nextBattle++;
+                    // All joined: the team goes to one battle on this server, that of another team
+                    // of its type which matched within the battle's waiting time, else a new one.
+                    m_server.m_battleTeamTypes[team.id] = team.type;
+                    Account other = m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && a.battleTeam != 0 && m_server.m_battleTeamTypes[a.battleTeam] == team.type && Now() - a.battleStart < m_server.Battle.waitTime * 1000L);
+                    long battle = other != null ? other.battleId : m_server.m_nextBattle++;
                     var members = new GCPushTeamMember { teamId = team.id };
                     members.players.AddRange(team.members.Select((m, i) => { PlayerInfo member = Player(m); member.teamIndex = i; return member; }));
                     var result = new BattleMessage.GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = battle, battleSceneId = BattleScene, type = 0, teamType = team.type, teamId = team.id };
@@ -203,7 +209,7 @@ public sealed partial class GameServer
                     {
                         member.battleId = battle;
                         member.battleTeam = team.id;
-                        member.battleStart = Now();
+                        member.battleStart = other != null ? other.battleStart : Now();
                         member.NewBattle();
                         m_server.SessionOf(member)?.Send(new GCPushStartMatchResult { result = 1, playerId = team.captain.role.playerID, playerName = team.captain.role.name });
                         m_server.SessionOf(member)?.Send(members);

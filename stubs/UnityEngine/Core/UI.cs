@@ -111,7 +111,10 @@ namespace UnityEngine.UI
     public class Graphic : UIBehaviour
     {
         public Color color { get; set; } = Color.white;
-        public virtual Material material { get; set; }
+        // With none set, a graphic has the UI's default material, as in Unity.
+        static readonly Material s_defaultMaterial = new Material((Shader)null) { name = "Default UI Material" };
+        Material m_material;
+        public virtual Material material { get { return m_material ?? s_defaultMaterial; } set { m_material = value; } }
         public bool raycastTarget { get; set; } = true;
         public RectTransform rectTransform { get { return (RectTransform)transform; } }
         public CanvasRenderer canvasRenderer { get; } = new CanvasRenderer();
