@@ -9,9 +9,10 @@ public partial class GameTests
     public void Step9i_AFinishedAdTakesItsMinutesOffACountingBox()
     {
         BackToTheMainWindow();
+        int[] filled = OpenBoxManager.Instance.boxPosList.Where(b => !b.isEmpty).Select(b => b.index).ToArray();
         game.Server.Command("box " + HeroProperty.Instance.name + " 1");
-        Assert.True(game.RunUntil(() => OpenBoxManager.Instance.boxPosList.Any(b => !b.isEmpty)), "no box came");
-        BoxPosInfo box = OpenBoxManager.Instance.boxPosList.Single(b => !b.isEmpty);
+        Assert.True(game.RunUntil(() => OpenBoxManager.Instance.boxPosList.Any(b => !b.isEmpty && !filled.Contains(b.index))), "no box came");
+        BoxPosInfo box = OpenBoxManager.Instance.boxPosList.Single(b => !b.isEmpty && !filled.Contains(b.index));
         string slot = "MainWindow/boxPanel/Grid/boxItem" + box.index + "/boxInfo/boxIcon";
         game.Click(slot);
         game.Click("MainWindow/boxConfimPanel/bg/bottom/open/openBtn");
