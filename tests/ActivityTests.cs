@@ -117,7 +117,7 @@ public partial class GameTests
     }
 
     // The example player as a device of its own, on a server of its own ("-") or on the one given.
-    static string RunPlayer(string device, string lines, string server = "-")
+    string RunPlayer(string device, string lines, string server = "-")
     {
         var start = new ProcessStartInfo("dotnet", "\"" + typeof(Program).Assembly.Location + "\" " + server + " " + device)
         {
@@ -128,7 +128,7 @@ public partial class GameTests
         };
         using (Process player = Process.Start(start))
         {
-            player.ErrorDataReceived += (s, e) => { };
+            player.ErrorDataReceived += (s, e) => game.NoteMissing(e.Data);
             player.BeginErrorReadLine();
             player.StandardInput.Write(lines);
             string output = player.StandardOutput.ReadToEnd();

@@ -12,6 +12,14 @@ using Xunit;
 public sealed class GameFixture
 {
     public readonly List<string> Exceptions = new List<string>();
+    // What the client logs when a config row it asks for is missing: a text or icon, an item, a sound.
+    public static readonly string[] MissingRowLogs =
+    {
+        "Can't Find I18", "Not Found Wupinmentdate", "Not Found Articlebone", "Goods ID Not Found", "Fashion Not Found",
+        "Not Found DailyConfig", "no sound with id",
+    };
+    // The logs of missing rows, of this client and of the example players the tests start.
+    public readonly List<string> Missing = new List<string>();
     public readonly GameServer Server;
 
     public GameFixture()
@@ -23,12 +31,24 @@ public sealed class GameFixture
             {
                 Exceptions.Add(message);
             }
+            NoteMissing(message);
         };
         // A device of its own, so no settings of an earlier run are found.
         Device.Id = "test-" + Guid.NewGuid().ToString("N");
         Scenes.Register(ProjectRoot());
         Server = Scenes.StartServer();
         PlayerHost.LoadScene(0);
+    }
+
+    public void NoteMissing(string log)
+    {
+        if (log != null && MissingRowLogs.Any(log.Contains))
+        {
+            lock (Missing)
+            {
+                Missing.Add(log);
+            }
+        }
     }
 
     // The repository's root, beside this file's folder.

@@ -7,13 +7,24 @@ using UnityEngine;
 using Xunit;
 
 [TestCaseOrderer("ByName", "Tests")]
-public partial class GameTests : IClassFixture<GameFixture>
+public partial class GameTests : IClassFixture<GameFixture>, IDisposable
 {
     readonly GameFixture game;
+    readonly int missing;
 
     public GameTests(GameFixture game)
     {
         this.game = game;
+        missing = game.Missing.Count;
+    }
+
+    // A test fails whose run logged a text, an item or a sound missing from the config.
+    public void Dispose()
+    {
+        lock (game.Missing)
+        {
+            Assert.True(game.Missing.Count == missing, string.Join("\n", game.Missing.GetRange(missing, game.Missing.Count - missing)));
+        }
     }
 
     static byte[] Frame(int id, byte[] body)
@@ -71,6 +82,25 @@ public partial class GameTests : IClassFixture<GameFixture>
         }
         NetworkManager.Instance.Close();
         listener.Stop();
+    }
+
+    [Fact]
+    public void Step2a_TheNoticeButtonShowsTheNoticePageUntilItIsClosed()
+    {
+        Assert.True(game.RunUntil(() => game.IsOpen("LoginWindow")));
+        game.Click("LoginWindow/noticeBtn");
+        // The page comes from the content server: its load animation goes, and the window stays.
+        Assert.True(game.RunUntil(() => Program.FindElement("NoticeWebWindow/loadAnim") == null), "the notice page did not load");
+        game.RunUntil(() => false, 0.5f);
+        Assert.True(game.IsOpen("NoticeWebWindow"), "the notice window closed by itself");
+        game.Click("NoticeWebWindow/closeBtn");
+        Assert.False(game.IsOpen("NoticeWebWindow"));
+
+        // A page the content server refuses closes the window.
+        game.Server.NoticeRefused = true;
+        game.Click("LoginWindow/noticeBtn");
+        Assert.True(game.RunUntil(() => !game.IsOpen("NoticeWebWindow")), "a refused notice page stayed open");
+        game.Server.NoticeRefused = false;
     }
 
     [Fact]

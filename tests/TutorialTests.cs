@@ -45,7 +45,7 @@ public partial class GameTests
         // On through the opened doors into the elevator, and down to floor 2.
         WalkUntil(() => Remind == "Walk into the elevator.", "A did not reach the next zone");
         WalkUntil(() => game.IsOpen("TransmitWindow"), "A did not walk into the elevator");
-        Assert.Equal("Choose floor 2.", Remind);
+        Assert.Equal("Choose floor B1.", Remind);
         game.Click("TransmitWindow/eleFloorPanel/floorList/eleFloorModel(Clone)[2]/bg");
 
         // The guide's flag is cleared, and A is back in the lobby.

@@ -49,6 +49,9 @@ public sealed partial class GameServer
     // content server would.
     public int BundleRefusals { get; set; }
 
+    // While set, the content server refuses the login's notice page.
+    public bool NoticeRefused { get; set; }
+
     class Account
     {
         public long uid;
@@ -177,7 +180,7 @@ public sealed partial class GameServer
             try { answer = AnswerHttp(context.Request); }
             catch (Exception e) { answer = null; Console.Error.WriteLine("GameServer: " + e); }
             context.Response.StatusCode = answer == null ? 404 : 200;
-            // The content server's part: the battle's level bundle, a blank one.
+            // The content server's part: the battle's level bundle, a blank one, and the notice page.
             byte[] body = answer as byte[] ?? Encoding.UTF8.GetBytes(answer == null ? "" : JsonSerializer.Serialize(answer));
             context.Response.ContentType = "application/json";
             context.Response.OutputStream.Write(body, 0, body.Length);
@@ -203,6 +206,10 @@ public sealed partial class GameServer
                 }
             }
             return new byte[0];
+        }
+        if (path == "notice.html")
+        {
+            return NoticeRefused ? null : Encoding.UTF8.GetBytes("<html><body><h1>Notice</h1><p>Welcome! The servers are open. Have a good fight.</p></body></html>");
         }
         if (path != "user_info")
         {

@@ -1,6 +1,8 @@
-// Stand-in of UniWebView (not the library): no browser; it holds the url and insets, and reports each load as not completed.
+// Stand-in of UniWebView (not the library): no browser; it holds the url and insets, fetches the url through the engine's
+// web request and reports the load as the answer says, drawing nothing.
 using System;
 using UnityEngine;
+using UnityEngine.Networking;
 
 public enum UniWebViewTransitionEdge
 {
@@ -27,21 +29,22 @@ public class UniWebView : MonoBehaviour
 {
     public delegate void LoadCompleteDelegate(UniWebView webView, bool success, string errorMessage);
 
-    // Raised on the frame after Load, as the native view reports it; here always with success false.
+    // Raised on the first frame after the page's answer has come, as the native view reports it.
     public event LoadCompleteDelegate OnLoadComplete;
 
     public string url;
     public UniWebViewEdgeInsets insets;
-    bool m_Loading;
+    UnityWebRequest m_Request;
 
     public void Load()
     {
-        m_Loading = true;
+        m_Request = UnityWebRequest.Get(url);
+        m_Request.SendWebRequest();
     }
 
     public void Stop()
     {
-        m_Loading = false;
+        m_Request = null;
     }
 
     public void Show(bool fade, UniWebViewTransitionEdge direction, float duration, Action finishAction)
@@ -60,11 +63,12 @@ public class UniWebView : MonoBehaviour
 
     void Update()
     {
-        if (!m_Loading)
+        if (m_Request == null || !m_Request.isDone)
         {
             return;
         }
-        m_Loading = false;
-        OnLoadComplete?.Invoke(this, false, "No web renderer in the stand-in: " + url + " was not loaded.");
+        UnityWebRequest done = m_Request;
+        m_Request = null;
+        OnLoadComplete?.Invoke(this, done.error == null, done.error);
     }
 }
