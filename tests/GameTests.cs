@@ -85,20 +85,19 @@ public partial class GameTests : IClassFixture<GameFixture>, IDisposable
     }
 
     [Fact]
-    public void Step2a_TheNoticeButtonShowsTheNoticePageUntilItIsClosed()
+    public void Step2a_TheNoticePageShownAtLoginStaysUntilItIsClosed()
     {
-        Assert.True(game.RunUntil(() => game.IsOpen("LoginWindow")));
-        game.Click("LoginWindow/noticeBtn");
-        // The page comes from the content server: its load animation goes, and the window stays.
-        Assert.True(game.RunUntil(() => Program.FindElement("NoticeWebWindow/loadAnim") == null), "the notice page did not load");
+        // The login window opens the notice page from the content server: its load animation goes, and the window stays.
+        Assert.True(game.RunUntil(() => game.IsOpen("NoticeWebWindow") && Program.FindElement("NoticeWebWindow/loadAnim") == null), "the notice page did not load");
         game.RunUntil(() => false, 0.5f);
         Assert.True(game.IsOpen("NoticeWebWindow"), "the notice window closed by itself");
         game.Click("NoticeWebWindow/closeBtn");
         Assert.False(game.IsOpen("NoticeWebWindow"));
 
-        // A page the content server refuses closes the window.
+        // The notice button opens it again; a page the content server refuses closes it.
         game.Server.NoticeRefused = true;
         game.Click("LoginWindow/noticeBtn");
+        Assert.True(game.IsOpen("NoticeWebWindow"));
         Assert.True(game.RunUntil(() => !game.IsOpen("NoticeWebWindow")), "a refused notice page stayed open");
         game.Server.NoticeRefused = false;
     }
