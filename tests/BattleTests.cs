@@ -65,7 +65,12 @@ public partial class GameTests
     {
         OutOfTheLift();
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
-        FloorNetWork.Instance.CGEnterFloor(HeroProperty.Instance.id, 1, 0);
+        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null), "A is not on the floor");
+        // The stairs stand 8 m to the right; A walks into them and takes them down.
+        Program.Run("stick leftJoystick 1 0");
+        Assert.True(game.RunUntil(() => game.IsOpen("TransmitWindow")), "the stairs did not open");
+        Program.Run("release leftJoystick");
+        game.Click("TransmitWindow/stairsFloorPanel/floorList/stairsFloorDown/bg");
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "1F", 20f), "the stairs led nowhere");
         Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null), "the player is not on the new floor");
         Assert.Equal(1, FloorManager.Instance.curFloorNum);

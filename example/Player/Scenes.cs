@@ -16,9 +16,9 @@ public static class Scenes
         PlayerHost.RegisterScene(1, "Login", BuildLogin);
         // The battle's floors, by the scene names of the floor table: the waiting floor on top, then
         // the floors the players choose.
-        PlayerHost.RegisterScene(2, "Floor_Top", () => BuildFloor(typeof(ReadySceneManager)));
-        PlayerHost.RegisterScene(3, "Floor_1", () => BuildFloor(typeof(GameManager)));
-        PlayerHost.RegisterScene(4, "Floor_2", () => BuildFloor(typeof(GameManager)));
+        PlayerHost.RegisterScene(2, "Floor_Top", () => BuildBattleFloor(typeof(ReadySceneManager)));
+        PlayerHost.RegisterScene(3, "Floor_1", () => BuildBattleFloor(typeof(GameManager)));
+        PlayerHost.RegisterScene(4, "Floor_2", () => BuildBattleFloor(typeof(GameManager)));
         PlayerHost.RegisterScene(5, "Level_Tutorial", BuildTutorial);
         // The battle's animator controllers, which it loads without naming their type.
         Assets.FolderTypes["AnimatorController"] = typeof(RuntimeAnimatorController);
@@ -186,6 +186,22 @@ public static class Scenes
         new GameObject("gameManager", floorScript);
     }
 
+    // A floor of the battle, with its stairs 8 m to the right of where the players come and its
+    // elevator 8 m ahead of the stairs, each a trigger that the player walks into.
+    private static void BuildBattleFloor(System.Type floorScript)
+    {
+        BuildFloor(floorScript);
+        Trigger(Place(new GameObject("ElevatorTigger"), "elevator", 8f, 8f, true));
+        Trigger(Place(new GameObject("StairsTrigger"), "stairs", 8f, 0f, true));
+    }
+
+    static void Trigger(GameObject place)
+    {
+        SphereCollider trigger = place.AddComponent<SphereCollider>();
+        trigger.radius = 1.5f;
+        trigger.isTrigger = true;
+    }
+
     // The tutorial's floor: the waiting floor's objects, and the guide with the places it marks, its
     // doors and its elevator, which the player walks into.
     private static void BuildTutorial()
@@ -205,9 +221,7 @@ public static class Scenes
         guide.Door0 = Place(guideBase, "Door0", 0f, 13f, true);
         guide.Door1 = Place(guideBase, "Door1", 0f, 17f, true);
         guide.ElevatorDoor0 = Place(guideBase, "ElevatorDoor0", 0f, 22f, false);
-        SphereCollider lift = guide.ElevatorDoor0.AddComponent<SphereCollider>();
-        lift.radius = 1.5f;
-        lift.isTrigger = true;
+        Trigger(guide.ElevatorDoor0);
         guide.playerCameraObj = Place(guideBase, "PlayerCamera", 0f, 0f, true);
     }
 
