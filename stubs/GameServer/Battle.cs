@@ -60,7 +60,6 @@ public sealed partial class GameServer
             Account waiting = tutorial ? null : m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && a.battleTeam == 0 && !a.tutorial && Now() - a.battleStart < wait * 1000L);
             m_account.tutorial = tutorial;
             m_account.battleTeam = 0;
-            m_account.battlePos = null;
             m_account.NewBattle();
             m_account.battleId = waiting != null ? waiting.battleId : m_server.m_nextBattle++;
             m_account.battleStart = waiting != null ? waiting.battleStart : Now();

@@ -103,9 +103,10 @@ public sealed partial class GameServer
         {
             hp = 100;
             kills = 0;
-            // No lift runs, and no floor is loaded, until the new battle's waiting floor.
+            // No lift runs, no floor is loaded and no place is held, until the new battle's waiting floor.
             liftFloor = 0;
             floorReady = int.MinValue;
+            battlePos = null;
             downed = false;
             helping = null;
             burning = (0, null, null);
