@@ -110,7 +110,8 @@ public partial class GameTests
     {
         OutOfTheLift();
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
-        game.Server.DropConnections();
+        // The operator drops A's connections, as a lost network would.
+        Assert.EndsWith(" closed", game.Server.Command("drop " + HeroProperty.Instance.name));
         // The heartbeat gives up after its wait; the offline window then logs in again.
         Assert.True(game.RunUntil(() => game.IsOpen("OffLineWindow"), 30f), "no offline window");
         Assert.True(game.RunUntil(() => !game.IsOpen("OffLineWindow") && MitaTec.WorldSystem.Instance.SelfPlayer != null, 30f), "not back on the floor");

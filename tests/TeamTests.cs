@@ -64,10 +64,9 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().MyTeam == null || Singteion<TeamManager>.Instance().hallMemberNum == 1));
     }
 
-    [Fact]
-    public void StepZ_AReadyTeamMatchesTogether()
+    // A and Bob, a ready team of two, match together; Bob's match, for Bob to enter its battle.
+    BattleMessage.GCMatchResult ATeamMatchesWithBob()
     {
-        int exceptions = game.Exceptions.Count;
         // Bob comes back after the battles' dropped connections.
         s_bob.Dispose();
         s_bob = new OtherPlayer(game.Server, "test-bob", "Bob");
@@ -90,6 +89,40 @@ public partial class GameTests
         BattleMessage.GCMatchResult bobs = s_bob.Next<BattleMessage.GCMatchResult>();
         Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamId == bobs.teamId), "the team got no match");
         Assert.Equal(E_TeamMode.Twosome, Singteion<TeamManager>.Instance().mTeamMode);
+        return bobs;
+    }
+
+    [Fact]
+    public void StepY_AMemberDownedBesideAIsHelpedUp()
+    {
+        int exceptions = game.Exceptions.Count;
+        game.Server.HelpSeconds = 1;
+        long battle = ATeamMatchesWithBob().battleId;
+        Assert.True(game.RunUntil(() => UIController.Instance.SelectFloorWindow.curFloorNum == 1 && Program.FindElement("SelectFloorWindow/FloorInside/Btn_EXIT") != null, 30f), "the lift did not stop at the first floor");
+        game.Click("SelectFloorWindow/FloorInside/Btn_EXIT");
+        Assert.True(game.RunUntil(() => Self != null && Self.Floor == 1, 20f), "A is not on the first floor");
+        s_bob.Send(new PlayerMessage.CGEnterScene { playerID = s_bob.Id, roomId = battle });
+        s_bob.Send(new PlayerMessage.CGEnterFloor { playerID = s_bob.Id, floorId = 1 });
+        s_bob.Send(new PlayerMessage.CGEnterFloorOk { playerID = s_bob.Id, floorId = 1 });
+        // Bob walks up to the zombie, which hits him until he is down, and crawls back beside A.
+        s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { z = 1300 }, moveType = 110 });
+        MitaTec.UserInfo bob = null;
+        Assert.True(game.RunUntil(() => (bob = MitaTec.WorldSystem.Instance.UserManager.GetUserInfo(s_bob.Id)) != null && bob.IsDeading(), 30f), "Bob did not go down");
+        s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { z = 150 }, moveType = 110 });
+        Assert.True(game.RunUntil(() => Program.FindElement("BattleMainWindow/aidBtn") != null), "no aid button beside Bob");
+        game.Click("BattleMainWindow/aidBtn");
+        Assert.True(game.RunUntil(() => bob.IsNormal()), "Bob was not helped up");
+        game.Server.HelpSeconds = 5;
+        Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
+        s_bob.Send(new BattleMessage.CGQuitMatch());
+        Assert.True(game.RunUntil(() => game.IsOpen("TeamBalanceWindow")), "no team balance");
+    }
+
+    [Fact]
+    public void StepZ_AReadyTeamMatchesTogether()
+    {
+        int exceptions = game.Exceptions.Count;
+        ATeamMatchesWithBob();
         // Both are in the one battle: the lift counts them.
         Assert.True(game.RunUntil(() => game.Text("SelectFloorWindow/FloorInside/SoldierNum/Text_SoldierNum1") == "1/2", 20f), "not in one battle");
         // When Bob leaves, A's team is the last one standing.

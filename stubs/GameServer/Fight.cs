@@ -97,9 +97,10 @@ public sealed partial class GameServer
 
     // A hit: the target loses the damage, and at 0 hp is out of the battle, with the kill told. In a
     // team battle a player with a team member still standing goes down instead, and then loses ground
-    // hp, until helped up or out at 0.
-    void Hurt(Account target, Account by, int damage, int weaponId)
+    // hp, until helped up or out at 0. An NPC's hit names the NPC as the killer.
+    void Hurt(Account target, Account by, int damage, int weaponId, Npc npc = null)
     {
+        string killer = by != null ? by.role.name : npc != null ? npc.row.Name : null;
         int delta = Math.Min(damage, target.downed ? target.groundHp : target.hp);
         if (target.downed) target.groundHp -= delta;
         else target.hp -= delta;
@@ -117,7 +118,7 @@ public sealed partial class GameServer
         SendOnFloor(target, new GCUpdateHp
         {
             playerID = target.role.playerID, nowHp = target.hp, deltaHp = target.downed && !down ? 0 : -delta, weaponId = weaponId,
-            killId = by == null ? 0 : by.role.playerID, killName = by == null ? "" : by.role.name,
+            killId = by != null ? by.role.playerID : npc != null ? npc.id : 0, killName = killer ?? "",
             survivalState = state, nowGroundHp = target.groundHp, deltaGroundHp = target.downed && !down ? -delta : 0,
         });
         if (target.battleTeam != 0)
@@ -127,8 +128,9 @@ public sealed partial class GameServer
         }
         if (state != 2) return;
         long battle = target.battleId;
-        // The kill feed: who killed whom with what (type 0), or who died in the gas (type 1).
-        var feed = new GCBroadcastInfo { type = by == null ? 1 : 0, parameters = by == null ? target.role.name : target.role.name + "," + by.role.name + "," + weaponId };
+        // The kill feed: who killed whom with what (type 0; an NPC with no weapon, -1), or who died in
+        // the gas (type 1).
+        var feed = new GCBroadcastInfo { type = killer == null ? 1 : 0, parameters = killer == null ? target.role.name : target.role.name + "," + killer + "," + weaponId };
         foreach (Account a in InBattle(battle)) SessionOf(a)?.Send(feed);
         if (by != null)
         {
@@ -138,7 +140,7 @@ public sealed partial class GameServer
         // The dead keep their bag on the floor for the others to take.
         target.deadBag = new List<BagInfo>(target.bag);
         target.deadFloor = (battle, target.battleFloor);
-        Leave(target, by == null ? "" : by.role.name);
+        Leave(target, killer ?? "");
         foreach (Account a in InBattle(battle)) SessionOf(a)?.Send(new GCPushSurvivorNum { num = InBattle(battle).Count() });
     }
 
@@ -459,6 +461,9 @@ public sealed partial class GameServer
                 int reach = m_server.m_config.equipment.First(e => e.ID == grenade.templateID).distance * 1000;
                 at = new Vector3Info { x = from.x + (int)(Math.Sin(yaw) * reach), y = from.y, z = from.z + (int)(Math.Cos(yaw) * reach) };
             }
+            // It bursts on the ground under its path's end, as the client shows it, wherever below the
+            // floor its path ends.
+            at = new Vector3Info { x = at.x, z = at.z };
             foreach (Account near in m_server.OnFloor(me).Where(a => a.hp > 0 && Distance(a.battlePos, 100f, at, 1000f) <= blast.boomRange).ToList())
             {
                 m_server.Hurt(near, me, blast.boomInitialDamge, grenade.templateID);

@@ -167,6 +167,18 @@ public sealed partial class GameServer
         }
     }
 
+    // Closes the connections of the role of that name, as a lost network does.
+    string DropRole(string name)
+    {
+        lock (m_lock)
+        {
+            Account account = NamedAccount(name);
+            List<Session> its = m_sessions.Where(s => account != null && s.m_account == account).ToList();
+            foreach (Session s in its) s.Close();
+            return account == null ? "no role is named " + name : its.Count + " connections of " + name + " closed";
+        }
+    }
+
     void ServeHttp()
     {
         while (m_http.IsListening)

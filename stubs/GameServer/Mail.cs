@@ -20,7 +20,7 @@ public sealed partial class GameServer
 
     // An operator's line: "mail NAME TITLE; TEXT; REWARDS", REWARDS being "kind:id:count|..."
     // (8 gold, 7 diamonds), and may be left out; "box NAME BOXID"; "code CODE REWARDS", REWARDS being
-    // "rewardId:count;..." of the reward table; "notice TEXT". Gives what happened, to print.
+    // "rewardId:count;..." of the reward table; "notice TEXT"; "drop NAME". Gives what happened, to print.
     public string Command(string line)
     {
         string[] words = line.Trim().Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
@@ -33,13 +33,17 @@ public sealed partial class GameServer
             LatestVersion = version;
             return "the newest client version is " + version;
         }
+        if (words.Length == 2 && words[0] == "drop")
+        {
+            return DropRole(words[1]);
+        }
         if ((words.Length == 3 && words[0] == "code") || (words.Length > 1 && words[0] == "notice"))
         {
             return Operate(words);
         }
         if (words.Length == 0 || words[0] != "mail")
         {
-            return "unknown command; mail NAME TITLE; TEXT; REWARDS, box NAME BOXID, code CODE REWARDS, notice TEXT or version N";
+            return "unknown command; mail NAME TITLE; TEXT; REWARDS, box NAME BOXID, code CODE REWARDS, notice TEXT, drop NAME or version N";
         }
         if (words.Length < 3)
         {

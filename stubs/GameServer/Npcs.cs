@@ -143,7 +143,7 @@ public sealed partial class GameServer
             faceDirection = npc.face, serverTime = now,
         });
         npc.casting = true;
-        Hurt(target, null, npc.row.attack, 0);
+        Hurt(target, null, npc.row.attack, -1, npc);
     }
 
     void StopSkill(long battle, Npc npc, long now)
