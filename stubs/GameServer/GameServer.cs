@@ -108,9 +108,10 @@ public sealed partial class GameServer
         {
             hp = 100;
             kills = 0;
-            // No lift runs, and no floor is loaded, until the new battle's waiting floor.
+            // No lift runs, no floor is loaded and no place is held, until the new battle's waiting floor.
             liftFloor = 0;
             floorReady = int.MinValue;
+            battlePos = null;
             downed = false;
             helping = null;
             burning = (0, null, null);
@@ -168,6 +169,18 @@ public sealed partial class GameServer
         lock (m_lock)
         {
             foreach (Session s in m_sessions.ToArray()) s.Close();
+        }
+    }
+
+    // Closes the connections of the role of that name, as a lost network does.
+    string DropRole(string name)
+    {
+        lock (m_lock)
+        {
+            Account account = NamedAccount(name);
+            List<Session> its = m_sessions.Where(s => account != null && s.m_account == account).ToList();
+            foreach (Session s in its) s.Close();
+            return account == null ? "no role is named " + name : its.Count + " connections of " + name + " closed";
         }
     }
 
