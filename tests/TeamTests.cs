@@ -133,7 +133,7 @@ public partial class GameTests
     public void StepZ_AReadyTeamMatchesTogether()
     {
         int exceptions = game.Exceptions.Count;
-        ATeamMatchesWithBob();
+        BattleMessage.GCMatchResult bobs = ATeamMatchesWithBob();
         // Both are in the one battle: the lift counts them.
         Assert.True(game.RunUntil(() => game.Text("SelectFloorWindow/FloorInside/SoldierNum/Text_SoldierNum1") == "1/2", 20f), "not in one battle");
         // Carol's duo of one matches into the same battle, and quits it from a floor: A and Bob's

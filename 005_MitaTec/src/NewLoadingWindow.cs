@@ -288,4 +288,13 @@ public class NewLoadingWindow : UIWindow
         isLoading = false;
         base.OnClosed();
     }
+
+    /// <summary>
+    /// A container dropped with a map loads nothing either, so the next scene load opens it again.
+    /// </summary>
+    public override void OnDestroyUIContainer()
+    {
+        isLoading = false;
+        base.OnDestroyUIContainer();
+    }
 }
