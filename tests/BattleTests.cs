@@ -99,6 +99,8 @@ public partial class GameTests
 
     void LeaveTheBattle()
     {
+        // Once the floor is loaded, as a player sees it.
+        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null, 20f), "A is not on the floor");
         game.Click("BattleMainWindow/settingBtn");
         game.Click("Settingwindow/quitBtn");
         game.Click("ConfirmWindow/SureCancelPanel/sureBtn");

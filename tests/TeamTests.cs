@@ -127,6 +127,8 @@ public partial class GameTests
         Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
         s_bob.Send(new BattleMessage.CGQuitMatch());
         Assert.True(game.RunUntil(() => game.IsOpen("TeamBalanceWindow")), "no team balance");
+        game.Click("TeamBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
     }
 
     [Fact]
