@@ -39,6 +39,13 @@ public sealed partial class GameServer
     // The battle table's row of the battle a match uses.
     config.BattleScenes Battle { get { return m_config.battleScenes.First(b => b.ID == BattleScene); } }
 
+    // One in a battle of that kind that started within the battle's waiting time: a player who
+    // starts now meets it there.
+    Account Waiting(System.Func<Account, bool> kind)
+    {
+        return m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && kind(a) && Now() - a.battleStart < Battle.waitTime * 1000L);
+    }
+
     IEnumerable<Account> InBattle(long battleId)
     {
         return m_accountsByDevice.Values.Where(a => a.role != null && a.battleId == battleId && battleId != 0);
@@ -56,8 +63,7 @@ public sealed partial class GameServer
         void Match(bool tutorial)
         {
             // Players who start within the battle's waiting time meet in one battle.
-            int wait = m_server.Battle.waitTime;
-            Account waiting = tutorial ? null : m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && a.battleTeam == 0 && !a.tutorial && Now() - a.battleStart < wait * 1000L);
+            Account waiting = tutorial ? null : m_server.Waiting(a => a.battleTeam == 0 && !a.tutorial);
             m_account.tutorial = tutorial;
             m_account.battleTeam = 0;
             m_account.NewBattle();

@@ -200,7 +200,7 @@ public sealed partial class GameServer
                     // All joined: the team goes to one battle on this server, that of another team
                     // of its type which matched within the battle's waiting time, else a new one.
                     m_server.m_battleTeamTypes[team.id] = team.type;
-                    Account other = m_server.m_accountsByDevice.Values.FirstOrDefault(a => a.battleId != 0 && a.battleTeam != 0 && m_server.m_battleTeamTypes[a.battleTeam] == team.type && Now() - a.battleStart < m_server.Battle.waitTime * 1000L);
+                    Account other = m_server.Waiting(a => a.battleTeam != 0 && m_server.m_battleTeamTypes[a.battleTeam] == team.type);
                     long battle = other != null ? other.battleId : m_server.m_nextBattle++;
                     var members = new GCPushTeamMember { teamId = team.id };
                     members.players.AddRange(team.members.Select((m, i) => { PlayerInfo member = Player(m); member.teamIndex = i; return member; }));
