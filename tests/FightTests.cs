@@ -206,20 +206,23 @@ public partial class GameTests
     }
 
     [Fact]
-    public void StepW5a_AGrenadeThrownFromTheControlsBurstsWhereItsPathEnds()
+    public void StepW5a_AGrenadeThrownFromTheControlsHurtsThePlayerItLandsBy()
     {
         OnAFloorWithBob();
-        // Bob stands 15.5 m ahead: a grenade thrown with the camera level flies over him and ends its
-        // path 18 m ahead, 2 m under the floor, where it bursts on the ground within his reach.
-        s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { z = 1550 }, moveType = 110 });
+        // A looks down as far as the camera goes; Bob walks 4 m ahead and stops there.
+        Program.Run("stick aimpad 0 -50");
+        game.RunUntil(() => false, 3f);
+        Program.Run("release aimpad");
+        s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { z = 400 }, moveType = 110 });
+        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.UserManager.GetUserInfo(s_bob.Id).m_Instance.transform.position.z > 3.9f), "A does not see Bob come");
+        s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { z = 400 }, moveType = 10 });
         PickUp("Grenade");
         Program.Run("toggle BattleMainWindow/weaponChangedPanel/grenadeWeapon");
         Assert.True(game.RunUntil(() => Self.nowWeapon.id == 1901), "the grenade is not in A's hands");
-        Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.UserManager.GetUserInfo(s_bob.Id).m_Instance.transform.position.z > 15.4f), "A does not see Bob come");
-        // A aims a second, as the path is drawn, then throws.
+        // A aims a second, as the path is drawn, and throws: the grenade comes down at Bob's feet and
+        // bursts by him.
         game.RunUntil(() => false, 1f);
         Program.Run("press TestPad");
-        Assert.True(BobGets<BattleMessage.GCBroadAttack>().grenadeInfo[0].flyPath.Last().pos.y < 0);
         Assert.Equal(70, BobGets<BattleMessage.GCUpdateHp>(h => h.playerID == s_bob.Id).nowHp);
         s_bob.Send(new BattleMessage.CGQuitMatch());
         LeaveTheBattle();

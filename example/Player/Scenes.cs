@@ -29,6 +29,15 @@ public static class Scenes
         // material their prefabs give them; the movement and the health wait, switched off, until their player is
         // set up.
         Assets.PrefabParts["idle_0"] = Assets.PrefabParts["idle_1"] = RoleModel;
+        // The dressed model of a role holds the hand the weapons hang on (the articleBone rows name
+        // it), at the end of the forearm.
+        Assets.PrefabParts["uimodel_1"] = Assets.PrefabParts["uimodel_2"] = model =>
+        {
+            var forearm = new GameObject("Bip001 R Forearm");
+            forearm.transform.SetParent(model.transform, false);
+            forearm.transform.localPosition = new Vector3(0.2f, 1.1f, 0f);
+            new GameObject("Bip001 R Hand").transform.SetParent(forearm.transform, false);
+        };
         // The other player of the tutorial's opening is a role in its cinematic model. Its cinematic
         // stands still until the guide plays it, and tells the guide when it ends.
         Assets.PrefabParts["Cinmatic02_P"] = model =>
@@ -230,11 +239,15 @@ public static class Scenes
         new GameObject("gameManager", floorScript);
     }
 
-    // A floor of the battle, with its stairs 8 m to the right of where the players come and its
-    // elevator 8 m ahead of the stairs, each a trigger that the player walks into.
+    // A floor of the battle, with its ground (on which a thrown grenade lands), its stairs 8 m to the
+    // right of where the players come and its elevator 8 m ahead of the stairs, each a trigger that
+    // the player walks into.
     private static void BuildBattleFloor(System.Type floorScript)
     {
         BuildFloor(floorScript);
+        BoxCollider ground = new GameObject("ground").AddComponent<BoxCollider>();
+        ground.center = new Vector3(0f, -0.5f, 0f);
+        ground.size = new Vector3(1000f, 1f, 1000f);
         Trigger(Place(new GameObject("ElevatorTigger"), "elevator", 8f, 8f, true));
         Trigger(Place(new GameObject("StairsTrigger"), "stairs", 8f, 0f, true));
     }

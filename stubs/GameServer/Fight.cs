@@ -490,7 +490,7 @@ public sealed partial class GameServer
         }
 
         // A thrown grenade leaves the hands and bursts where its path ends (else at its target, else
-        // at the thrower), hurting everyone within its range.
+        // the weapon's distance ahead), hurting everyone within its range.
         void Throw(CGAttack attack, WeaponInfo grenade)
         {
             Account me = m_account;
@@ -500,18 +500,17 @@ public sealed partial class GameServer
             m_server.SendOnFloor(me, Shot(attack));
             SendWeapons();
             GrenadeInfo path = attack.grenadeInfo.FirstOrDefault();
-            Vector3Info at = path != null && path.flyPath.Count > 0 ? path.flyPath.Last().pos : attack.targetPos;
+            Vector3Info at = path != null && path.flyPath.Count > 0 ? path.flyPath.Last().pos : attack.targetId != 0 && attack.targetId != me.role.playerID ? attack.targetPos : null;
             config.ThrowingItemConfig blast = m_server.m_config.throwingItemConfig.First(t => t.ID == grenade.templateID);
-            if (at == null || attack.targetId == 0 || attack.targetId == me.role.playerID)
+            if (at == null)
             {
-                // Thrown at nobody, it flies the weapon's distance ahead.
+                // Thrown at nobody with no path, it flies the weapon's distance ahead.
                 Vector3Info from = attack.fromPos ?? new Vector3Info();
                 double yaw = (attack.fromDir == null ? 0 : attack.fromDir.y / 1000.0) * Math.PI / 180.0;
                 int reach = m_server.m_config.equipment.First(e => e.ID == grenade.templateID).distance * 1000;
                 at = new Vector3Info { x = from.x + (int)(Math.Sin(yaw) * reach), y = from.y, z = from.z + (int)(Math.Cos(yaw) * reach) };
             }
-            // It bursts on the ground under its path's end, as the client shows it, wherever below the
-            // floor its path ends.
+            // It bursts on the ground under its path's end, as the client shows it.
             at = new Vector3Info { x = at.x, z = at.z };
             foreach (Account near in m_server.OnFloor(me).Where(a => a.hp > 0 && Distance(a.battlePos, 100f, at, 1000f) <= blast.boomRange).ToList())
             {

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 // Stand-in of the Unity engine (not Unity): bodies, colliders and the navigation agent hold their
-// settings; moves are applied at once. Casts and overlaps test the capsules and spheres of the
-// active objects as upright shapes (no scale, no rotation); there is no simulation. At each fixed
+// settings; moves are applied at once. Casts and overlaps test the capsules, spheres and boxes of
+// the active objects as upright shapes (no scale, no rotation); there is no simulation. At each fixed
 // step a trigger's scripts get OnTriggerEnter and OnTriggerExit as another shape comes to overlap it
 // and leaves it.
 namespace UnityEngine
@@ -49,6 +49,20 @@ namespace UnityEngine
         }
     }
 
+    // A box, tested as the upright cylinder its sides hold, as wide as the box's longer side.
+    public sealed class BoxCollider : Collider
+    {
+        public Vector3 center { get; set; }
+        public Vector3 size { get; set; } = Vector3.one;
+
+        internal override void Shape(out Vector3 bottom, out float h, out float r)
+        {
+            bottom = transform.position + center - new Vector3(0f, size.y / 2f, 0f);
+            h = size.y;
+            r = Mathf.Max(size.x, size.z) / 2f;
+        }
+    }
+
     public sealed class SphereCollider : Collider
     {
         public float radius { get; set; } = 0.5f;
@@ -83,7 +97,10 @@ namespace UnityEngine
                 float t = EnterCylinder(ray, bottom, height, radius);
                 if (t >= 0f && t <= maxDistance && (hitInfo.collider == null || t < hitInfo.distance))
                 {
-                    hitInfo = new RaycastHit { collider = c, distance = t, point = ray.origin + ray.direction * t, normal = -ray.direction };
+                    // The normal of the top it came through, or of the side (away from the axis).
+                    Vector3 point = ray.origin + ray.direction * t;
+                    Vector3 normal = point.y >= bottom.y + height - 1e-4f ? Vector3.up : new Vector3(point.x - bottom.x, 0f, point.z - bottom.z).normalized;
+                    hitInfo = new RaycastHit { collider = c, distance = t, point = point, normal = normal };
                 }
             }
             return hitInfo.collider != null;
@@ -121,15 +138,17 @@ namespace UnityEngine
         static IEnumerable<Collider> Colliders(int layerMask)
         {
             return PlayerHost.AllObjects().Where(g => g.activeInHierarchy && (layerMask & (1 << g.layer)) != 0)
-                .SelectMany(g => g.GetComponents<Collider>()).Where(c => (c is CapsuleCollider || c is SphereCollider));
+                .SelectMany(g => g.GetComponents<Collider>()).Where(c => (c is CapsuleCollider || c is SphereCollider || c is BoxCollider));
         }
 
-        // Where the ray first enters an upright cylinder through its side, or -1; as in Unity, a ray
-        // that starts inside a shape does not hit it.
+        // Where the ray first enters an upright cylinder through its top or its side, or -1; as in
+        // Unity, a ray that starts inside a shape does not hit it.
         static float EnterCylinder(Ray ray, Vector3 bottom, float height, float radius)
         {
             float ox = ray.origin.x - bottom.x, oz = ray.origin.z - bottom.z;
             float dx = ray.direction.x, dz = ray.direction.z;
+            float down = (bottom.y + height - ray.origin.y) / ray.direction.y;
+            if (ray.origin.y > bottom.y + height && down >= 0f && new Vector2(ox + dx * down, oz + dz * down).magnitude <= radius) return down;
             float a = dx * dx + dz * dz, b = 2f * (ox * dx + oz * dz), c = ox * ox + oz * oz - radius * radius;
             if (c <= 0f || a < 1e-8f || b * b - 4f * a * c < 0f) return -1f;
             float t = (-b - Mathf.Sqrt(b * b - 4f * a * c)) / (2f * a);
