@@ -199,7 +199,7 @@ public sealed partial class GameServer
         GCPushGameOver over = GameOver(who, players.Count, players.Count);
         over.killerName = killer;
         SessionOf(who)?.Send(over);
-        SessionOf(who)?.Send(new LoginMessage.GCUpdateRoleInfo { roleInfo = who.role });
+        SessionOf(who)?.SendRole();
         who.battleId = 0;
         List<Account> left = InBattle(battle).ToList();
         foreach (Account a in left) SessionOf(a)?.Send(new GCPushSurvivorNum { num = left.Count });
@@ -213,12 +213,12 @@ public sealed partial class GameServer
             if (winner.battleTeam == 0)
             {
                 SessionOf(winner)?.Send(over);
-                SessionOf(winner)?.Send(new LoginMessage.GCUpdateRoleInfo { roleInfo = winner.role });
+                SessionOf(winner)?.SendRole();
                 continue;
             }
             // TeamBalanceWindow shows the rewards only with sendReward, reads the role's level and
             // exp as they are by then, and shows the box as got at status 0.
-            SessionOf(winner)?.Send(new LoginMessage.GCUpdateRoleInfo { roleInfo = winner.role });
+            SessionOf(winner)?.SendRole();
             var teamOver = new MultiplayerMessage.GCTeamPushGameOver
             {
                 rank = 1, playerNum = players.Count, killNum = winner.kills, survivalTime = over.survivalTime, sendReward = true,

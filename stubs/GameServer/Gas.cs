@@ -16,7 +16,10 @@ public sealed partial class GameServer
 
     config.SmogConfig Smog { get { return m_config.smogConfig.First(s => s.sceneid == BattleScene); } }
 
-    int SafeFloor { get { return m_config.floorConfig.Where(f => Battle.floorIds.Contains(f.ID)).Min(f => f.floor); } }
+    // The floors of the battle's floor table rows.
+    IEnumerable<int> BattleFloors { get { return m_config.floorConfig.Where(f => Battle.floorIds.Contains(f.ID)).Select(f => f.floor); } }
+
+    int SafeFloor { get { return BattleFloors.Min(); } }
 
     // Runs each second: warns, brings the gas, and hurts those in it.
     void SpreadGas()
@@ -25,7 +28,7 @@ public sealed partial class GameServer
         int seconds = GasSeconds > 0 ? GasSeconds : smog.refreshtime;
         long now = Now();
         int safe = SafeFloor;
-        var floors = m_config.floorConfig.Where(f => Battle.floorIds.Contains(f.ID) && f.floor != safe).Select(f => f.floor).ToList();
+        var floors = BattleFloors.Where(f => f != safe).ToList();
         foreach (var (battle, players, since) in RunningBattles(now))
         {
             if (!m_gas.TryGetValue(battle, out long came) && since >= (seconds - smog.marktime) * 1000L)

@@ -62,7 +62,7 @@ public sealed partial class GameServer
             Send(fashions);
         }
 
-        void SendRole()
+        internal void SendRole()
         {
             Send(new GCUpdateRoleInfo { roleInfo = m_account.role });
         }

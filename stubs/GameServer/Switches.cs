@@ -50,7 +50,7 @@ public sealed partial class GameServer
             if (!m_server.OpenFunctions.Contains(FunctionRandomFloor)) return;
             if (!m_server.m_randomFloors.TryGetValue(battle, out int floor))
             {
-                int[] floors = m_server.m_config.floorConfig.Where(f => m_server.Battle.floorIds.Contains(f.ID)).Select(f => f.floor).ToArray();
+                int[] floors = m_server.BattleFloors.ToArray();
                 m_server.m_randomFloors[battle] = floor = floors[m_server.m_random.Next(floors.Length)];
             }
             Send(new BattleMessage.GCPushRandomFloor { floorId = floor });
