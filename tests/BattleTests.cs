@@ -60,20 +60,40 @@ public partial class GameTests
         Assert.Equal(battles, HeroProperty.Instance.GetPropertyValue(PropertyType.bettleNum));
     }
 
-    [Fact]
-    public void StepV3_TheStairsLeadToAnotherFloor()
+    // Out of the lift on floor 2, A walks into the stairs, 8 m to the right.
+    void IntoTheStairs()
     {
         OutOfTheLift();
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "2F", 20f), "not on the chosen floor");
         Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null), "A is not on the floor");
-        // The stairs stand 8 m to the right; A walks into them and takes them down.
         Program.Run("stick leftJoystick 1 0");
         Assert.True(game.RunUntil(() => game.IsOpen("TransmitWindow")), "the stairs did not open");
+    }
+
+    [Fact]
+    public void StepV3_TheStairsLeadToAnotherFloor()
+    {
+        // A takes the stairs down.
+        IntoTheStairs();
         Program.Run("release leftJoystick");
         game.Click("TransmitWindow/stairsFloorPanel/floorList/stairsFloorDown/bg");
         Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "1F", 20f), "the stairs led nowhere");
         Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.SelfPlayer != null), "the player is not on the new floor");
         Assert.Equal(1, FloorManager.Instance.curFloorNum);
+        LeaveTheBattle();
+    }
+
+    [Fact]
+    public void StepV3a_TheElevatorTakesALiftCardToAnotherFloor()
+    {
+        // The elevator stands 8 m ahead of the stairs; A walks on into it, with the battle's one card.
+        IntoTheStairs();
+        Program.Run("stick leftJoystick 0 1");
+        Assert.True(game.RunUntil(() => game.Text("TransmitWindow/eleFloorPanel/eleCardNum/eleCardNum") == "1"), "the elevator did not open with one card");
+        Program.Run("release leftJoystick");
+        game.Click("TransmitWindow/eleFloorPanel/floorList/eleFloorModel(Clone)/bg");
+        Assert.True(game.RunUntil(() => game.Text("NewMiniMapWindow/mapPanel/curFloorNum") == "1F", 20f), "the elevator led nowhere");
+        Assert.True(game.RunUntil(() => BagManager.Instance.eleCardNum == 0), "the card was not spent");
         LeaveTheBattle();
     }
 

@@ -61,7 +61,8 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => game.Text("BattleMainWindow/tittlePanel/killInfo/num") == "1"), "A's kills did not count");
         Assert.True(game.RunUntil(() => TipsManager.Instance.battleKillTipsList.Count > 0 || UIController.Instance.BattleKillInfoTipsWindow.isPlay), "A's kill feed is empty");
         Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
-        // The last one standing wins.
+        // The last one standing wins, having dealt Bob's 100 hp.
+        Assert.True(game.RunUntil(() => game.Text("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/battleValue/cause") == "Damage dealt: 100"), "A's damage was not counted");
         BackFromTheBalance();
     }
 

@@ -125,7 +125,12 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => bob.IsNormal()), "Bob was not helped up");
         game.Server.HelpSeconds = 5;
         Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
-        s_bob.Send(new BattleMessage.CGQuitMatch());
+        // Bob goes back to the zombie, goes down again and, not helped, bleeds out: the zombie killed him.
+        s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { z = 1300 }, moveType = 110 });
+        InnerMessage.GCBroadcastInfo feed = null;
+        Assert.True(game.RunUntil(() => (feed = s_bob.Take<InnerMessage.GCBroadcastInfo>()) != null, 40f), "Bob did not bleed out");
+        Assert.Equal("Bob,Zombie,-1", feed.parameters);
+        Assert.Equal("Zombie", BobGets<BattleMessage.GCPushGameOver>().killerName);
         Assert.True(game.RunUntil(() => game.IsOpen("TeamBalanceWindow")), "no team balance");
         game.Click("TeamBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
         Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");

@@ -23,6 +23,9 @@ public sealed partial class GameServer
     // Whether matches send the client to the battle over its KCP path (UDP, type 1) or TCP (0).
     public bool BattleOverUdp { get; set; }
 
+    // The lift cards each player gets as a battle starts.
+    public int LiftCards { get; set; } = 1;
+
     // The lift of the waiting floor goes down a floor each floor's time, to 0 (the ground).
     void MoveLifts()
     {
@@ -66,7 +69,7 @@ public sealed partial class GameServer
             Account waiting = tutorial ? null : m_server.Waiting(a => a.battleTeam == 0 && !a.tutorial);
             m_account.tutorial = tutorial;
             m_account.battleTeam = 0;
-            m_account.NewBattle();
+            m_account.NewBattle(m_server.LiftCards);
             m_account.battleId = waiting != null ? waiting.battleId : m_server.m_nextBattle++;
             m_account.battleStart = waiting != null ? waiting.battleStart : Now();
             Send(new GCMatchResult { result = 1, host = "127.0.0.1", port = m_server.BattlePort, battleId = m_account.battleId, battleSceneId = tutorial ? TutorialScene : BattleScene, type = m_server.BattleOverUdp ? 1 : 0 });
@@ -179,10 +182,14 @@ public sealed partial class GameServer
                     foreach (Account other in m_server.InBattle(me.battleId).Where(a => a != me && a.floorReady == me.battleFloor)) m_server.SessionOf(other)?.Send(moved);
                     break;
                 case CGEnterFloor enter:
-                    // A floor of the battle, by its number; the stairs and lifts lead to the next ones.
-                    bool known = m_server.m_config.floorConfig.Any(f => f.floor == enter.floorId && f.sceneid == BattleScene);
+                    // A floor of the battle, by its number; the stairs lead to the next ones, and an
+                    // elevator (an entry point past the stairs' 0 to 3) to any, for a lift card, whose
+                    // new count the bag pushed with the new floor carries.
+                    bool elevator = enter.liftId > 3;
+                    bool known = m_server.m_config.floorConfig.Any(f => f.floor == enter.floorId && f.sceneid == BattleScene) && (!elevator || me.liftCards > 0);
                     if (known)
                     {
+                        if (elevator) me.liftCards--;
                         me.battleFloor = enter.floorId;
                         me.floorReady = int.MinValue;
                         me.battlePos = null;

@@ -104,12 +104,15 @@ public sealed partial class GameServer
         int delta = Math.Min(damage, target.downed ? target.groundHp : target.hp);
         if (target.downed) target.groundHp -= delta;
         else target.hp -= delta;
+        // The hp another player's hit takes counts in that player's damage dealt.
+        if (!target.downed && by != null && by != target) by.damage += delta;
         bool down = !target.downed && target.hp <= 0 && target.battleTeam != 0 &&
             InBattle(target.battleId).Any(a => a != target && a.battleTeam == target.battleTeam && a.hp > 0 && !a.downed);
         if (down)
         {
             target.downed = true;
             target.downedBy = by;
+            target.downedByNpc = npc;
             target.groundHp = MaxGroundHp;
         }
         if (target.downed && target.groundHp <= 0) target.downed = false;
@@ -165,7 +168,7 @@ public sealed partial class GameServer
             Account helper = m_accountsByDevice.Values.FirstOrDefault(a => a.helping == downed);
             if (helper == null)
             {
-                Hurt(downed, downed.downedBy, GroundBleed, 0);
+                Hurt(downed, downed.downedBy, GroundBleed, downed.downedByNpc == null ? 0 : -1, downed.downedByNpc);
                 continue;
             }
             if (now < helper.helpDone) continue;
@@ -222,7 +225,7 @@ public sealed partial class GameServer
             var teamOver = new MultiplayerMessage.GCTeamPushGameOver
             {
                 rank = 1, playerNum = players.Count, killNum = winner.kills, survivalTime = over.survivalTime, sendReward = true,
-                exp = over.exp, gameMoney = over.gameMoney, toolBoxId = over.toolBoxId, boxStatus = over.boxStatus == BoxGot ? 0 : 1,
+                exp = over.exp, gameMoney = over.gameMoney, toolBoxId = over.toolBoxId, boxStatus = over.boxStatus == BoxGot ? 0 : 1, makeHurt = over.makeHurt,
             };
             teamOver.teamMember.AddRange(left.Select(a => new TeamMemberInfo { playerId = a.role.playerID, killNum = a.kills }));
             SessionOf(winner)?.Send(teamOver);
@@ -239,7 +242,7 @@ public sealed partial class GameServer
         return new GCPushGameOver
         {
             rank = rank, playerNum = playerNum, killNum = who.kills, survivalTime = (int)((Now() - who.battleStart) / 1000),
-            exp = exp, gameMoney = gold, toolBoxId = box, boxStatus = boxed ? BoxGot : 0,
+            exp = exp, gameMoney = gold, toolBoxId = box, boxStatus = boxed ? BoxGot : 0, makeHurt = who.damage,
         };
     }
 
@@ -538,7 +541,7 @@ public sealed partial class GameServer
 
         void SendBag()
         {
-            var bag = new GCPushBagInfo { serverTime = Now() };
+            var bag = new GCPushBagInfo { serverTime = Now(), liftCardNum = m_account.liftCards };
             bag.bagInfos.AddRange(m_account.bag);
             Send(bag);
         }

@@ -82,16 +82,20 @@ public sealed partial class GameServer
         // On the waiting floor: the floor the lift is at, and when it goes on.
         public int liftFloor;
         public long liftNext;
-        // In the fight: hp, kills, the weapons held and the bag; once dead, the bag left on its floor.
+        // In the fight: hp, kills, the hp the role's hits took from others, the lift cards, the weapons
+        // held and the bag; once dead, the bag left on its floor.
         public int hp = 100;
         public int kills;
+        public int damage;
+        public int liftCards;
         public readonly List<InnerMessage.WeaponInfo> weapons = new List<InnerMessage.WeaponInfo>();
         public readonly List<PlayerMessage.BagInfo> bag = new List<PlayerMessage.BagInfo>();
         public List<PlayerMessage.BagInfo> deadBag;
         public (long battle, int floor) deadFloor;
-        // Downed in a team battle, by whom, with its ground hp; the member it is helping up, and until when.
+        // Downed in a team battle, by whom (a player or an NPC), with its ground hp; the member it is helping up, and until when.
         public bool downed;
         public Account downedBy;
+        public Npc downedByNpc;
         public int groundHp;
         public Account helping;
         public long helpDone;
@@ -104,10 +108,12 @@ public sealed partial class GameServer
         // The day of the rewarded ads counted in the role's todayWatchAdTimes.
         public DateTime adDay;
 
-        public void NewBattle()
+        public void NewBattle(int cards)
         {
             hp = 100;
             kills = 0;
+            damage = 0;
+            liftCards = cards;
             // No lift runs, no floor is loaded and no place is held, until the new battle's waiting floor.
             liftFloor = 0;
             floorReady = int.MinValue;

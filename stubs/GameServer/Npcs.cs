@@ -168,7 +168,9 @@ public sealed partial class GameServer
     // A player's hit on an NPC of its floor.
     void HurtNpc(Account by, Npc npc, int damage)
     {
-        npc.hp = Math.Max(0, npc.hp - damage);
+        int delta = Math.Min(damage, npc.hp);
+        npc.hp -= delta;
+        by.damage += delta;
         SendOnNpcFloor(by.battleId, npc, new Msg_RC_ImpactDamage { role_id = npc.id, attacker_id = by.role.playerID, hp = npc.hp, is_killer = npc.hp == 0, is_ordinary = true });
         if (npc.hp == 0) SendOnNpcFloor(by.battleId, npc, new GCPushNpcDead { npcId = npc.id, serverTime = Now() });
     }

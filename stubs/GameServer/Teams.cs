@@ -210,7 +210,7 @@ public sealed partial class GameServer
                         member.battleId = battle;
                         member.battleTeam = team.id;
                         member.battleStart = other != null ? other.battleStart : Now();
-                        member.NewBattle();
+                        member.NewBattle(m_server.LiftCards);
                         m_server.SessionOf(member)?.Send(new GCPushStartMatchResult { result = 1, playerId = team.captain.role.playerID, playerName = team.captain.role.name });
                         m_server.SessionOf(member)?.Send(members);
                         m_server.SessionOf(member)?.Send(result);
