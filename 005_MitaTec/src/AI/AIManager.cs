@@ -398,9 +398,12 @@ namespace AI
             }
             // The id leaves caches even when the character or NpcInfo lookup failed above.
             caches.Remove(msg.npcId);
-            // Dictionary.Add throws if the id is already counting down, so a second death push for
-            // the same NPC within 5 seconds raises an exception.
-            cachesDead.Add(msg.npcId, 5f);
+            // A second death push for an id that is already counting down keeps the first
+            // countdown.
+            if (!cachesDead.ContainsKey(msg.npcId))
+            {
+                cachesDead.Add(msg.npcId, 5f);
+            }
         }
 
         /// <summary>
