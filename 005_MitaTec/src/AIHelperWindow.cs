@@ -16,6 +16,7 @@ public class AIHelperWindow : UIWindow
     Image downProcess;
     Button downRetry;
     int tryTimes;
+    IEnumerator reloadRoutine;
 
     Vector3 pos = Vector3.zero;
     public AIHelperWindow()
@@ -56,7 +57,11 @@ public class AIHelperWindow : UIWindow
         downRetry = GetElement<Button>("downLoadLable/retryBtn");
         // A manual retry resets the automatic retry count before reloading.
         downRetry.onClick.AddListener(()=> {
-            StopCoroutine(waitToReload());
+            if (reloadRoutine != null)
+            {
+                StopCoroutine(reloadRoutine);
+                reloadRoutine = null;
+            }
             tryTimes = 0;
             SceneLoader.Instance.ReloadBundle();
         });
@@ -99,8 +104,12 @@ public class AIHelperWindow : UIWindow
         {
             return;
         }
-       StopCoroutine(waitToReload());
-       StartCoroutine(waitToReload());
+       if (reloadRoutine != null)
+       {
+           StopCoroutine(reloadRoutine);
+       }
+       reloadRoutine = waitToReload();
+       StartCoroutine(reloadRoutine);
     }
     public void showExpansionProcess(bool isShow)
     {
