@@ -125,6 +125,7 @@ public class AOWForceADWindowController
 
             if (battleWaitTime <= 0)
             {
+               clcikedADState = 2;
                CloseAD();
             }
             
