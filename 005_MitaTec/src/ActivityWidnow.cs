@@ -428,6 +428,7 @@ public class ActivityWidnow : UIWindow
         // handler. The lambda captures this item, not the loop index.
         item.tgl.onValueChanged.RemoveAllListeners();
         item.tgl.onValueChanged.AddListener((ison) => { OnValueChanged(ison, item.thePanel, item.id); });
+        activityTglList.RemoveAll(p => p.obj == obj || p.id == item.id);
         activityTglList.Add(item);
 
         // Setting isOn raises onValueChanged only when the value actually changes, so the handler
@@ -456,7 +457,8 @@ public class ActivityWidnow : UIWindow
         });
         if (ison)
         {
-            panel.Show(id);
+            if (panel != null)
+                panel.Show(id);
             OperationManager.Instance.curCheckedActivity = id;
             // The key is the enum name followed by the id, e.g. ActivityType.pay with id 12 gives
             // "pay12". It is written once, and only for time-limited activities.
