@@ -20,7 +20,7 @@ public class AdsController : MonoBehaviour
     {
         get
         {
-            return AndroidGameID;
+            return Application.platform == RuntimePlatform.IPhonePlayer ? IosGameID : AndroidGameID;
         }
     }
 
