@@ -37,9 +37,9 @@ public class AndroidPathConfig : IPathConfig {
 
     private string _versionPath;
     public string GetVersionFiePath(string ver){
-        // Cached on first call, so the ver passed later is ignored; e.g. "3" then "4" both return
-        // the path ending "3.version".
-        if(null == _versionPath){
+        // Cached, and rebuilt when a different ver is passed; e.g. "3" then "4" return the path
+        // ending "3.version" and then the one ending "4.version".
+        if(null == _versionPath || _versionPath != _basePath + ver + ".version"){
             _versionPath = _basePath + ver + ".version";
         }
         return _versionPath;
