@@ -259,6 +259,11 @@ public class AssetBundleManager : MonoBehaviour
     }
     protected void UnloadDependencies(string assetBundleName)
     {
+        // Dependencies are counted once per bundle, so they are released only when the bundle
+        // itself has been freed.
+        if (m_LoadedAssetBundles.ContainsKey(assetBundleName))
+            return;
+
         string[] dependencies = null;
         if (!m_Dependencies.TryGetValue(assetBundleName, out dependencies))
             return;
