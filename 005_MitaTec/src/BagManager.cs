@@ -180,7 +180,7 @@ public class BagManager  {
         if (info != null)
         {
             bagPickedItemList.Remove(info);
-            if (CurCheckedBagPickedItem.guid == id)
+            if (curCheckedBagPickedItem == info)
             {
                 CurCheckedBagPickedItem = null;
             }
@@ -231,7 +231,7 @@ public class BagManager  {
         if (info != null)
         {
             bagItemList.Remove(info);
-            if (CurCheckedBagItem.guid == id)
+            if (curCheckedBagItem != null && curCheckedBagItem.guid == id)
             {
                 CurCheckedBagItem = null;
             }
