@@ -460,7 +460,7 @@ public class BattleNetWork
 				info.SetStamina (Operate_Type.OT_Absolute, _pack.attrVal);
 				break;
 			case (int)AttrType.attr_cur_stamina:
-				info.GetBaseProperty ().SetHpMax (Operate_Type.OT_Absolute, _pack.attrVal);
+				info.SetStamina (Operate_Type.OT_Absolute, _pack.attrVal);
 				break;
 			case (int)AttrType.attr_move_speed_type:
 				info.GetMovementStateInfo ().MoveType = _pack.attrVal;
