@@ -503,7 +503,7 @@ public class BattleSceneMananger : MonoBehaviour
             user.m_Instance = GfxSystem.ExGetGameObject(UV.Actor);
         }
 
-        if (!isGuideNpc)
+        if (!isGuideNpc && UV != null)
         {
             InitPlayerView(roleModels[user.roleInfo.sex], user);
         }
@@ -538,6 +538,8 @@ public class BattleSceneMananger : MonoBehaviour
         else
         {
             GameLogger.DebugLog($"UserAsync: view null {player.playerID}");
+            yield return user;
+            yield break;
         }
 
         InitPlayerView(roleModels[user.roleInfo.sex], user);
@@ -674,8 +676,8 @@ public class CameraControl : MonoBehaviour
         colliderObject = new List<Renderer>();
         for (int i=0; i < m_Targets.Length; i++)
         {
-            // A null target passes this check and then throws on the next line.
-            if (m_Targets[i] != null && !m_Targets[i].gameObject.activeSelf)
+            // Null and inactive targets are skipped.
+            if (m_Targets[i] == null || !m_Targets[i].gameObject.activeSelf)
                 continue;
             m_designPosition -= m_Targets[i].position;
         }
@@ -717,7 +719,7 @@ public class CameraControl : MonoBehaviour
         for (int i = 0; i < m_Targets.Length; i++)
         {
             // If the target isn't active, go on to the next one.
-            if (m_Targets[i] != null && !m_Targets[i].gameObject.activeSelf)
+            if (m_Targets[i] == null || !m_Targets[i].gameObject.activeSelf)
                 continue;
 
             // Add to the average and increment the number of targets in the average.
@@ -759,6 +761,8 @@ public class CameraControl : MonoBehaviour
     /// </summary>
     private void Zoom()
     {
+        if (m_Targets[0] == null)
+            return;
         float distansX = (m_DesiredPosition - m_designPosition - m_Targets[0].position).magnitude;
         float viewSize = baseViewSize + distansX*2;
         m_Camera.fieldOfView = Mathf.SmoothDamp(m_Camera.fieldOfView, viewSize, ref m_ZoomSpeed, m_DampTime);
@@ -776,7 +780,7 @@ public class CameraControl : MonoBehaviour
 
         for (int i = 0; i < m_Targets.Length; i++)
         {
-            if (!m_Targets[i].gameObject.activeSelf)
+            if (m_Targets[i] == null || !m_Targets[i].gameObject.activeSelf)
                 continue;
 
             // Otherwise, find the position of the target in the camera's local space.
