@@ -35,6 +35,7 @@ public class CamerasManager : MonoBehaviour
     private GameObject _viewCam = null;  //看的视角预制体
     private GameObject _aimCam = null;  //瞄的视角预制体
     public TPCamera tpcam;    //第三人称固定视角镜头
+    private int switchSerial = 0;
     void Start()
     {
     }
@@ -159,7 +160,8 @@ public class CamerasManager : MonoBehaviour
     public void switchCamera(CAM_STATE _state)
     {
         // Runs as a coroutine because entering aim mode waits over several frames. A second call
-        // made before it ends runs at the same time.
+        // made before it ends supersedes the earlier one.
+        switchSerial++;
         StartCoroutine(switchingCamera(_state));
     }
 
@@ -173,6 +175,7 @@ public class CamerasManager : MonoBehaviour
         // Captured before any camera is toggled, so the new camera is pointed at what the previous
         // one was looking at.
         Vector3 _tarpos = getMainCamTarget();
+        int _serial = switchSerial;
 
         switch (_state)
         {
@@ -238,6 +241,12 @@ public class CamerasManager : MonoBehaviour
                     // over.
                     yield return new WaitForSeconds(0.1f);
 
+                    if (_serial != switchSerial)
+                    {
+                        tpCtrl.ChangeState("Default", false);
+                        yield break;
+                    }
+
                     aimCam.SetActive(true);
                     tpCtrl.ChangeState("Default", false);
 
@@ -254,6 +263,10 @@ public class CamerasManager : MonoBehaviour
                     while (nowCam.fieldOfView > 30)
                     {
                         yield return null;
+                        if (_serial != switchSerial)
+                        {
+                            yield break;
+                        }
                         nowCam.fieldOfView -= 3f;
                     }
                 }
@@ -275,7 +288,7 @@ public class CamerasManager : MonoBehaviour
             return;
         }
         // In aim mode only pitch changes, applied locally to the camera, while yaw follows the
-        // body. Note that this is clamped with the X limits of ±360.
+        // body. Note that this is clamped with the Y limits of ±30.
         if (cameraState == CAM_STATE.AIM_CAM )
         {
             // 瞄准镜下直接改变摄像头的参数
@@ -283,7 +296,10 @@ public class CamerasManager : MonoBehaviour
             Transform tempCam = Camera.main.transform;
 
             float _tempxd = tempCam.localRotation.eulerAngles.x - _input.y * tpcam.Y_MouseSensitivity;  //相对主角身体模型（相对局部坐标系）的旋转角度
-            _tempxd = Helper.ClampAngle(_tempxd, tpcam.X_MinLimit, tpcam.X_MaxLimit);   //限制垂直方向的转向
+            // eulerAngles.x reads a pitch above the horizon as 330 to 360, so it is taken below 180
+            // before the ±30 clamp.
+            if (_tempxd > 180f) _tempxd -= 360f;
+            _tempxd = Helper.ClampAngle(_tempxd, tpcam.Y_MinLimit, tpcam.Y_MaxLimit);   //限制垂直方向的转向
             tempCam.localRotation = Quaternion.Euler(_tempxd, 0, 0);    //用基于局部坐标的欧拉角设置旋转
         }
         else    //如果镜头处于非瞄准视角且镜头没有锁定，则进行第三人称镜头旋转控制
