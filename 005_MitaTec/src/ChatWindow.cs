@@ -87,12 +87,12 @@ public class ChatWindow : UIWindow
 		base.OnOpened();
 		InitPlayerList();
 		InitChatList();
-		StartCoroutine(OnTick_Min());
+		StartCoroutine("OnTick_Min");
 	}
 
 	protected override void OnClosed()
 	{
-		StopCoroutine(OnTick_Min());
+		StopCoroutine("OnTick_Min");
 		base.OnClosed();
 	}
 
@@ -145,9 +145,9 @@ public class ChatWindow : UIWindow
 		item.init(go);
 		item.SetInfo(friendInfo.headPhoto, friendInfo.name, friendInfo.loginTime, friendInfo.playerId);
 		friendItems.Add(item);
-		// The indexer throws if this player has no chat entry. OnFriendAdd can reach this line for
+		// A player with no chat entry has nothing unread. OnFriendAdd can reach this line for
 		// any new friend.
-		if (!ChatManager.Instance().playerChatItems[friendInfo.playerId].readed)
+		if (ChatManager.Instance().playerChatItems.ContainsKey(friendInfo.playerId) && !ChatManager.Instance().playerChatItems[friendInfo.playerId].readed)
 		{
 			item.SetTipState(true);
 		}
@@ -488,10 +488,13 @@ public class ChatWindow : UIWindow
     /// </summary>
     IEnumerator OnTick_Min()
     {
-        for (int i = 0; i < FriendManager.Instance().friends.Count; i++)
+        while (true)
         {
-            OnFriendInfoUpdate(FriendManager.Instance().friends[i]);
+            for (int i = 0; i < FriendManager.Instance().friends.Count; i++)
+            {
+                OnFriendInfoUpdate(FriendManager.Instance().friends[i]);
+            }
+            yield return new WaitForSeconds(60);
         }
-        yield return new WaitForSeconds(60);
     }
 }
