@@ -182,7 +182,10 @@ public class DailyAttendancePage : UIWindow
         {
             SetItemState(i, 0);
         }
-        SetItemState(mCurAwardIndex, receivedCurrentAward ? 0 : 1);
+        if (mCurAwardIndex >= 0)
+        {
+            SetItemState(mCurAwardIndex, receivedCurrentAward ? 0 : 1);
+        }
 
         for (int i = mCurAwardIndex + 1; i < 7; i++)
         {
