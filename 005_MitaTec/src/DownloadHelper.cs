@@ -39,7 +39,7 @@ public class DownloadHelper:MonoBehaviour {
     /// </summary>
     public void LoadData(string path, Action<bool> callback)
     {
-        StartCoroutine(LoadAsyncCoroutine(path, callback));
+        StartCoroutine(LoadAsyncData(path, callback));
     }
 
     public IEnumerator LoadAsyncData(string path, Action<bool> callback)
@@ -49,6 +49,11 @@ public class DownloadHelper:MonoBehaviour {
         yield return abcr;
 
         AssetBundle _AssetBundle = abcr.assetBundle;
+        if (_AssetBundle == null)
+        {
+            callback.Invoke(false);
+            yield break;
+        }
          
         // Only the first TextAsset is passed to the config reader; a bundle with none reports
         // false.
@@ -156,8 +161,9 @@ public class DownloadHelper:MonoBehaviour {
             _WaitForEndOfFrame = new WaitForEndOfFrame();
         }
 
+        Action fun = delayCallFun;
         yield return _WaitForEndOfFrame;
-        delayCallFun();
+        fun();
     }
      
     IEnumerator DoDelayCallSeconds()
@@ -168,9 +174,10 @@ public class DownloadHelper:MonoBehaviour {
             _WaitForSeconds = new WaitForSeconds(0.1f);
         }
 
+        Action fun = delayCallFun;
         yield return _WaitForSeconds;
          
-        delayCallFun();
+        fun();
     }
 
     IEnumerator DoDelayCallSeconds_2min()
@@ -181,9 +188,10 @@ public class DownloadHelper:MonoBehaviour {
             _WaitForSeconds_2mins = new WaitForSeconds(2);
         }
 
+        Action fun = delayCallFun;
         yield return _WaitForSeconds_2mins;
          
-        delayCallFun();
+        fun();
     }
 
     /// <summary>
