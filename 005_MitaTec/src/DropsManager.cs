@@ -24,6 +24,7 @@ public class DropsManager : MonoBehaviour
     /// value：对应目标
     /// </summary>
     private Dictionary<long, GameObject> dropsInfo = new Dictionary<long, GameObject>();
+    private HashSet<long> pendingDrops = new HashSet<long>();
     private DataInstance m_data = Singteion<DataInstance>.Instance();
 
     GameObject boomfx;
@@ -122,17 +123,17 @@ public class DropsManager : MonoBehaviour
             int temp = -1;
             if (_trash.type == 1)
             {
-                // Only the last id in the list is kept. For a push that carries ids 3 and 7, only
-                // box 7 gets hidden.
+                // Every id in the list is handled. For a push that carries ids 3 and 7, both
+                // boxes get hidden.
                 foreach (var _id in _trash.rubbishIds)
                 {
                     temp = _id;
-                }
-                // A box is hidden only when it is present both in boxState and in the spawned
-                // trashes.
-                if (temp>0&& m_data.boxState.ContainsKey(temp) && trashes.ContainsKey(temp))
-                {
-                    trashes[temp].SetActive(false);
+                    // A box is hidden only when it is present both in boxState and in the spawned
+                    // trashes.
+                    if (temp>0&& m_data.boxState.ContainsKey(temp) && trashes.ContainsKey(temp))
+                    {
+                        trashes[temp].SetActive(false);
+                    }
                 }
             }
             temp = -1;
@@ -246,8 +247,13 @@ public class DropsManager : MonoBehaviour
         {
             // The load is asynchronous, so the guid check further down runs when the callback
             // fires. That moment can be after a removeDrops call for the same guid.
+            pendingDrops.Add(_info.guid);
             LoadManager.Instance.LoadModelAsync(LoadManager.ResourceType.Model, _goodcfg.modelCfg.maleModel, (GameObject _go) =>
             {
+                if (!pendingDrops.Contains(_info.guid))
+                {
+                    return;
+                }
                 if (_go == null)
                 {
                     WeaponBaseInfo _w = new WeaponBaseInfo(_info.templateId);
@@ -320,6 +326,7 @@ public class DropsManager : MonoBehaviour
         // Assigns a new dictionary instead of calling Clear. Code that holds the old reference
         // keeps its entries.
         dropsInfo = new Dictionary<long, GameObject>();
+        pendingDrops.Clear();
     }
 
     /// <summary>
@@ -327,6 +334,7 @@ public class DropsManager : MonoBehaviour
     /// </summary>
     public void removeDrops(long _guid)
     {
+        pendingDrops.Remove(_guid);
         if (dropsInfo.ContainsKey(_guid))
         {
             Destroy(dropsInfo[_guid]);
