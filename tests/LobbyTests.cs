@@ -112,6 +112,14 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => EMailManager.Instance.eMailList.Count == 0), "the mail stayed");
         Assert.Null(Program.FindElement(row));
         Assert.Empty(game.Exceptions);
+
+        // A mail with no rewards comes unread too, and is read once opened.
+        game.Server.Command("mail Mita Note; Only words");
+        Assert.True(game.RunUntil(() => EMailManager.Instance.eMailList.Count == 1 && EMailManager.Instance.eMailList[0].state == EMailState.unRead), "the note did not come unread");
+        game.Click(row);
+        Assert.True(game.RunUntil(() => EMailManager.Instance.eMailList.Single().state == EMailState.read), "the note was not read");
+        game.Click("EMailWindow/EMailContentPanel/deleteBtn");
+        Assert.True(game.RunUntil(() => EMailManager.Instance.eMailList.Count == 0), "the note stayed");
     }
 
     [Fact]

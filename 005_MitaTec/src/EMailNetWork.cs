@@ -74,6 +74,7 @@ public class EMailNetWork
             eMailInfo.rewards = msg.mail[i].rewards;
             if (string.IsNullOrEmpty(msg.mail[i].rewards))
             {
+                eMailInfo.state = (msg.mail[i].status == 1 || msg.mail[i].status == 2) ? (EMailState)msg.mail[i].status : EMailState.read;
                 eMailInfo.rewardState = EMailRewardState.none;
             }
             else
@@ -109,6 +110,7 @@ public class EMailNetWork
         eMailInfo.rewards = msg.mail.rewards;
         if (string.IsNullOrEmpty(msg.mail.rewards))
         {
+            eMailInfo.state = (msg.mail.status == 1 || msg.mail.status == 2) ? (EMailState)msg.mail.status : EMailState.read;
             eMailInfo.rewardState = EMailRewardState.none;
         }
         else
