@@ -217,6 +217,10 @@ namespace EquipmentSystem
 
                 DropGoods dgoods = new DropGoods(config.id, obj);
 
+                if (mGoodsDict[type].gameObject != null)
+                {
+                    MonoBehaviour.Destroy(mGoodsDict[type].gameObject);
+                }
                 mGoodsDict[type] = dgoods;
 
             }
