@@ -69,7 +69,7 @@ namespace FashionSystem
         {
             get
             {
-                return float.Parse(m_propertyStr);
+                return float.Parse(m_propertyStr, System.Globalization.CultureInfo.InvariantCulture);
             }
         }
         /// <summary>
