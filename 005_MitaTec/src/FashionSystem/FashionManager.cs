@@ -301,9 +301,8 @@ namespace FashionSystem
         {
             if (result.result == 1)
             {//操作成功后，客户端刷新数据
-                // Gold is checked again before it is deducted. If gold dropped while the request
-                // was pending, the server's success leaves the local gold and level unchanged.
-                if (m_curOpEquip.Value != 0 && CanUpgrade(m_curOpEquip.Value))
+                // The server's success is applied whenever the outfit is still owned locally.
+                if (m_curOpEquip.Value != 0 && m_fashionDict.ContainsKey(m_curOpEquip.Value))
                 {
                     // Gold is deducted locally at the current level's cost. It has to happen
                     // before m_id changes, because that swaps m_cfg to the next level.
