@@ -307,7 +307,7 @@ public class FloorManager
                 break;
             }
         }
-        for (int i = centerGasFloorNum; i >= 0; i--)
+        for (int i = Math.Min(centerGasFloorNum, floorList.Count - 1); i >= 0; i--)
         {
             if (floorList[i].curGasState >= 0)
             {
