@@ -325,6 +325,7 @@ public class FloorNetWork
         {
             return null;
         }
+        fogFac.name = "Fog";
 
         PlaneFog fogV2 = fogFac.GetComponent<PlaneFog>();
 
@@ -454,7 +455,7 @@ public class FloorNetWork
         }
 
         var floor = FloorManager.Instance.curFloorInfo;
-        if (circle.floor != floor.floorNum)
+        if (floor == null || circle.floor != floor.floorNum)
         {
             return;
         }
