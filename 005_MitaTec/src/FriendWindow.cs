@@ -39,6 +39,7 @@ public class FriendWindow : UIWindow
     }
     public override void OnDestroyUIContainer()
     {
+        this.friendPanel.release();
         base.OnDestroyUIContainer();
     }
     protected override void OnOpened()
@@ -189,11 +190,19 @@ public class FriendWindow : UIWindow
             requestTip.enabled = Singteion<FriendManager>.Instance().requests.Count > 0;
             // A new request lights the dot only while the request page is not showing. Opening
             // that page clears it again.
-            Singteion<FriendManager>.Instance().OnRecvAddFriendMsg += () => {
-                if (!requestBtn.isOn) {
-                    requestTip.enabled = true;
-                }
-            };
+            Singteion<FriendManager>.Instance().OnRecvAddFriendMsg += OnRecvAddFriend;
+        }
+
+        private void OnRecvAddFriend()
+        {
+            if (!requestBtn.isOn) {
+                requestTip.enabled = true;
+            }
+        }
+
+        public void release()
+        {
+            Singteion<FriendManager>.Instance().OnRecvAddFriendMsg -= OnRecvAddFriend;
         }
 
         public void OnActiveFriendPage(bool bActive)
