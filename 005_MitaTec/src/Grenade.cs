@@ -180,6 +180,7 @@ public class Grenade : MonoBehaviour
             || hasNoFlyPath())
         {
             isFlying = false;
+            onExploded();
             return;
         }
 
@@ -208,7 +209,7 @@ public class Grenade : MonoBehaviour
     void triggeredUpdate()
     {
         // Explodes once the path has fewer than two points; a grenade stopped by triggerTime first
-        // keeps its path and never explodes.
+        // is exploded by flyPath instead.
         if (isExploded)
             return;
         if (hasNoFlyPath())
