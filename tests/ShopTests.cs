@@ -45,11 +45,9 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => Gold == gold - 300), "the gold did not fall");
         Assert.Contains(HeroProperty.Instance.headIconList, h => h.confId == 4);
 
-        // Bought again while the panel still offers it, it is refused and costs nothing.
-        game.Click("NewShopWindow/headIconPanel/buyPanel/buyBtn");
-        game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
-        game.RunUntil(() => false, 0.5f);
-        Assert.Equal(gold - 300, Gold);
+        // Still checked, the bought icon no longer offers its price.
+        Assert.True(game.RunUntil(() => Program.FindElement("NewShopWindow/headIconPanel/buyPanel/buyBtn") == null), "the bought icon is still offered");
+        Assert.NotNull(Program.FindElement("NewShopWindow/headIconPanel/usePanel/useBtn"));
 
         // Chosen again, the owned icon offers its use.
         Program.Run("toggle " + item);

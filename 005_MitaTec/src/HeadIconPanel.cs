@@ -101,11 +101,12 @@ public class HeadIconPanel : ShopBaseWindow
         // one click would fire handlers bound to earlier icons.
         toggle.onValueChanged.RemoveAllListeners();
         toggle.onValueChanged.AddListener((bool ison) => { OnValueChangedHaveHeadTgl(ison, info); });
-        // Setting isOn raises onValueChanged on the listener just added; only the checked icon
-        // turns on, and that just reassigns the same info.
+        // Setting isOn raises onValueChanged only when the value changes; only the checked icon
+        // turns on, and it is reassigned so the side panels refresh even if it was already on.
         if (curCheckedShopHeadIcon == info)
         {
             toggle.isOn = true;
+            curCheckedShopHeadIcon = info;
         }
         else
         {
