@@ -62,36 +62,39 @@ public class HttpDownLoader : IDownLoader
             webRequest.Method = WebRequestMethods.Http.Get;
             using (WebResponse webResponse = webRequest.GetResponse())
             {
-                Stream sm = webResponse.GetResponseStream();
-                if (File.Exists(_localPath))
+                using (Stream sm = webResponse.GetResponseStream())
                 {
-                    File.Delete(_localPath);
+                    if (File.Exists(_localPath))
+                    {
+                        File.Delete(_localPath);
+                    }
+                    using (FileStream fileStream = new FileStream(_localPath, FileMode.OpenOrCreate, FileAccess.Write))
+                    {
+                        int beginRead = BUFF_SIZE;
+                        if (_buff == null)
+                        {
+                            _buff = new byte[BUFF_SIZE];
+                        }
+
+                        UpdateDownLoadState(1, (int)webResponse.ContentLength);
+
+                        int size = 0;
+                        size = sm.Read(_buff, 0, beginRead);
+                        while (size > 0)
+                        {
+                            UpdateDownLoadState(2, size);
+                            fileStream.Write(_buff, 0, size);
+                            size = sm.Read(_buff, 0, beginRead);
+                        }
+
+                        UpdateDownLoadState(3, 0);
+
+                        fileStream.Flush();
+                        fileStream.Close();
+                        sm.Close();
+                        _OnSuccess();
+                    }
                 }
-                FileStream fileStream = new FileStream(_localPath, FileMode.OpenOrCreate, FileAccess.Write);
-
-                int beginRead = BUFF_SIZE;
-                if (_buff == null)
-                {
-                    _buff = new byte[BUFF_SIZE];
-                }
-
-                UpdateDownLoadState(1, (int)webResponse.ContentLength);
-
-                int size = 0;
-                size = sm.Read(_buff, 0, beginRead);
-                while (size > 0)
-                {
-                    UpdateDownLoadState(2, size);
-                    fileStream.Write(_buff, 0, size);
-                    size = sm.Read(_buff, 0, beginRead);
-                }
-
-                UpdateDownLoadState(3, 0);
-
-                fileStream.Flush();
-                fileStream.Close();
-                sm.Close();
-                _OnSuccess();
             }
         }
         catch (Exception e)
