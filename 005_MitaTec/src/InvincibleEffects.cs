@@ -66,6 +66,7 @@ public class InvincibleEffects
         {
             effect.GetComponentInChildren<ParticleSystem>().Stop();
             effect.transform.SetParent(null);
+            GameObject.DontDestroyOnLoad(effect);
             effect.SetActive(false);
             s_buffers.Enqueue(effect);
         }
