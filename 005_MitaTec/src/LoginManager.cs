@@ -176,6 +176,7 @@ public class LoginManager : MonoBehaviour {
 			break;
 		default:
 			UIController.Instance.ConfirmWindow.ShowSurePanel(10153, 10181, this.startLogin, 10155);
+			SelfLogin = false;
 			break;
 		}
 	}
