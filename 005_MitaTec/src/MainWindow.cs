@@ -930,8 +930,10 @@ public class MainWindow : UIWindow
                     startBtn.interactable = true;
                     cancelBtn.gameObject.SetActive(false);
                     exitBtn.gameObject.SetActive(false);
+                    exitBtn.interactable = true;
                     break;
                 case E_TeamState.Inviting:
+                    exitBtn.interactable = true;
                     if (bCaptain)
                     {
                         bool interactable = true;
@@ -984,8 +986,8 @@ public class MainWindow : UIWindow
                         startBtn.interactable = false;
                     }
 
-                    // Matching only disables the buttons and does not hide them. NONE re-enables
-                    // Start but does not reset exitBtn.interactable.
+                    // Matching only disables the buttons and does not hide them. NONE and Inviting
+                    // re-enable them.
                     exitBtn.interactable = false;
                     break;
             }
