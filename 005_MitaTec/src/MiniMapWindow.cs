@@ -94,8 +94,12 @@ public class MiniMapWindow : UIWindow
     {
         if(this.IsInited)
         {
-            // DetachChildren unparents old markers without destroying them, so they stay alive in
-            // the scene.
+            // Old markers are destroyed, then DetachChildren unparents them so they do not stay in
+            // the marker list.
+            foreach (Transform child in dropPoint)
+            {
+                GameObject.Destroy(child.gameObject);
+            }
             dropPoint.DetachChildren();
 
             foreach (GameObject b in _boxes.Values)
