@@ -445,6 +445,8 @@ public class MissionManager
                     int rewardId = 0;
                     System.Int32.TryParse(subStrReward[0], out rewardId);
                     Reward reward = Singteion<PBConfigReader>.Instance().GetRewardDataById(rewardId);
+                    if (reward == null)
+                        continue;
                     if (reward.gold > 0)
                     {
                         RewardItemConfig ric = new RewardItemConfig();
