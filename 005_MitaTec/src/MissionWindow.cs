@@ -144,7 +144,7 @@ public class MissionWindow : UIWindow
 
         //设置领取按钮
         Button receiveBtn = rowTran.Find("Receive").GetComponent<Button>();
-        // Rewarded rows switch to the second label and lock the button; the else branches add
+        // Rewarded rows switch to the second label and lock the button; the last else branch adds
         // listeners without removing earlier ones, so a reused row can gain an extra listener on
         // each refresh.
         if (info.getReward == MissionRewardState.rewarded)
@@ -156,6 +156,7 @@ public class MissionWindow : UIWindow
         else if (info.finished >= info.count)
         {
             // Opens the waiting page, which OnGetTaskRewardResult closes when the server replies.
+            receiveBtn.onClick.RemoveAllListeners();
             receiveBtn.onClick.AddListener(
                 () =>
                 {
