@@ -74,19 +74,25 @@ public class ModelOperation
 
             for (int i = 0; i < combineInstances.Count; i++)
             {
+                saveUV.Add(combineInstances[i].mesh.uv);
+            }
+
+            for (int i = 0; i < combineInstances.Count; i++)
+            {
                 CombineInstance ci = combineInstances[i];
-                originalUV = ci.mesh.uv;
-                combineUV = new Vector2[originalUV.Length];
-                for (index = 0; index < originalUV.Length; index++)
+                originalUV = saveUV[i];
+                if (originalUV.Length == 0)
+                    continue;
+                combineUV = ci.mesh.uv;
+                foreach (int vertex in ci.mesh.GetTriangles(ci.subMeshIndex))
                 {
-                    combineUV[index] = new Vector2(
-                        originalUV[index].x * combineOffsetMapping[i].width + combineOffsetMapping[i].x,
-                        originalUV[index].y * combineOffsetMapping[i].height + combineOffsetMapping[i].y
+                    combineUV[vertex] = new Vector2(
+                        originalUV[vertex].x * combineOffsetMapping[i].width + combineOffsetMapping[i].x,
+                        originalUV[vertex].y * combineOffsetMapping[i].height + combineOffsetMapping[i].y
                         );
                 }
-                // Original UVs are saved because the source meshes are shared; they are put back
-                // after combining.
-                saveUV.Add(combineInstances[i].mesh.uv);
+                // Original UVs were saved before remapping because the source meshes are shared;
+                // they are put back after combining.
                 combineInstances[i].mesh.uv = combineUV;
             }
         }
@@ -177,7 +183,8 @@ public class ModelOperation
             smr.transform.localPosition = localPosition;
             smr.transform.localRotation = localRotation;
         }
-        Object.Destroy(obj);
+        if (smr == null || smr.gameObject != obj)
+            Object.Destroy(obj);
     }
 
     /// <summary>

@@ -72,6 +72,7 @@ namespace UnityEngine
         // All sub-meshes' triangles; setting them makes one sub-mesh.
         public int[] triangles { get { return m_subMeshes.SelectMany(s => s).ToArray(); } set { m_subMeshes = new[] { Copy(value) }; } }
         public int subMeshCount { get { return m_subMeshes.Length; } }
+        public int[] GetTriangles(int submesh) { return Copy(m_subMeshes[submesh]); }
         public void SetVertices(List<Vector3> inVertices) { m_vertices = inVertices.ToArray(); }
         public void SetColors(List<Color> inColors) { m_colors = inColors.ToArray(); }
 
