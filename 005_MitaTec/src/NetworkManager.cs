@@ -719,6 +719,7 @@ public class NetworkManager
 		if (_udpClient != null)
 		{
 			CloseUdp();
+			_usingUdp = true;
 		}
 		clearHandlers();
 		this.On("open", cbOnConnected);
@@ -820,14 +821,21 @@ public class NetworkManager
         List<MessageID> toRemoveIds = new List<MessageID>();
         foreach (var itr in dict)
         {
-            if (curTimestamp <= itr.Value.timeout)
+            if (curTimestamp >= itr.Value.timeoutTimestamp)
             {
                 toRemoveIds.Add(itr.Key);
             }
         }
         for (int i = 0; i < toRemoveIds.Count; i++)
         {
-            GameLogger.ErrorLogFormat("Response {0} timeout");
+            ResEntry entry;
+            if (!dict.TryGetValue(toRemoveIds[i], out entry))
+            {
+                continue;
+            }
+            dict.Remove(toRemoveIds[i]);
+            GameLogger.ErrorLogFormat("Response {0} timeout", toRemoveIds[i]);
+            entry.cbTimeout(toRemoveIds[i]);
         }
     }
     
