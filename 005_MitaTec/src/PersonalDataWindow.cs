@@ -372,7 +372,8 @@ public class PersonalDataWindow : UIWindow
 
     void OnValueChangedHeadIconTgl(bool ison, int id)
     {
-        changeHeadIconPanel.curCheckedHeadIconId = id;
+        if (ison)
+            changeHeadIconPanel.curCheckedHeadIconId = id;
     }
 
     void RefreshChangeNamePanel()
