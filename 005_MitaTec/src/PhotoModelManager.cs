@@ -39,12 +39,12 @@ public class PhotoModelManager
     }
 
     /// <summary>
-    /// The same path returns the cached model without loading. A different path destroys the
-    /// previous model first.
+    /// The same path returns the cached model without loading while it still exists. A different
+    /// path destroys the previous model first.
     /// </summary>
     public void CreateModel(string path, out GameObject obj)
     {
-        if (curModelPath == path)
+        if (curModelPath == path && curModel != null)
         {
             obj = curModel;
         }
