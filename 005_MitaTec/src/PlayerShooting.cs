@@ -36,6 +36,7 @@ public class PlayerShooting : MonoBehaviour {
     {
         //クリックしてからの経過時間をリセット
         timex = 0.0f;
+        plusDis = 0.0f;
         this.transform.position = startPos;
         this.transform.forward = direction;
         needistance = (endPos - startPos).magnitude;
@@ -50,7 +51,7 @@ public class PlayerShooting : MonoBehaviour {
         {
             this.transform.localScale = new Vector3(1f, 1f, 1f);
         }
-        if (needistance < plusDis && line.gameObject.activeSelf == false)
+        if (needistance < plusDis && line != null && line.gameObject.activeSelf == false)
         {
         }
     }
