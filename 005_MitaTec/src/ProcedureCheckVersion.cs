@@ -123,13 +123,14 @@ public class ProcedureCheckVersion: ProcedureBase
 
         if(ne.SerialId != m_SerializedRequestID)
         {
-            var logData = new JSONObject();
-            logData.AddField("url", ne.WebRequestUri);
-            logData.AddField("step", "failure");
-            logData.AddField("reason", ne.ErrorMessage);
-            LogUpdateHelper.Instance.LogInfoUpdateToServer(LogAction.getVersionInfo, logData);
             return;
         }
+
+        var logData = new JSONObject();
+        logData.AddField("url", ne.WebRequestUri);
+        logData.AddField("step", "failure");
+        logData.AddField("reason", ne.ErrorMessage);
+        LogUpdateHelper.Instance.LogInfoUpdateToServer(LogAction.getVersionInfo, logData);
 
         long now = (System.DateTime.UtcNow.Ticks - m_StartTime) / 10000000L;
         Log.Error("Request resource version failed with error message '{0}'.", ne.ErrorMessage);
