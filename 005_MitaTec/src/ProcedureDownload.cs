@@ -141,7 +141,6 @@ public class ProcedureDownload : ProcedureBase
     private void StartUpdateResources(object userData)
     {
         GameEntry.Resource.UpdateResources();
-        ChangeState<ProcedureGame>(m_Owner);
     }
 
     private void RefreshProgress()
