@@ -14,6 +14,9 @@ public class ProcedureLaunch : ProcedureBase
     protected override void OnEnter(IFsm<IProcedureManager> procedureOwner)
     {
         base.OnEnter(procedureOwner);
+
+        m_Owner = procedureOwner;
+        GameEntry.Event.Subscribe(EventId.ResourceInitComplete, OnResourceInitComplete);
     }
 
     protected override void OnUpdate(IFsm<IProcedureManager> procedureOwner, float elapseSeconds, float realElapseSeconds)
