@@ -37,7 +37,10 @@ public class RankingListQuery
         // Replies for any other player id are ignored.
         if(result.playerId == HeroProperty.Instance.id)
         {
-            onReceiveRankInfo(result);
+            if (onReceiveRankInfo != null)
+            {
+                onReceiveRankInfo(result);
+            }
         }
     }
 }
