@@ -8,7 +8,7 @@ namespace ShopSystem
 
         /// <summary>
         /// Takes a shop config ID, not a box ID. If that row is missing, baseCfg is null and
-        /// reading diamond throws right after the warning.
+        /// no price is set after the warning.
         /// </summary>
         public TreasureBox(int boxID)
         {
@@ -27,7 +27,10 @@ namespace ShopSystem
             }
 
             // Only diamond is priced; gold stays 0.
-            mPrices[WealthType.Diamond] = baseCfg.diamond;
+            if (mBaseCfg != null)
+            {
+                mPrices[WealthType.Diamond] = baseCfg.diamond;
+            }
         }
 
         public config.ShopConfig baseCfg
