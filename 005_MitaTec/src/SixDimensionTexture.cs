@@ -23,7 +23,7 @@ class SixDimensionTexture
     {
         get
         {
-            if (mInstance == null)
+            if (mInstance == null || mInstance.s_sixDcamera == null || mInstance.c_meshObj == null)
             {
                 mInstance = new SixDimensionTexture();
             }
