@@ -34,9 +34,10 @@ public class SkinRotateOnMoues : MonoBehaviour, IBeginDragHandler, IDragHandler,
         }
         else
         {
-            // Without a target, initPos is never advanced, so each event rotates by the whole
-            // distance from where the drag began.
+            // Without a target, the component itself turns by the delta since the last
+            // drag event.
             this.transform.Rotate(this.transform.up, (eventData.position - initPos).x * speed);
+            initPos = eventData.position;
         }
     }
 
