@@ -53,6 +53,7 @@ public class TankMovement : MonoBehaviour
 	private Transform trashTemp;
 	Button standBtn;
 	private int moveTemp;
+	private int audioMoveTemp;
 	private TPCamera tpCamera;
 	private float rotatex;
 	private float angleTemp;
@@ -348,11 +349,11 @@ public class TankMovement : MonoBehaviour
 		if (anim.GetFloat(MitaTec.CharacterInfo.AnimParamDict["speed"]) < 0.3f || FloorManager.Instance.CHANGE_FLOOR)
 		{
 			m_MovementAudio.Stop();
-			moveTemp = m_playerInfo.GetMovementStateInfo().MoveType;
+			audioMoveTemp = m_playerInfo.GetMovementStateInfo().MoveType;
 			// 后端音频清空
 			long _id = m_playerInfo.GetId();
 			AudioInstructionsManager.Instance.RemoveRunAudioInfoById(_id);
-		}else if (moveTemp != m_playerInfo.GetMovementStateInfo().MoveType)
+		}else if (audioMoveTemp != m_playerInfo.GetMovementStateInfo().MoveType)
 		{
 			m_MovementAudio.Stop();
 			// run
@@ -365,7 +366,7 @@ public class TankMovement : MonoBehaviour
 			}
 			m_MovementAudio.loop = true;
 			m_MovementAudio.Play();
-			moveTemp = m_playerInfo.GetMovementStateInfo().MoveType;
+			audioMoveTemp = m_playerInfo.GetMovementStateInfo().MoveType;
 			UserInfo _self = WorldSystem.Instance.GetPlayerSelf();
 			if (_self != null)
 			{
