@@ -513,12 +513,11 @@ public class TeamManager : Singteion<TeamManager>
     /// <param name="playerId">Player identifier.</param>
     public bool IsCaptain(long playerId)
     {
-        // This does not compare with captionId; any team counts the local player as captain and
-        // nobody else.
+        // Compares with the team's captionId; with no team nobody is captain.
         if (myTeam == null)
             return false;
         
-        return playerId == HeroProperty.Instance.id;
+        return playerId == myTeam.captionId;
     }
 
     /// <summary>
