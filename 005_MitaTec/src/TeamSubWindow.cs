@@ -372,8 +372,8 @@ public class TeamSubWindow
     {
         bool bCaptain = false;
 
-        // MyTeam is dereferenced without a null check, unlike OnTeamStateChange.
-        if (Singteion<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
+        // MyTeam is checked for null, as in OnTeamStateChange.
+        if (Singteion<TeamManager>.Instance().MyTeam != null && Singteion<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
         {
             bCaptain = true;
         }
@@ -410,8 +410,8 @@ public class TeamSubWindow
     }
 
     /// <summary>
-    /// Leaving is blocked while matching or fighting. In Inviting the player quits the team before
-    /// the panel closes.
+    /// Leaving is blocked while matching or fighting. In Inviting and Preparing the player quits the
+    /// team before the panel closes.
     /// </summary>
     public void OnClickExitBtn()
     {
@@ -423,6 +423,7 @@ public class TeamSubWindow
                 exitTeamBtnClicked();
             }
             break;
+            case E_TeamState.Preparing:
             case E_TeamState.Inviting:
             Singteion<TeamManager>.Instance().QuitTeam();
             if (exitTeamBtnClicked != null)
