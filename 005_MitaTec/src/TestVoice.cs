@@ -206,7 +206,7 @@ public class TestVoice : MonoBehaviour {
 
 						// Each user entry is turned back into a JSON string and parsed again
 						// before its fields are read.
-						string val = userArray[i].ToString();
+						string val = userArray[i].ToJson();
 						JsonData nbjd = LitJson.JsonMapper.ToObject(val);
 
 						string ActionType = JsonHelp.getStringValue(nbjd, "actionType");
