@@ -41,7 +41,17 @@ public class WaitingPage : UIWindow
 
     public void OpenWithInTime(float time, int txtId = 10122)
     {
+        if (mCoroutine != null)
+        {
+            StopCoroutine(mCoroutine);
+        }
         Open();
+        // The page closes itself after time, so it does not prompt a relogin.
+        if (overTimeCoroutine != null)
+        {
+            StopCoroutine(overTimeCoroutine);
+            overTimeCoroutine = null;
+        }
         content.text = I18NManager.Instance.GetI18NStringById(txtId);
         // Reuses mCoroutine, so a pending DelayOpen is dropped, and OnClosing stops this
         // auto-close if the page is closed first.
@@ -60,9 +70,9 @@ public class WaitingPage : UIWindow
         // to override it.
         content.text = I18NManager.Instance.GetI18NStringById(10122);
         TransUIContainer.Find("Image").GetComponent<QTweener>().Play(0);
-        // WaitForSeconds counts seconds, so this relogin prompt waits 15000 seconds, not 15000
-        // milliseconds.
-        overTimeCoroutine = StartCoroutine(Wait(15000f, OnOverTimeRelogin));
+        // WaitForSeconds counts seconds, so this relogin prompt waits 15 seconds (15000
+        // milliseconds).
+        overTimeCoroutine = StartCoroutine(Wait(15f, OnOverTimeRelogin));
         base.OnOpened();
     }
 
