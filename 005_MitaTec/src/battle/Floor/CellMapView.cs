@@ -135,6 +135,9 @@ namespace battle.Floor
             int xIndex = (int)(x / _cellSize);
             int zIndex = (int)(z / _cellSize);
 
+            if (xIndex < 0 || xIndex >= _cellNumX)
+                return -1;
+
             int index = xIndex + zIndex * _cellNumX;
 
             return index;
