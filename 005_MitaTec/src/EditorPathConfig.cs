@@ -12,10 +12,10 @@ public class EditorPathConfig : IPathConfig
 
     private string _versionPath;
     /// <summary>
-    /// Cached on first call, so later calls return the first version's path whatever ver they pass.
+    /// Cached, and rebuilt when a different ver is passed.
     /// </summary>
     public string GetVersionFiePath(string ver){
-        if(null == _versionPath){
+        if(null == _versionPath || _versionPath != _basePath + ver + ".version"){
             _versionPath = _basePath + ver + ".version";
         }
         return _versionPath;
