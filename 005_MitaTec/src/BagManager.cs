@@ -56,7 +56,7 @@ public class BagManager  {
     {
         // The config value is parsed as a float, then truncated, so "5.7" gives 5. A non-numeric
         // value throws here during construction.
-        BagStartCount = (int)float.Parse( Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(4).number);
+        BagStartCount = (int)float.Parse( Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(4).number, System.Globalization.CultureInfo.InvariantCulture);
         for (int i = 0; i < BagShortCutMaxCount; i++)
         {
             BagShortCutInfo info = new BagShortCutInfo();

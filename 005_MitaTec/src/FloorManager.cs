@@ -613,12 +613,12 @@ public class FloorInfo
                     string[] tempStrArr = tempParam.Split(',');
                     for (int i = 0; i < tempStrArr.Length; i++)
                     {
-                        param.Add(float.Parse(tempStrArr[i]));
+                        param.Add(float.Parse(tempStrArr[i], System.Globalization.CultureInfo.InvariantCulture));
                     }
                 }
                 else
                 {
-                    param.Add(float.Parse(tempParam));
+                    param.Add(float.Parse(tempParam, System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             return param;

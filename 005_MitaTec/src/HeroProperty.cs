@@ -163,7 +163,7 @@ public class HeroProperty
                 // A missing constant gives 100. An unparsable value gives 0, because TryParse sets
                 // result to 0 on failure. Fractions are truncated, e.g. "12.7" gives 12.
                 float result = 100;
-                float.TryParse(constant.value, out result);
+                float.TryParse(constant.value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out result);
                 return (int)result;
             }
 

@@ -1037,7 +1037,7 @@ public class TankMovement : MonoBehaviour
 				// The revive range comes from constant config 9 as text. If it fails to parse, the
 				// range stays 0 and no revive prompt appears. Only the first downed teammate in
 				// range and on screen is offered.
-				float.TryParse (conf.number, out _rescureRange);
+				float.TryParse (conf.number, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out _rescureRange);
 				if (delta.sqrMagnitude < _rescureRange * _rescureRange)
 				{
 					Vector3 _scrPos = Camera.main.WorldToViewportPoint(deadPoint);
