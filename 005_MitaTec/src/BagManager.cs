@@ -56,7 +56,7 @@ public class BagManager  {
     {
         // The config value is parsed as a float, then truncated, so "5.7" gives 5. A non-numeric
         // value throws here during construction.
-        BagStartCount = (int)float.Parse( Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(4).number);
+        BagStartCount = (int)float.Parse( Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(4).number, System.Globalization.CultureInfo.InvariantCulture);
         for (int i = 0; i < BagShortCutMaxCount; i++)
         {
             BagShortCutInfo info = new BagShortCutInfo();
@@ -180,7 +180,7 @@ public class BagManager  {
         if (info != null)
         {
             bagPickedItemList.Remove(info);
-            if (CurCheckedBagPickedItem.guid == id)
+            if (curCheckedBagPickedItem == info)
             {
                 CurCheckedBagPickedItem = null;
             }
@@ -231,7 +231,7 @@ public class BagManager  {
         if (info != null)
         {
             bagItemList.Remove(info);
-            if (CurCheckedBagItem.guid == id)
+            if (curCheckedBagItem != null && curCheckedBagItem.guid == id)
             {
                 CurCheckedBagItem = null;
             }

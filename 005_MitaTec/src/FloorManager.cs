@@ -307,7 +307,7 @@ public class FloorManager
                 break;
             }
         }
-        for (int i = centerGasFloorNum; i >= 0; i--)
+        for (int i = Math.Min(centerGasFloorNum, floorList.Count - 1); i >= 0; i--)
         {
             if (floorList[i].curGasState >= 0)
             {
@@ -613,12 +613,12 @@ public class FloorInfo
                     string[] tempStrArr = tempParam.Split(',');
                     for (int i = 0; i < tempStrArr.Length; i++)
                     {
-                        param.Add(float.Parse(tempStrArr[i]));
+                        param.Add(float.Parse(tempStrArr[i], System.Globalization.CultureInfo.InvariantCulture));
                     }
                 }
                 else
                 {
-                    param.Add(float.Parse(tempParam));
+                    param.Add(float.Parse(tempParam, System.Globalization.CultureInfo.InvariantCulture));
                 }
             }
             return param;
