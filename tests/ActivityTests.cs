@@ -18,7 +18,7 @@ public partial class GameTests
         MissionManager missions = MissionManager.Instance;
         Assert.Contains(missions.taskInfo, t => t.id == 101 && t.getReward == MissionRewardState.finished);
         Assert.Contains(missions.achievementInfo, a => a.id == 201 && a.getReward == MissionRewardState.finished);
-        Assert.False(Singteion<DailyAttendanceManger>.Instance().todaySigned);
+        Assert.False(Singleton<DailyAttendanceManger>.Instance().todaySigned);
 
         int gold = Gold;
         missions.GetRewards(101);
@@ -29,9 +29,9 @@ public partial class GameTests
         game.RunUntil(() => false, 0.3f);
         Assert.Equal(gold + 100, Gold);
 
-        Singteion<DailyAttendanceManger>.Instance().CGSign(HeroProperty.Instance.id);
-        Assert.True(game.RunUntil(() => Singteion<DailyAttendanceManger>.Instance().todaySigned), "the sign-in did not hold");
-        Assert.Equal(1, Singteion<DailyAttendanceManger>.Instance().signedDay);
+        Singleton<DailyAttendanceManger>.Instance().CGSign(HeroProperty.Instance.id);
+        Assert.True(game.RunUntil(() => Singleton<DailyAttendanceManger>.Instance().todaySigned), "the sign-in did not hold");
+        Assert.Equal(1, Singleton<DailyAttendanceManger>.Instance().signedDay);
         Assert.True(game.RunUntil(() => Gold == gold + 200), "the sign-in's gold did not come");
     }
 

@@ -7,10 +7,10 @@ public partial class GameTests
     void StartASoloBattle()
     {
         BackToTheMainWindow();
-        if (Singteion<TeamManager>.Instance().mTeamMode != E_TeamMode.Single)
+        if (Singleton<TeamManager>.Instance().mTeamMode != E_TeamMode.Single)
         {
             game.Click("MainWindow/heroPanel/ModeBtnList/SingleBtn");
-            Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Single), "no solo");
+            Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Single), "no solo");
         }
         game.Click("MainWindow/heroPanel/startBtn");
         // Start pressed again while matching changes nothing.
@@ -31,7 +31,7 @@ public partial class GameTests
     {
         Assert.True(game.RunUntil(() => game.IsOpen("BattleBalanceWindow")), "no balance");
         game.Click("BattleBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
-        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singleton<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
     }
 
     [Fact]
@@ -55,7 +55,7 @@ public partial class GameTests
         game.Click("BattleMainWindow/settingBtn");
         game.Click("Settingwindow/quitBtn");
         game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
-        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singleton<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
         Assert.False(game.IsOpen("BattleBalanceWindow"));
         Assert.Equal(battles, HeroProperty.Instance.GetPropertyValue(PropertyType.bettleNum));
     }

@@ -8,7 +8,7 @@ public partial class GameTests
     {
         BackToTheMainWindow();
         // The login's version answer names the bundle's folder.
-        Assert.True(game.RunUntil(() => !string.IsNullOrEmpty(Singteion<DataInstance>.Instance().expansionPath)), "no bundle version");
+        Assert.True(game.RunUntil(() => !string.IsNullOrEmpty(Singleton<DataInstance>.Instance().expansionPath)), "no bundle version");
         game.Server.BundleRefusals = 1;
         SceneLoader.Instance.ReloadBundle();
         Assert.False(SceneLoader.Instance.DownloadComplete());

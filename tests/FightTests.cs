@@ -165,7 +165,7 @@ public partial class GameTests
         PlayerMessage.BagInfo trap = s_bob.Next<PlayerMessage.GCPushBagInfo>(b => b.bagInfos.Any(i => i.templateId == 3201)).bagInfos.First(i => i.templateId == 3201);
         s_bob.Send(new TrapMessage.CGMakeTrap { guid = trap.guid, templateId = 3201, type = 4, pos = new InnerMessage.Vector3Info { z = 3000 } });
         s_bob.Send(new PlayerMessage.CGStartMove { pos = new InnerMessage.Vector3Info { x = 0, y = 0, z = 600 }, moveType = 110 });
-        Assert.True(game.RunUntil(() => Singteion<DataInstance>.Instance().trapsInfo.Count == 1), "A does not know of the trap");
+        Assert.True(game.RunUntil(() => Singleton<DataInstance>.Instance().trapsInfo.Count == 1), "A does not know of the trap");
         Assert.True(game.RunUntil(() => MitaTec.WorldSystem.Instance.UserManager.GetUserInfo(s_bob.Id).m_Instance.transform.position.z > 5.9f), "A does not see Bob come");
 
         // The door behind A opens, and Bob sees it.

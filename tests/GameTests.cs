@@ -45,7 +45,7 @@ public partial class GameTests : IClassFixture<GameFixture>, IDisposable
     {
         Assert.True(game.RunUntil(() => game.IsOpen("LoginWindow")), "the login window did not open");
         Assert.True(ApplicationManager.s_DataLoaded);
-        Assert.NotEmpty(Singteion<PBConfigReader>.Instance().DataMgr.languageType);
+        Assert.NotEmpty(Singleton<PBConfigReader>.Instance().DataMgr.languageType);
         Assert.NotNull(GameObject.Find("LoginManager"));
         Assert.NotNull(Program.FindElement("LoginWindow/playBtn"));
         Assert.Empty(game.Exceptions);
@@ -147,7 +147,7 @@ public partial class GameTests : IClassFixture<GameFixture>, IDisposable
     [Fact]
     public void Step5_ALoginOnAnotherDeviceLogsThisOneOut()
     {
-        DataInstance.HttpJsonResult login = Singteion<DataInstance>.Instance().LoginInfo;
+        DataInstance.HttpJsonResult login = Singleton<DataInstance>.Instance().LoginInfo;
         using (var other = new TcpClient("127.0.0.1", game.Server.TcpPort))
         {
             var body = new MemoryStream();

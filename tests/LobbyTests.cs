@@ -82,7 +82,7 @@ public partial class GameTests
 
         // A friend who leaves shows as offline, and a message to them does not arrive.
         s_bob.Dispose();
-        Assert.True(game.RunUntil(() => !FriendManager.IsOnline(Singteion<FriendManager>.Instance().friends.Single().loginTime)), "still online");
+        Assert.True(game.RunUntil(() => !FriendManager.IsOnline(Singleton<FriendManager>.Instance().friends.Single().loginTime)), "still online");
         Program.Run("type ChatWindow/input/inputField still there?");
         game.Click("ChatWindow/input/sendBtn");
         Assert.True(game.RunUntil(() => TipsShown().Contains("消息发送失败")), "no tip of a failed message");
@@ -151,7 +151,7 @@ public partial class GameTests
             cleo.Send(new MultiplayerMessage.CGFriendApply { playerId = me });
             Assert.Equal(0, cleo.Next<MultiplayerMessage.GCFriendApplyResult>().result);
             game.RunUntil(() => false, 0.5f);
-            Assert.Empty(Singteion<FriendManager>.Instance().requests);
+            Assert.Empty(Singleton<FriendManager>.Instance().requests);
 
             Program.Run("toggle FriendWindow/RequestPage/refuseToggle");
             game.RunUntil(() => false, 0.5f);

@@ -20,7 +20,7 @@ public sealed class OtherPlayer : IDisposable
     public OtherPlayer(GameServer server, string device, string name)
     {
         var query = new SortedDictionary<string, string>(StringComparer.Ordinal) { { "devid", device }, { "fixdevid", device }, { "t", "1" } };
-        query["sig"] = Singteion<DataInstance>.Instance().getSig(query);
+        query["sig"] = Singleton<DataInstance>.Instance().getSig(query);
         string url = "http://" + server.Address + "/user_info?" + string.Join("&", query.Select(kv => kv.Key + "=" + kv.Value));
         using (var http = new HttpClient())
         {

@@ -15,7 +15,7 @@ public partial class GameTests
         Assert.Equal(HeroProperty.Instance.id, s_bob.Next<GCPushInviteMultiBattle>().playerId);
         s_bob.Send(new CGAcceptMultiBattleInvite { playerId = HeroProperty.Instance.id, result = true });
         Assert.True(s_bob.Next<GCAcceptMultiBattleInviteResult>().accept);
-        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().hallMemberNum == 2), "Bob did not join");
+        Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().hallMemberNum == 2), "Bob did not join");
     }
 
     [Fact]
@@ -30,7 +30,7 @@ public partial class GameTests
         Assert.True(game.RunUntil(() => TipsShown().Contains("Bob is not ready.")), "no tip of a member not ready");
 
         s_bob.Send(new CGQuitTeam { playerId = HeroProperty.Instance.id });
-        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().hallMemberNum == 1), "Bob is still in the team");
+        Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().hallMemberNum == 1), "Bob is still in the team");
         Assert.Null(Program.FindElement("MainWindow/teamPanel/0"));
     }
 
@@ -52,7 +52,7 @@ public partial class GameTests
         game.Click("MainWindow/tittlePanel/friendList/Viewport/Content/template(Clone)/removeBtn");
         game.Click("ConfirmWindow/SureCancelPanel/sureBtn");
         Assert.Equal(HeroProperty.Instance.id, s_bob.Next<GCPushRemoveFromTeam>().playerId);
-        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().hallMemberNum == 1), "Bob is still in the team");
+        Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().hallMemberNum == 1), "Bob is still in the team");
     }
 
     [Fact]
@@ -61,13 +61,13 @@ public partial class GameTests
         BobJoinsTheTeam();
         Choose("MainWindow/heroPanel/ModeBtnList/SquadBtn");
         Assert.Equal(2, s_bob.Next<GCPushTeamTypeChange>().type);
-        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Quaternity), "the captain is not in a squad");
+        Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Quaternity), "the captain is not in a squad");
         Choose("MainWindow/heroPanel/ModeBtnList/TwosomeBtn");
         Assert.Equal(1, s_bob.Next<GCPushTeamTypeChange>().type);
-        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Twosome), "the captain is not back in a duo");
+        Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Twosome), "the captain is not back in a duo");
         Assert.Equal("Duo", game.Text("MainWindow/heroPanel/modeBtn/Text"));
         s_bob.Send(new CGQuitTeam { playerId = HeroProperty.Instance.id });
-        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().hallMemberNum == 1), "Bob is still in the team");
+        Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().hallMemberNum == 1), "Bob is still in the team");
     }
 
     [Fact]
@@ -76,7 +76,7 @@ public partial class GameTests
         BobJoinsTheTeam();
         game.Click("MainWindow/heroPanel/exitBtn");
         Assert.Equal(HeroProperty.Instance.id, s_bob.Next<GCPushTeamDisband>().playerId);
-        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().MyTeam == null || Singteion<TeamManager>.Instance().hallMemberNum == 1));
+        Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().MyTeam == null || Singleton<TeamManager>.Instance().hallMemberNum == 1));
     }
 
     // A and Bob, a ready team of two, match together; Bob's match, for Bob to enter its battle.
@@ -88,7 +88,7 @@ public partial class GameTests
         // After quitting, the player is alone: the duo button makes a team again.
         BackToTheMainWindow();
         Choose("MainWindow/heroPanel/ModeBtnList/TwosomeBtn");
-        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamState == E_TeamState.Inviting), "no duo team");
+        Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().mTeamState == E_TeamState.Inviting), "no duo team");
         BobJoinsTheTeam();
         s_bob.Send(new CGMultiBattleReady { playerId = HeroProperty.Instance.id, type = 1 });
         s_bob.Next<GCMultiBattleReadyResult>();
@@ -98,8 +98,8 @@ public partial class GameTests
         s_bob.Next<GCPushMultiBattleMatchConfirm>();
         s_bob.Send(new CGMultiBattleMatchConfirm { playerId = HeroProperty.Instance.id, type = 1 });
         BattleMessage.GCMatchResult bobs = s_bob.Next<BattleMessage.GCMatchResult>();
-        Assert.True(game.RunUntil(() => Singteion<TeamManager>.Instance().mTeamId == bobs.teamId), "the team got no match");
-        Assert.Equal(E_TeamMode.Twosome, Singteion<TeamManager>.Instance().mTeamMode);
+        Assert.True(game.RunUntil(() => Singleton<TeamManager>.Instance().mTeamId == bobs.teamId), "the team got no match");
+        Assert.Equal(E_TeamMode.Twosome, Singleton<TeamManager>.Instance().mTeamMode);
         return bobs;
     }
 
@@ -133,7 +133,7 @@ public partial class GameTests
         Assert.Equal("Zombie", BobGets<BattleMessage.GCPushGameOver>().killerName);
         Assert.True(game.RunUntil(() => game.IsOpen("TeamBalanceWindow")), "no team balance");
         game.Click("TeamBalanceWindow/Group/rewardInfoObj/rewardPanel/exitBtn");
-        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singleton<DataInstance>.Instance().inBattle, 20f), "not back in the lobby");
     }
 
     [Fact]

@@ -49,7 +49,7 @@ public partial class GameTests
         game.Click("TransmitWindow/eleFloorPanel/floorList/eleFloorModel(Clone)[2]/bg");
 
         // The guide's flag is cleared, and A is back in the lobby.
-        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singteion<DataInstance>.Instance().inBattle, 30f), "not back in the lobby");
+        Assert.True(game.RunUntil(() => game.IsOpen("MainWindow") && !Singleton<DataInstance>.Instance().inBattle, 30f), "not back in the lobby");
         Assert.False(HeroProperty.Instance.tutorial);
         Assert.True(game.Exceptions.Count == exceptions, string.Join("\n", game.Exceptions));
     }

@@ -68,7 +68,7 @@ public class AimManager : MonoBehaviour
 
     public void OnChangeWeapon(int weaponId)
     {
-        Equipment eq = Singteion<PBConfigReader>.Instance().GetEquipmentDataById(weaponId);
+        Equipment eq = Singleton<PBConfigReader>.Instance().GetEquipmentDataById(weaponId);
         if (eq != null)
         {
             // The scope is allowed only when isMecSightOpen is 0.

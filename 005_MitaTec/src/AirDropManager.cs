@@ -41,12 +41,12 @@ public class AirDropManager
     {
         List<VendingMachineInfo> retList = new List<VendingMachineInfo>();
 
-        int curSceneId = Singteion<DataInstance>.Instance().sceneLinkId;
+        int curSceneId = Singleton<DataInstance>.Instance().sceneLinkId;
         int floorNum = FloorManager.Instance.curFloorNum;
 
-        for (int i = 0; i < Singteion<PBConfigReader>.Instance().DataMgr.vendingMachineInfo.Count; i++)
+        for (int i = 0; i < Singleton<PBConfigReader>.Instance().DataMgr.vendingMachineInfo.Count; i++)
         {
-            VendingMachineInfo item = Singteion<PBConfigReader>.Instance().DataMgr.vendingMachineInfo[i];
+            VendingMachineInfo item = Singleton<PBConfigReader>.Instance().DataMgr.vendingMachineInfo[i];
 
             if (item.sceneid == curSceneId && item.floor == floorNum)
             {

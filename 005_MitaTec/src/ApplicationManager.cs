@@ -22,10 +22,10 @@ public class ApplicationManager : MonoBehaviour
         Debug.isDebugBuild ? GameLogger.LogLevel.debugLog : GameLogger.LogLevel.releaseLog;
         DontDestroyOnLoad(this.gameObject);
         configSettingDefault();
-        m_dataBase = Singteion<DataInstance>.Instance();
+        m_dataBase = Singleton<DataInstance>.Instance();
         m_dataBase.appManager = this;
 
-        Singteion<DownloadContentManager>.Instance().Init();
+        Singleton<DownloadContentManager>.Instance().Init();
         
 
         Application.targetFrameRate = 45;
@@ -82,7 +82,7 @@ public class ApplicationManager : MonoBehaviour
         var assets = _AssetBundle.LoadAllAssets<TextAsset>();
         if(assets.Length > 0)
         {
-            Singteion<PBConfigReader>.Instance().LoadData(assets[0].bytes);
+            Singleton<PBConfigReader>.Instance().LoadData(assets[0].bytes);
         }
         // Passing false frees the bundle but keeps assets already loaded. The config bytes were
         // already handed to the reader.
@@ -93,7 +93,7 @@ public class ApplicationManager : MonoBehaviour
         // throws on the null bundle and this flag stays false.
         s_DataLoaded = true;
 
-        Singteion<DataInstance>.Instance().aiManager.Init();
+        Singleton<DataInstance>.Instance().aiManager.Init();
    
 
     }
@@ -146,17 +146,17 @@ public class ApplicationManager : MonoBehaviour
         isLeaveBattle = true;
         UIController.Instance.ClearUI();
         
-        Singteion<DataInstance>.Instance().matchTime = -1;
-        Singteion<DataInstance>.Instance().curBattleSceneId = 0;
+        Singleton<DataInstance>.Instance().matchTime = -1;
+        Singleton<DataInstance>.Instance().curBattleSceneId = 0;
         LoginNetWork.Instance.roomId = 0;
         HeroProperty.Instance.curFloorNum = -2;
-        Singteion<DataInstance>.Instance().inBattle = false;
+        Singleton<DataInstance>.Instance().inBattle = false;
         NetworkManager.Instance.Close();
         GameObject.Destroy(GameObject.Find("idle_0"));
         GameObject.Destroy(GameObject.Find("idle_1"));
         HeartManager.Instance.netWorkConnectState = NetWorkConnectState.offLine;
         ClearAllManagerData();
-        Singteion<DataInstance>.Instance().resetGameData();
+        Singleton<DataInstance>.Instance().resetGameData();
         ActiveVIPWindow.bFromBattleScene = true;
 
         JSONObject json1 = new JSONObject();
@@ -169,7 +169,7 @@ public class ApplicationManager : MonoBehaviour
         UIController.Instance.NewLoadingWindow.OpenNewLoadingWindow(UnityEngine.SceneManagement.SceneManager.LoadSceneAsync(1));
 
         GameLogger.PrintCPUMemoryUsage("leaveBattleScene");
-        Singteion<TeamManager>.Instance().OnLeaveBattleScene();
+        Singleton<TeamManager>.Instance().OnLeaveBattleScene();
 
         if(HeroProperty.Instance.tutorial)
             HeroProperty.Instance.tutorial = false;
@@ -183,7 +183,7 @@ public class ApplicationManager : MonoBehaviour
         BattleNetWork.Instance = null;
         FloorNetWork.Instance = null;
         WorldSystem.Instance.UserManager.Reset(); ;
-        Singteion<TeamManager>.Instance().Reset();
+        Singleton<TeamManager>.Instance().Reset();
     }
 
     void OnApplicationQuit()
@@ -212,7 +212,7 @@ public class ApplicationManager : MonoBehaviour
                 // example, losing focus at 100.0 and regaining it at 112.5 gives 12.5, which is
                 // over 10, so an ongoing battle is left.
                 LostFocusTime = Time.time - LostFocusTime;
-                if (LostFocusTime > 10 && Singteion<DataInstance>.Instance().inBattle)
+                if (LostFocusTime > 10 && Singleton<DataInstance>.Instance().inBattle)
                 {
                     leaveBattleScene();
                 }

@@ -58,7 +58,7 @@ public class AssetBundleManager : MonoBehaviour
         Instance = this;
         // No separator is inserted before the bundle name that is later appended to this, so
         // either the folder value or the name must supply it.
-        m_BaseDownloadingURL = Application.streamingAssetsPath + "/" + Singteion<DataInstance>.Instance().PlatformName + "/" + Singteion<DataInstance>.Instance().ResourcesFolder.ToLower();
+        m_BaseDownloadingURL = Application.streamingAssetsPath + "/" + Singleton<DataInstance>.Instance().PlatformName + "/" + Singleton<DataInstance>.Instance().ResourcesFolder.ToLower();
     }
     public string BaseDownloadingURL
     {
@@ -309,9 +309,9 @@ public class AssetBundleManager : MonoBehaviour
     }
     public AssetBundleAssetOperation LoadAssetAsync(ManifestType manifestType, string assetBundleName, string assetName, Type type)
     {
-        if (!assetBundleName.EndsWith(Singteion<DataInstance>.Instance().AssetBundleExtension))
+        if (!assetBundleName.EndsWith(Singleton<DataInstance>.Instance().AssetBundleExtension))
         {
-            assetBundleName = assetBundleName + Singteion<DataInstance>.Instance().AssetBundleExtension;
+            assetBundleName = assetBundleName + Singleton<DataInstance>.Instance().AssetBundleExtension;
         }
         LoadAssetBundleAndDependenciesAsync(manifestType, assetBundleName);
         AssetBundleAssetOperation operation = new AssetBundleLoadAssetOperation(assetBundleName, assetName, type);
@@ -434,13 +434,13 @@ public class AssetBundleManager : MonoBehaviour
             Initialize(manifestType, "gameresources_" + manifestType.ToString().ToLower());
         }
 
-        bundlePath = bundlePath.ToLower() + Singteion<DataInstance>.Instance().AssetBundleExtension;
+        bundlePath = bundlePath.ToLower() + Singleton<DataInstance>.Instance().AssetBundleExtension;
 
         bool boo = false;
 
-        if (!boo && !bundlePath.EndsWith(Singteion<DataInstance>.Instance().AssetBundleExtension))
+        if (!boo && !bundlePath.EndsWith(Singleton<DataInstance>.Instance().AssetBundleExtension))
         {
-            bundlePath = bundlePath + Singteion<DataInstance>.Instance().AssetBundleExtension;
+            bundlePath = bundlePath + Singleton<DataInstance>.Instance().AssetBundleExtension;
         }
 
         if (!m_LoadedAssetBundles.ContainsKey(bundlePath))
@@ -458,15 +458,15 @@ public class AssetBundleManager : MonoBehaviour
     /// </summary>
     public AssetBundle LoadAssetBundle(ManifestType manifestType,string assetBundleName, bool isLoadingAssetBundleManifest = false)
     {
-        if (!isLoadingAssetBundleManifest && !assetBundleName.EndsWith(Singteion<DataInstance>.Instance().AssetBundleExtension))
+        if (!isLoadingAssetBundleManifest && !assetBundleName.EndsWith(Singleton<DataInstance>.Instance().AssetBundleExtension))
         {
-            assetBundleName = assetBundleName + Singteion<DataInstance>.Instance().AssetBundleExtension;
+            assetBundleName = assetBundleName + Singleton<DataInstance>.Instance().AssetBundleExtension;
         }
 
         AssetBundleInfo assetBundleInfo = null;
         if (!m_LoadedAssetBundles.ContainsKey(assetBundleName))
         {
-			string fullName = Singteion<DataInstance>.Instance ().LocalDataGameResourcePath + assetBundleName;
+			string fullName = Singleton<DataInstance>.Instance ().LocalDataGameResourcePath + assetBundleName;
             if (!isLoadingAssetBundleManifest)
             {
                 // Dependencies are loaded and counted before the bundle itself.
@@ -474,8 +474,8 @@ public class AssetBundleManager : MonoBehaviour
             }
 			// Mirrors m_BaseDownloadingURL without the streaming assets prefix. Again, no
 			// separator is inserted.
-			String streamPath=Singteion<DataInstance>.Instance ().PlatformName + "/" + Singteion<DataInstance>.Instance ().ResourcesFolder.ToLower () + assetBundleName;
-			byte[] buffer=Singteion<DataInstance>.Instance().GetRelativeBuffer(streamPath);
+			String streamPath=Singleton<DataInstance>.Instance ().PlatformName + "/" + Singleton<DataInstance>.Instance ().ResourcesFolder.ToLower () + assetBundleName;
+			byte[] buffer=Singleton<DataInstance>.Instance().GetRelativeBuffer(streamPath);
 
 			AssetBundle assetBundle = AssetBundle.LoadFromMemory(buffer);
 

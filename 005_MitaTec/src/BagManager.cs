@@ -56,7 +56,7 @@ public class BagManager  {
     {
         // The config value is parsed as a float, then truncated, so "5.7" gives 5. A non-numeric
         // value throws here during construction.
-        BagStartCount = (int)float.Parse( Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(4).number, System.Globalization.CultureInfo.InvariantCulture);
+        BagStartCount = (int)float.Parse( Singleton<PBConfigReader>.Instance().GetConstantConfigDataById(4).number, System.Globalization.CultureInfo.InvariantCulture);
         for (int i = 0; i < BagShortCutMaxCount; i++)
         {
             BagShortCutInfo info = new BagShortCutInfo();
@@ -69,7 +69,7 @@ public class BagManager  {
         ResetEquipInfo();
 
         weaponPropMaxValue = new List<int>();
-        config.ConstantConfig constantConfig = Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(3);
+        config.ConstantConfig constantConfig = Singleton<PBConfigReader>.Instance().GetConstantConfigDataById(3);
         if(constantConfig!=null)
         {
             string s = constantConfig.number;

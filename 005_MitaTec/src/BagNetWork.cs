@@ -46,7 +46,7 @@ public class BagShortCutInfo
             if (isEmpty || itemInfo == null)
                 return false;
 
-            if(!Singteion<DataInstance>.Instance().isBeginnerMode())
+            if(!Singleton<DataInstance>.Instance().isBeginnerMode())
                 return false;
 
             int subType = itemInfo.itemInfo.subType;
@@ -177,7 +177,7 @@ public class BagNetWork : MonoBehaviour
             else
             {
                 // An empty crate opens no panel and is recorded in boxState under its template id.
-                Singteion<DataInstance>.Instance().boxState.Add(device.templateID, false);
+                Singleton<DataInstance>.Instance().boxState.Add(device.templateID, false);
 
                 GameLogger.DebugLog("这个箱子是空的");
                 //open empty box

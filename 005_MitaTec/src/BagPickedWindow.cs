@@ -330,9 +330,9 @@ public class BagPickedWindow : UIWindow
         WeaponBaseInfo newWeaponInfo = null;
         if (guid > 0)
         {
-            if (Singteion<DataInstance>.Instance().dorpsInfo.ContainsKey(guid))
+            if (Singleton<DataInstance>.Instance().dorpsInfo.ContainsKey(guid))
             {
-                InnerMessage.DropEquip newEquip = Singteion<DataInstance>.Instance().dorpsInfo[guid];
+                InnerMessage.DropEquip newEquip = Singleton<DataInstance>.Instance().dorpsInfo[guid];
                 newWeaponInfo = new WeaponBaseInfo(newEquip.templateId);
                 // Listeners are cleared first because this button is rebound on every refresh;
                 // without it one click would send a pick for every weapon shown before.
@@ -356,7 +356,7 @@ public class BagPickedWindow : UIWindow
         }
 
         IconManager.Instance.setItemIcon(weaponPanel.newWeaponIcon, newWeaponInfo.id);
-        ItemData weaponConfig = Singteion<PBConfigReader>.Instance().GetItemDataDataById(newWeaponInfo.id);
+        ItemData weaponConfig = Singleton<PBConfigReader>.Instance().GetItemDataDataById(newWeaponInfo.id);
         weaponPanel.itemName.SetText(I18NManager.Instance.GetI18NStringById(weaponConfig.name));
 
         //攻击力     

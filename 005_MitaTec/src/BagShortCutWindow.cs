@@ -184,8 +184,8 @@ public class BagShortCutWindow : UIWindow
             MitaTec.WorldSystem.Instance.SelfPlayer.m_Movement.startSpeedUp();
             return;
         }
-        config.ItemInfo itemInfo = Singteion<PBConfigReader>.Instance().GetItemInfoDataById(itemId);
-        config.ItemData itemData = Singteion<PBConfigReader>.Instance().GetItemDataDataById(itemId);
+        config.ItemInfo itemInfo = Singleton<PBConfigReader>.Instance().GetItemInfoDataById(itemId);
+        config.ItemData itemData = Singleton<PBConfigReader>.Instance().GetItemDataDataById(itemId);
         if (itemInfo != null && itemData != null)
         {
             if (itemInfo.effect > 0)
@@ -193,7 +193,7 @@ public class BagShortCutWindow : UIWindow
                 // Only items with type1 2 or 3 add to the pending-healing overlay.
                 if (itemData.type1 == 2 || itemData.type1 == 3)
                 {
-                    var config = Singteion<PBConfigReader>.Instance().GetBuffConfigDataById(itemInfo.effect);
+                    var config = Singleton<PBConfigReader>.Instance().GetBuffConfigDataById(itemInfo.effect);
                     if (config.effectTime > 0)
                     {
                         // For a timed buff the heal is treated as effect per second across

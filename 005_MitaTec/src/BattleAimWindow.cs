@@ -113,7 +113,7 @@ public class BattleAimWindow : UIWindow
         }
         // Takes the first config whose type list contains the key. If none matches, aimConf and
         // defaultSpeed keep their previous values.
-        foreach (var _value in Singteion<PBConfigReader>.Instance().GetCrossHairDict().Values)
+        foreach (var _value in Singleton<PBConfigReader>.Instance().GetCrossHairDict().Values)
         {
             if (_value.type.Contains(_key))
             {

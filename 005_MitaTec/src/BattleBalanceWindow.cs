@@ -86,7 +86,7 @@ public class BattleBalanceWindow : UIWindow {
     /// </summary>
     private void OnClickExitBtn() {
         Close();
-        Singteion<DataInstance>.Instance().appManager.leaveBattleScene();
+        Singleton<DataInstance>.Instance().appManager.leaveBattleScene();
     }
 
     /// <summary>
@@ -98,7 +98,7 @@ public class BattleBalanceWindow : UIWindow {
         if (gameOver.rank == 1)
         {
             PlayWinAnim();
-            if (Singteion<DataInstance>.Instance().isZombieMode())
+            if (Singleton<DataInstance>.Instance().isZombieMode())
             {
                 resultPanel.winTipTxt.SetText(I18NManager.Instance.GetI18NStringById(10322));
                 rewardPanel.winTipTxt.SetText(I18NManager.Instance.GetI18NStringById(10322));
@@ -112,7 +112,7 @@ public class BattleBalanceWindow : UIWindow {
         else
         {
             PlayLostAnim();
-            if (Singteion<DataInstance>.Instance().isZombieMode())
+            if (Singleton<DataInstance>.Instance().isZombieMode())
             {
                 resultPanel.lostTipsTxt.SetText(I18NManager.Instance.GetI18NStringById(10321));
                 rewardPanel.lostTipsTxt.SetText(I18NManager.Instance.GetI18NStringById(10321));
@@ -137,7 +137,7 @@ public class BattleBalanceWindow : UIWindow {
         // Kept for the animation-finished callbacks, which run after a delay and no longer have
         // gameOver.
         addExp = gameOver.exp;
-        if (Singteion<DataInstance>.Instance().isZombieMode())
+        if (Singleton<DataInstance>.Instance().isZombieMode())
         {
             rewardPanel.gameMode.text = I18NManager.Instance.GetI18NStringById(10312, new string[] { I18NManager.Instance.GetI18NStringById(10323) });
         }
@@ -145,7 +145,7 @@ public class BattleBalanceWindow : UIWindow {
         {
             rewardPanel.gameMode.text = (gameOver.model == (byte)GameMode.SuperGhost ? I18NManager.Instance.GetI18NStringById(10312, new string[] { I18NManager.Instance.GetI18NStringById(10313) }) : string.Empty);
         }
-        if (Singteion<DataInstance>.Instance().isZombieMode())
+        if (Singleton<DataInstance>.Instance().isZombieMode())
         {
             rewardPanel.allPeople.gameObject.SetActive(false);
         }
@@ -158,7 +158,7 @@ public class BattleBalanceWindow : UIWindow {
         rewardPanel.survivalTime.text = I18NManager.Instance.GetI18NStringById(10316, new string[] { Extensions.SecondsToShortString(gameOver.survivalTime) });
 
         // A box id with no config entry hides the whole box area.
-        ToolBoxConfig box = Singteion<PBConfigReader>.Instance().DataMgr.toolBoxConfig.Find(p => p.ID == gameOver.toolBoxId);
+        ToolBoxConfig box = Singleton<PBConfigReader>.Instance().DataMgr.toolBoxConfig.Find(p => p.ID == gameOver.toolBoxId);
         if (box != null)
         {
             rewardPanel.boxObj.SetActive(true);

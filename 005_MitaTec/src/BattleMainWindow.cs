@@ -197,7 +197,7 @@ public class BattleMainWindow : UIWindow
 			// count first drops into 10 or fewer. This happens either from above 10 or on the
 			// first non-zero value. A count of 0 leaves the cache untouched, so the trigger is
 			// neither armed nor fired.
-			if (FloorManager.Instance.curFloorNum >= 0 && Singteion<DataInstance>.Instance().isNormalMode() && num != 0)
+			if (FloorManager.Instance.curFloorNum >= 0 && Singleton<DataInstance>.Instance().isNormalMode() && num != 0)
 			{
 				if ((cachedSurvivalNum == 0 || cachedSurvivalNum > 10) && num <= 10 && survivalAnim != null)
 				{
@@ -371,7 +371,7 @@ public class BattleMainWindow : UIWindow
 		sightBtn = TransUIContainer.Find("sightBtn").GetComponent<Button>();
 		Button component = TransUIContainer.Find("atkTypeBtn").GetComponent<Button>();
 		atkSwitchTxt = component.GetComponentInChildren<LocalizationText>();
-		setAttackTypeText(Singteion<DataInstance>.Instance().attackMode);
+		setAttackTypeText(Singleton<DataInstance>.Instance().attackMode);
 		sightBtn.onClick.AddListener(OnClickSightBtn);
 		sightBtn.gameObject.SetActive(value: false);
 		component.onClick.AddListener(OnClickAttackSwitchBtn);
@@ -724,12 +724,12 @@ public class BattleMainWindow : UIWindow
 
 	private void OnClickAidBtn()
 	{
-		InnerMessage.PlayerInfo memeberInfo = Singteion<TeamManager>.Instance().GetMemeberInfo(memberId);
+		InnerMessage.PlayerInfo memeberInfo = Singleton<TeamManager>.Instance().GetMemeberInfo(memberId);
 		// Help is sent only for a member whose survivalState is 1. This matches the value cast to
 		// E_PlayerState in SetState.
 		if (memeberInfo != null && memeberInfo.survivalState == 1)
 		{
-			Singteion<TeamManager>.Instance().Network.SendCGStartHelpTeamMember(memberId);
+			Singleton<TeamManager>.Instance().Network.SendCGStartHelpTeamMember(memberId);
 		}
 	}
 
@@ -991,7 +991,7 @@ public class BattleMainWindow : UIWindow
 	private bool GetIsShowWeaponTips(out WEAPON_POS_TYPE weaponType)
 	{
 		// Outside beginner mode no switch hint shows; weaponType is then a placeholder.
-		if (!Singteion<DataInstance>.Instance().isBeginnerMode())
+		if (!Singleton<DataInstance>.Instance().isBeginnerMode())
 		{
 			weaponType = WEAPON_POS_TYPE.MELLE;
 			return false;
@@ -1102,7 +1102,7 @@ public class BattleMainWindow : UIWindow
 
 	private void SetCurSurvivalNum()
 	{
-		if (base.IsInited && !Singteion<DataInstance>.Instance().isZombieMode())
+		if (base.IsInited && !Singleton<DataInstance>.Instance().isZombieMode())
 		{
 			battleTimeInfoPanel.SetSurvialNum(MainWindowManager.Instance.curSurvivalNum);
 		}
@@ -1110,7 +1110,7 @@ public class BattleMainWindow : UIWindow
 
 	private void SetCurZombileNum()
 	{
-		if (base.IsInited && Singteion<DataInstance>.Instance().isZombieMode())
+		if (base.IsInited && Singleton<DataInstance>.Instance().isZombieMode())
 		{
 			battleTimeInfoPanel.SetZombileNum(BattleSceneMananger.Instance.curZombileCount);
 		}
@@ -1174,16 +1174,16 @@ public class BattleMainWindow : UIWindow
 
 	private void FixedUpdate()
 	{
-		if (Singteion<TeamManager>.Instance().MyTeam == null)
+		if (Singleton<TeamManager>.Instance().MyTeam == null)
 		{
 			return;
 		}
 		int num = 0;
 		// memberName has only three entries and num counts only members who are not the local
 		// hero. With memberNum at most 4 and the hero in the team, num stays within 0..2.
-		for (int i = 0; i < Singteion<TeamManager>.Instance().MyTeam.memberNum; i++)
+		for (int i = 0; i < Singleton<TeamManager>.Instance().MyTeam.memberNum; i++)
 		{
-			long playerID = Singteion<TeamManager>.Instance().MyTeam.memberInfo[i].playerID;
+			long playerID = Singleton<TeamManager>.Instance().MyTeam.memberInfo[i].playerID;
 			if (playerID == HeroProperty.Instance.id)
 			{
 				continue;
@@ -1294,7 +1294,7 @@ public class BattleMainWindow : UIWindow
 	{
 		base.OnOpened();
 		guideMode = TutorialManager.Instance.isInGuide();
-		zombieMode = Singteion<DataInstance>.Instance().isZombieMode();
+		zombieMode = Singleton<DataInstance>.Instance().isZombieMode();
 		killInfoPanel.killAnimObj.SetActive(value: false);
 		countDownPanelObj.SetActive(value: false);
 		UIController.Instance.GasCameraEffWindow.Open();
@@ -1323,7 +1323,7 @@ public class BattleMainWindow : UIWindow
 				battleTimeInfoPanel.aowBtn.gameObject.SetActive(AOWWindowController.isAowOPen && GameFunOption.IsGameFunEnable(1));
 				battleTimeInfoPanel.aowPic.gameObject.SetActive(AOWWindowController.isAowOPen && GameFunOption.IsGameFunEnable(1));
 			}
-			if (!guideMode && Singteion<DataInstance>.Instance().isBeginnerMode())
+			if (!guideMode && Singleton<DataInstance>.Instance().isBeginnerMode())
 			{
 				UIController.Instance.HelpWindow.Open();
 			}
@@ -1376,15 +1376,15 @@ public class BattleMainWindow : UIWindow
 	private void OnClickAttackSwitchBtn()
 	{
 		// attackMode flips between 1 and 2; any other value becomes 1.
-		if (Singteion<DataInstance>.Instance().attackMode == 1)
+		if (Singleton<DataInstance>.Instance().attackMode == 1)
 		{
-			Singteion<DataInstance>.Instance().attackMode = 2;
+			Singleton<DataInstance>.Instance().attackMode = 2;
 		}
 		else
 		{
-			Singteion<DataInstance>.Instance().attackMode = 1;
+			Singleton<DataInstance>.Instance().attackMode = 1;
 		}
-		setAttackTypeText(Singteion<DataInstance>.Instance().attackMode);
+		setAttackTypeText(Singleton<DataInstance>.Instance().attackMode);
 	}
 
 	private void OnClickSightBtn()
@@ -1397,16 +1397,16 @@ public class BattleMainWindow : UIWindow
 
 	public void UpdateMemberList()
 	{
-		if (Singteion<TeamManager>.Instance().MyTeam == null)
+		if (Singleton<TeamManager>.Instance().MyTeam == null)
 		{
 			return;
 		}
 		List<InnerMessage.PlayerInfo> list = new List<InnerMessage.PlayerInfo>(4);
-		for (int i = 0; i < Singteion<TeamManager>.Instance().MyTeam.memberNum; i++)
+		for (int i = 0; i < Singleton<TeamManager>.Instance().MyTeam.memberNum; i++)
 		{
-			if (Singteion<TeamManager>.Instance().MyTeam.memberInfo[i] != null)
+			if (Singleton<TeamManager>.Instance().MyTeam.memberInfo[i] != null)
 			{
-				list.Add(Singteion<TeamManager>.Instance().MyTeam.memberInfo[i]);
+				list.Add(Singleton<TeamManager>.Instance().MyTeam.memberInfo[i]);
 			}
 		}
 		// Rows are ordered by teamIndex, not by arrival order, so row j and the badge number
@@ -1414,7 +1414,7 @@ public class BattleMainWindow : UIWindow
 		list.Sort((InnerMessage.PlayerInfo p1, InnerMessage.PlayerInfo p2) => p1.teamIndex.CompareTo(p2.teamIndex));
 		for (int j = 0; j < 4; j++)
 		{
-			if (j < Singteion<TeamManager>.Instance().MyTeam.memberNum)
+			if (j < Singleton<TeamManager>.Instance().MyTeam.memberNum)
 			{
 				battleTimeInfoPanel.teamMembers[j].SetActive(active: true);
 				// list skips null entries but j still runs to memberNum. If any memberInfo entry
@@ -1445,7 +1445,7 @@ public class BattleMainWindow : UIWindow
 		// This looks up rows that UpdateMemberList has already filled. It matches by playerId, so
 		// an update for a player who is not shown changes nothing. It reads MyTeam without a null
 		// check.
-		for (int i = 0; i < Singteion<TeamManager>.Instance().MyTeam.memberNum; i++)
+		for (int i = 0; i < Singleton<TeamManager>.Instance().MyTeam.memberNum; i++)
 		{
 			if (battleTimeInfoPanel.teamMembers[i].playerId == playerInfo.playerID)
 			{

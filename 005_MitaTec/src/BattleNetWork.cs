@@ -120,7 +120,7 @@ public class BattleNetWork
 	}
 	void netReceivePlayerIn (MessageID msgId, GCPushSceneObj objs)
 	{
-		Singteion<DataInstance>.Instance().appManager.StartCoroutine(OnReceivePlayerInAsync(msgId,objs));
+		Singleton<DataInstance>.Instance().appManager.StartCoroutine(OnReceivePlayerInAsync(msgId,objs));
 	}
 
 	/// <summary>
@@ -192,7 +192,7 @@ public class BattleNetWork
 
 
 	void GCPushReadyStart(MessageID id, GCPushReadyStart msg){
-		Singteion<DataInstance>.Instance ().matchTime = msg.beginTime;
+		Singleton<DataInstance>.Instance ().matchTime = msg.beginTime;
 		UIController.Instance.BattleMainWindow.PlayCountDownAnim ();
 	}
 
@@ -537,7 +537,7 @@ public class BattleNetWork
 		TipsType type = (TipsType)broadcastInfo.type;
 		switch (type) {
 		case TipsType.BattleKill:
-			if (Singteion<DataInstance>.Instance ().isZombieMode ()) {
+			if (Singleton<DataInstance>.Instance ().isZombieMode ()) {
                 return;
 			}
 			// Expects at least three comma-separated fields: the player killed, the killer, then a
@@ -627,10 +627,10 @@ public class BattleNetWork
 	{
 		// The full trap list replaces the old table. A repeated guid in one packet throws from
 		// Add.
-		Singteion<DataInstance>.Instance ().trapsInfo = new Dictionary<long, TrapInfo> ();
+		Singleton<DataInstance>.Instance ().trapsInfo = new Dictionary<long, TrapInfo> ();
 		for (int i = 0; i < _pack.trapInfos.Count; ++i) {
 
-			Singteion<DataInstance>.Instance ().trapsInfo.Add (_pack.trapInfos [i].guid, _pack.trapInfos [i]);
+			Singleton<DataInstance>.Instance ().trapsInfo.Add (_pack.trapInfos [i].guid, _pack.trapInfos [i]);
 		}
 
 	}
@@ -639,11 +639,11 @@ public class BattleNetWork
 	{
 		//1增加陷阱
 		if (_pack.operate == 1) {
-			Singteion<DataInstance>.Instance ().trapsInfo.Add (_pack.trapInfo.guid, _pack.trapInfo);
+			Singleton<DataInstance>.Instance ().trapsInfo.Add (_pack.trapInfo.guid, _pack.trapInfo);
 			BattleSceneMananger.Instance.dm.initTrapModel (_pack.trapInfo.guid);
 
 		} else {
-			Singteion<DataInstance>.Instance ().trapsInfo.Remove (_pack.trapInfo.guid);
+			Singleton<DataInstance>.Instance ().trapsInfo.Remove (_pack.trapInfo.guid);
 			BattleSceneMananger.Instance.dm.removeTrap (_pack.trapInfo.guid);
             
 		}
@@ -710,12 +710,12 @@ public class BattleNetWork
 	void GCPushBoxInfo (MessageID _msgno, GCPushBoxInfo _pack)
 	{
 		//将垃圾对应的层级放到同一层
-		Singteion<DataInstance>.Instance ().rubbishInfos = new Dictionary<int, List<int>> ();
+		Singleton<DataInstance>.Instance ().rubbishInfos = new Dictionary<int, List<int>> ();
 		foreach (InnerMessage.RubbishInfo _rinfo in _pack.rubbishs) {
-			if (!Singteion<DataInstance>.Instance ().rubbishInfos.ContainsKey (_rinfo.floor)) {
-				Singteion<DataInstance>.Instance ().rubbishInfos.Add (_rinfo.floor, new List<int> ());
+			if (!Singleton<DataInstance>.Instance ().rubbishInfos.ContainsKey (_rinfo.floor)) {
+				Singleton<DataInstance>.Instance ().rubbishInfos.Add (_rinfo.floor, new List<int> ());
 			}
-			Singteion<DataInstance>.Instance ().rubbishInfos [_rinfo.floor].Add (_rinfo.rubbishId);
+			Singleton<DataInstance>.Instance ().rubbishInfos [_rinfo.floor].Add (_rinfo.rubbishId);
 		}
 		UserInfo user = MitaTec.WorldSystem.Instance.SelfPlayer;
 
@@ -802,15 +802,15 @@ public class BattleNetWork
 		// Every machine in the current scene starts as false, then each id in the packet is
 		// removed, so the table ends up holding only the machines the packet did not list. Ids
 		// from other scenes are ignored by Remove.
-		Singteion<DataInstance>.Instance ().airBoxState = new Dictionary<int, bool> ();
-		foreach (VendingMachineInfo vinfo in Singteion<PBConfigReader>.Instance().DataMgr.vendingMachineInfo) {
-			if (vinfo.sceneid != Singteion<DataInstance>.Instance ().curBattleSceneId) {
+		Singleton<DataInstance>.Instance ().airBoxState = new Dictionary<int, bool> ();
+		foreach (VendingMachineInfo vinfo in Singleton<PBConfigReader>.Instance().DataMgr.vendingMachineInfo) {
+			if (vinfo.sceneid != Singleton<DataInstance>.Instance ().curBattleSceneId) {
 				continue;
 			}
-			Singteion<DataInstance>.Instance ().airBoxState.Add (vinfo.ID, false);
+			Singleton<DataInstance>.Instance ().airBoxState.Add (vinfo.ID, false);
 		}
 		foreach (int i in _pack.machineId) {
-			Singteion<DataInstance>.Instance ().airBoxState.Remove (i);
+			Singleton<DataInstance>.Instance ().airBoxState.Remove (i);
 		}
 	}
 
@@ -842,7 +842,7 @@ public class BattleNetWork
 		// Only result 1 leaves the battle scene; other results keep the player in the match.
 		if (msg.result == 1) {
 			//退出游戏，切换场景
-			Singteion<DataInstance>.Instance ().appManager.leaveBattleScene ();
+			Singleton<DataInstance>.Instance ().appManager.leaveBattleScene ();
 		}
 	}
 

@@ -48,7 +48,7 @@ public class BattleSceneMananger : MonoBehaviour
 
     }
 
-    private DataInstance m_data = Singteion<DataInstance>.Instance();
+    private DataInstance m_data = Singleton<DataInstance>.Instance();
 
     public static BattleSceneMananger Instance
     {
@@ -118,7 +118,7 @@ public class BattleSceneMananger : MonoBehaviour
     /// </summary>
     public void ZombileDie(bool changeNum, bool doAction)
     {
-        if (!Singteion<DataInstance>.Instance().isZombieMode())
+        if (!Singleton<DataInstance>.Instance().isZombieMode())
             return;
         if (changeNum)
             Instance.curZombileCount--;
@@ -128,7 +128,7 @@ public class BattleSceneMananger : MonoBehaviour
 
     public void ZombileAdd(bool changeNum, bool doAction)
     {
-        if (!Singteion<DataInstance>.Instance().isZombieMode())
+        if (!Singleton<DataInstance>.Instance().isZombieMode())
             return;
         if (changeNum)
             Instance.curZombileCount++;
@@ -172,9 +172,9 @@ public class BattleSceneMananger : MonoBehaviour
 
         time += Time.deltaTime;
 
-        if (Singteion<DataInstance>.Instance().aiManager != null)
+        if (Singleton<DataInstance>.Instance().aiManager != null)
         {
-            Singteion<DataInstance>.Instance().aiManager.Tick();
+            Singleton<DataInstance>.Instance().aiManager.Tick();
         }
     }
 
@@ -330,9 +330,9 @@ public class BattleSceneMananger : MonoBehaviour
         GameObject bulletholeFX = (GameObject)Resources.Load("effect/Weapons_effect/bulletholeFX");
         GameObject mellebloodFX = (GameObject)Resources.Load("effect/Weapons_effect/fight_hit_blood");
 
-        Singteion<DataInstance>.Instance().bullets = new List<GameObject>();
-        Singteion<DataInstance>.Instance().hitBloods = new List<GameObject>();
-        Singteion<DataInstance>.Instance().hitBricks = new List<GameObject>();
+        Singleton<DataInstance>.Instance().bullets = new List<GameObject>();
+        Singleton<DataInstance>.Instance().hitBloods = new List<GameObject>();
+        Singleton<DataInstance>.Instance().hitBricks = new List<GameObject>();
 
         GameObject poolObj = new GameObject("fxContainer");
         // The pool lists are on DataInstance, so every system reads the same objects. Each pass of
@@ -342,15 +342,15 @@ public class BattleSceneMananger : MonoBehaviour
             GameObject hit_0 = GameObject.Instantiate(bullet, poolObj.transform) as GameObject;
             hit_0.AddComponent<PlayerShooting>();
             hit_0.SetActive(false);
-            Singteion<DataInstance>.Instance().bullets.Add(hit_0);
+            Singleton<DataInstance>.Instance().bullets.Add(hit_0);
 
             GameObject hit_1 = GameObject.Instantiate(bloodFX, poolObj.transform) as GameObject;
             hit_1.SetActive(false);
-            Singteion<DataInstance>.Instance().hitBloods.Add(hit_1);
+            Singleton<DataInstance>.Instance().hitBloods.Add(hit_1);
 
             GameObject hit_2 = GameObject.Instantiate(blockFX, poolObj.transform) as GameObject;
             hit_2.SetActive(false);
-            Singteion<DataInstance>.Instance().hitBricks.Add(hit_2);
+            Singleton<DataInstance>.Instance().hitBricks.Add(hit_2);
         }
 
         bulletPool = new List<GameObject>();
@@ -601,7 +601,7 @@ public class BattleSceneMananger : MonoBehaviour
             JSONObject info = new JSONObject();
             info.AddField("scene", SceneManager.GetActiveScene().name);
             info.AddField("step", "finish");
-            info.AddField("link", Singteion<DataInstance>.Instance().sceneLinkId);
+            info.AddField("link", Singleton<DataInstance>.Instance().sceneLinkId);
             LogUpdateHelper.Instance.LogInfoUpdateToServer(LogAction.enterScene, info);
         }
 

@@ -127,7 +127,7 @@ public class BroadCastWindow : UIWindow
             Open();
         
 
-        if (Singteion<DataInstance>.Instance().isPlayerInBattle())
+        if (Singleton<DataInstance>.Instance().isPlayerInBattle())
             loopType = 1;
         else
             loopType = 0;

@@ -70,7 +70,7 @@ public class CardWindow : UIWindow
         beMyself = bSelf;
 
         // An unknown headPhoto id leaves the previous icon in place.
-        Headphoto headPhotoData = Singteion<PBConfigReader>.Instance().GetHeadphotoDataById(headPhoto);
+        Headphoto headPhotoData = Singleton<PBConfigReader>.Instance().GetHeadphotoDataById(headPhoto);
         if (headPhotoData != null)
         {
             headIcon.SetIcon(headPhotoData.photo);
@@ -131,7 +131,7 @@ public class CardWindow : UIWindow
         if (beMyself)
         {
             inputCardSign = contentInput.text;
-            Singteion<FriendManager>.Instance().SaveCardSign(inputCardSign);
+            Singleton<FriendManager>.Instance().SaveCardSign(inputCardSign);
             this.Close();
         }
         else

@@ -6,7 +6,7 @@ using System;
 /// Keeps a chat history per friend and passes messages between the network layer and the chat
 /// window.
 /// </summary>
-public class ChatManager : Singteion<ChatManager>
+public class ChatManager : Singleton<ChatManager>
 {
     public const int MAX_CHAT_ITEM = 50;
     public const float CHAT_CD_PVP = 0.5f;
@@ -84,12 +84,12 @@ public class ChatManager : Singteion<ChatManager>
     /// </summary>
     public void OpenChatWindow(long playerId)
     {
-        if (playerId == 0 && Singteion<FriendManager>.Instance().friends.Count > 0)
+        if (playerId == 0 && Singleton<FriendManager>.Instance().friends.Count > 0)
         {
-            var keys = new List<long>(Singteion<ChatManager>.Instance().playerChatItems.Keys);
+            var keys = new List<long>(Singleton<ChatManager>.Instance().playerChatItems.Keys);
             for (int i = 0; i< keys.Count; i++)
             {
-                var info = Singteion<FriendManager>.Instance().GetFriendInfoByPlayerId(keys[i]);
+                var info = Singleton<FriendManager>.Instance().GetFriendInfoByPlayerId(keys[i]);
                 if (FriendManager.IsOnline(info.loginTime))
                 {
                     playerId = info.playerId;
@@ -103,7 +103,7 @@ public class ChatManager : Singteion<ChatManager>
                 playerId = keys[0];
             }
         }
-        Singteion<ChatManager>.Instance().PlayerSelect = playerId;
+        Singleton<ChatManager>.Instance().PlayerSelect = playerId;
         UIController.Instance.chatWindow.Open();
     }
 
@@ -265,14 +265,14 @@ public class ChatManager : Singteion<ChatManager>
             }
             // Any message, sent or received, marks the entry unread unless this friend is the one
             // selected.
-            if (Singteion<ChatManager>.Instance().PlayerSelect != playerId)
+            if (Singleton<ChatManager>.Instance().PlayerSelect != playerId)
             {
                 readed = false;
             }
 
             if (OnRecvMsg != null)
             {
-                var friendInfo = Singteion<FriendManager>.Instance().GetFriendInfoByPlayerId(playerId);
+                var friendInfo = Singleton<FriendManager>.Instance().GetFriendInfoByPlayerId(playerId);
                 OnRecvMsg(friendInfo.headPhoto,friendInfo.name,message);
             }
         }

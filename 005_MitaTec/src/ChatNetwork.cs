@@ -29,13 +29,13 @@ public class ChatNetwork
         // Only a result of 1 counts as success; any other value shows the failure tip.
         var success = msg.result == 1;
 
-        Singteion<ChatManager>.Instance().OnSendMsgResult(msg.playerID, success);
+        Singleton<ChatManager>.Instance().OnSendMsgResult(msg.playerID, success);
     }
 
     public void HandleGCPushPlayerMessage(MessageID msgId, GCPushPlayerMessage msg)
     {
         // The sender id comes from the friendInfo inside the push message.
-        Singteion<ChatManager>.Instance().OnRecvMessage(msg.friendInfo.playerId, msg.msg);
+        Singleton<ChatManager>.Instance().OnRecvMessage(msg.friendInfo.playerId, msg.msg);
     }
 
     public void SendCGSendPlayerMessage(long playerId, string content)

@@ -21,7 +21,7 @@ public class CreateRoleManager
 
     private CreateRoleManager()
     {
-        List<config.PlayerConfig> configList = Singteion<PBConfigReader>.Instance().DataMgr.playerConfig;
+        List<config.PlayerConfig> configList = Singleton<PBConfigReader>.Instance().DataMgr.playerConfig;
         foreach(var i in configList)
         {
             RoleModelInfo info = new RoleModelInfo();

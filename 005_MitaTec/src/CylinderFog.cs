@@ -36,7 +36,7 @@ public class CylinderFog : MonoBehaviour
 
             // Server time is in milliseconds and restTime is in seconds. The effect stays off
             // until this moment.
-            _gasStartTime = Singteion<DataInstance>.Instance().serverTime + msg.restTime * 1000;
+            _gasStartTime = Singleton<DataInstance>.Instance().serverTime + msg.restTime * 1000;
 
             // 找到当前毒气档位，给出光柱间隔
             var conf = FloorManager.Instance.GetCurGasInfo();
@@ -68,7 +68,7 @@ public class CylinderFog : MonoBehaviour
         UIController.Instance.NewMiniMapWindow.SetLastGasMapInfo(transform.position, safeR * 2);
 
         //中毒时效果
-        int intervalTime = (int)(Singteion<DataInstance>.Instance().serverTime - _gasStartTime) / 1000;
+        int intervalTime = (int)(Singleton<DataInstance>.Instance().serverTime - _gasStartTime) / 1000;
         if (intervalTime < 0)
             return;
 

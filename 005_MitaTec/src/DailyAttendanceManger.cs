@@ -4,7 +4,7 @@ using UnityEngine.UI;
 using UnityEngine.EventSystems;
 using config;
 
-public class DailyAttendanceManger : Singteion<DailyAttendanceManger>
+public class DailyAttendanceManger : Singleton<DailyAttendanceManger>
 {
     /// <summary>
     /// Raised for every sign result from the server, whatever its result code.

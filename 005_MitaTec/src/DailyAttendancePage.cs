@@ -46,7 +46,7 @@ public class DailyAttendancePage : UIWindow
         mReceiveBtn.onClick.AddListener(() => {
             // A waiting page is shown until OnReceiveSignResult closes it; with no reply it stays
             // open.
-            Singteion<DailyAttendanceManger>.Instance().CGSign(HeroProperty.Instance.id);
+            Singleton<DailyAttendanceManger>.Instance().CGSign(HeroProperty.Instance.id);
             UIController.Instance.waitingPage.Open();
         });
         
@@ -64,8 +64,8 @@ public class DailyAttendancePage : UIWindow
         mNormalBg1 = t2.GetComponent<Image>().sprite;
         mNormalBg2 = t2.Find("Title").GetComponent<Image>().sprite;
 
-        Dictionary<int, SignReward> rewardDict = Singteion<PBConfigReader>.Instance().GetSignRewardDict();
-        Dictionary<int, Reward> reward = Singteion<PBConfigReader>.Instance().GetRewardDict();
+        Dictionary<int, SignReward> rewardDict = Singleton<PBConfigReader>.Instance().GetSignRewardDict();
+        Dictionary<int, Reward> reward = Singleton<PBConfigReader>.Instance().GetRewardDict();
 
         // Rewards are keyed 1..7; the seventh slot gets only an icon, with no amount text.
         for (int i = 1; i <= 7; i++)
@@ -99,9 +99,9 @@ public class DailyAttendancePage : UIWindow
             }
         }
 
-        SetCurrentAwardIndex(Singteion<DailyAttendanceManger>.Instance().signedDay, Singteion<DailyAttendanceManger>.Instance().todaySigned);
+        SetCurrentAwardIndex(Singleton<DailyAttendanceManger>.Instance().signedDay, Singleton<DailyAttendanceManger>.Instance().todaySigned);
 
-        Singteion<DailyAttendanceManger>.Instance().onReceiveSignResult += OnReceiveSignResult;
+        Singleton<DailyAttendanceManger>.Instance().onReceiveSignResult += OnReceiveSignResult;
         base.OnInitMenu();
     }
 
@@ -235,6 +235,6 @@ public class DailyAttendancePage : UIWindow
     {
         base.OnDestroyUIContainer();
         // Unsubscribes from the long-lived manager so it keeps no reference to the destroyed page.
-        Singteion<DailyAttendanceManger>.Instance().onReceiveSignResult -= OnReceiveSignResult;
+        Singleton<DailyAttendanceManger>.Instance().onReceiveSignResult -= OnReceiveSignResult;
     }
 }

@@ -17,7 +17,7 @@ public class DailyRewardInfo
     {
         get
         {
-            return Singteion<PBConfigReader>.Instance().GetSignRewardDataById(dailyId).reward;
+            return Singleton<PBConfigReader>.Instance().GetSignRewardDataById(dailyId).reward;
         }
     }
 

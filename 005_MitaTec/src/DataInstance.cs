@@ -10,7 +10,7 @@ using MitaTec;
 using InnerMessage;
 using AI;
 
-class DataInstance : Singteion<DataInstance>
+class DataInstance : Singleton<DataInstance>
 {
 	private static string _localGameDataPath = string.Empty;
     public class HttpJsonResult

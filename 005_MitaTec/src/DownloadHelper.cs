@@ -60,7 +60,7 @@ public class DownloadHelper:MonoBehaviour {
         TextAsset[] assets = _AssetBundle.LoadAllAssets<TextAsset>();
         if (assets.Length > 0)
         {
-            Singteion<PBConfigReader>.Instance().LoadData(assets[0].bytes);
+            Singleton<PBConfigReader>.Instance().LoadData(assets[0].bytes);
             callback.Invoke(true);
         }
         else

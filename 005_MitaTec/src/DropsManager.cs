@@ -25,7 +25,7 @@ public class DropsManager : MonoBehaviour
     /// </summary>
     private Dictionary<long, GameObject> dropsInfo = new Dictionary<long, GameObject>();
     private HashSet<long> pendingDrops = new HashSet<long>();
-    private DataInstance m_data = Singteion<DataInstance>.Instance();
+    private DataInstance m_data = Singleton<DataInstance>.Instance();
 
     GameObject boomfx;
     GameObject beastfx;
@@ -38,9 +38,9 @@ public class DropsManager : MonoBehaviour
     {
         get
         {
-            if (datasDictionary.ContainsKey(Singteion<DataInstance>.Instance().curBattleSceneId))
+            if (datasDictionary.ContainsKey(Singleton<DataInstance>.Instance().curBattleSceneId))
             {
-                return datasDictionary[Singteion<DataInstance>.Instance().curBattleSceneId];
+                return datasDictionary[Singleton<DataInstance>.Instance().curBattleSceneId];
             }
             return null;
         }
@@ -55,7 +55,7 @@ public class DropsManager : MonoBehaviour
     {
         boomfx = Resources.Load<GameObject>("effect/FX_GrenadeExplosion");
         beastfx = Resources.Load<GameObject>("effect/trap");
-        List<config.RubbishInfo> _rub = Singteion<PBConfigReader>.Instance().DataMgr.rubbishInfo;
+        List<config.RubbishInfo> _rub = Singleton<PBConfigReader>.Instance().DataMgr.rubbishInfo;
         foreach (var rb in _rub)
         {
             if (!datasDictionary.ContainsKey(rb.sceneid))
@@ -186,7 +186,7 @@ public class DropsManager : MonoBehaviour
     public void newtrashInfoFresh(int _floorId)
     {
         GameLogger.DebugLog(" 垃圾箱 初始化");
-        if (!Singteion<DataInstance>.Instance().rubbishInfos.ContainsKey(_floorId))
+        if (!Singleton<DataInstance>.Instance().rubbishInfos.ContainsKey(_floorId))
         {
             return;
         }
@@ -208,7 +208,7 @@ public class DropsManager : MonoBehaviour
                 _tempbool.Add(datas[i].ID, false);
             }
         }
-        List<int> _tempstate = Singteion<DataInstance>.Instance().rubbishInfos[_floorId];
+        List<int> _tempstate = Singleton<DataInstance>.Instance().rubbishInfos[_floorId];
         foreach (int id in _tempstate)
         {
             // Remove does nothing for an id that is not in the set, so server ids from other
@@ -353,7 +353,7 @@ public class DropsManager : MonoBehaviour
         {
             // The indexer throws when trapsInfo has no entry for _guid, so the trap data must be
             // stored before this call.
-            TrapInfo _t = Singteion<DataInstance>.Instance().trapsInfo[_guid];
+            TrapInfo _t = Singleton<DataInstance>.Instance().trapsInfo[_guid];
             var _battleModel = GameObject.Instantiate(beastfx, Utils.ProtoVector3(_t.pos),new Quaternion());
             Transform _range = _battleModel.transform.Find("trapRange");
             _range.gameObject.SetActive(true);

@@ -22,7 +22,7 @@ public class EMailInfo
     {
         get
         {
-            return Singteion<DataInstance>.Instance().serverTime.MillisecondsToDateTime();
+            return Singleton<DataInstance>.Instance().serverTime.MillisecondsToDateTime();
         }
     }
     public string showSendTime

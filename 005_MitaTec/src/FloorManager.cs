@@ -49,7 +49,7 @@ public class FloorManager
     /// </summary>
     private FloorManager()
     {
-        List<BattleScenes> list = Singteion<PBConfigReader>.Instance().DataMgr.battleScenes;
+        List<BattleScenes> list = Singleton<PBConfigReader>.Instance().DataMgr.battleScenes;
         foreach (BattleScenes i in list)
         {
             floorLists.Add(i.ID, new List<FloorInfo>());
@@ -59,7 +59,7 @@ public class FloorManager
             {
                 FloorInfo info = new FloorInfo();
                 int id = tempIntList[j];
-                FloorConfig p = Singteion<PBConfigReader>.Instance().GetFloorConfigDataById(id);
+                FloorConfig p = Singleton<PBConfigReader>.Instance().GetFloorConfigDataById(id);
                 info.id = id;
                 info._cfg = p;
                 if (j == tempIntList.Count - 1)//最顶层
@@ -88,7 +88,7 @@ public class FloorManager
                 floorLists[i.ID].Add(info);
             }
         }
-        List<FloorAnimation> aList = Singteion<PBConfigReader>.Instance().DataMgr.floorAnimation;
+        List<FloorAnimation> aList = Singleton<PBConfigReader>.Instance().DataMgr.floorAnimation;
         foreach (FloorAnimation a in aList)
         {
             if (!floorAnimations.ContainsKey(a.sceneid))
@@ -97,7 +97,7 @@ public class FloorManager
             }
             floorAnimations[a.sceneid].Add(a);
         }
-        List<SmogConfig> smogConfigList = Singteion<PBConfigReader>.Instance().DataMgr.smogConfig;
+        List<SmogConfig> smogConfigList = Singleton<PBConfigReader>.Instance().DataMgr.smogConfig;
         foreach (SmogConfig s in smogConfigList)
         {
             if (!smogConfigs.ContainsKey(s.sceneid))
@@ -109,7 +109,7 @@ public class FloorManager
         dropShowConfig = new List<int>();
         // Constant 1 holds comma-separated drop-count thresholds that FloorInfo uses to pick a
         // drop label and icon. "3,6" becomes [3, 6]. A non-numeric entry throws FormatException.
-        string dropNumConfigStr = Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(1).number;
+        string dropNumConfigStr = Singleton<PBConfigReader>.Instance().GetConstantConfigDataById(1).number;
         if (dropNumConfigStr.Contains(","))
         {
             string[] tempStrArr = dropNumConfigStr.Split(',');
@@ -194,23 +194,23 @@ public class FloorManager
     {
         get
         {
-            if (!floorLists.ContainsKey(Singteion<DataInstance>.Instance().curBattleSceneId))
+            if (!floorLists.ContainsKey(Singleton<DataInstance>.Instance().curBattleSceneId))
             {
-                GameLogger.ErrorLogFormat("floorLists has none cfg for curBattleSceneId:{0}", Singteion<DataInstance>.Instance().curBattleSceneId);
+                GameLogger.ErrorLogFormat("floorLists has none cfg for curBattleSceneId:{0}", Singleton<DataInstance>.Instance().curBattleSceneId);
                 return null;
             }
-            return floorLists[Singteion<DataInstance>.Instance().curBattleSceneId];
+            return floorLists[Singleton<DataInstance>.Instance().curBattleSceneId];
         }
     }
     public List<FloorAnimation> floorAnimation
     {
         get
         {
-            if (!floorAnimations.ContainsKey(Singteion<DataInstance>.Instance().curBattleSceneId))
+            if (!floorAnimations.ContainsKey(Singleton<DataInstance>.Instance().curBattleSceneId))
             {
-                Debug.LogErrorFormat("floorAnimations has none cfg for curBattleSceneId:{0}", Singteion<DataInstance>.Instance().curBattleSceneId);
+                Debug.LogErrorFormat("floorAnimations has none cfg for curBattleSceneId:{0}", Singleton<DataInstance>.Instance().curBattleSceneId);
             }
-            return floorAnimations[Singteion<DataInstance>.Instance().curBattleSceneId];
+            return floorAnimations[Singleton<DataInstance>.Instance().curBattleSceneId];
         }
     }
 
@@ -220,10 +220,10 @@ public class FloorManager
         get
         {
             //若读取不到battleSenceId，则报错防止进度流失
-            if (!smogConfigs.ContainsKey(Singteion<DataInstance>.Instance().curBattleSceneId)) {
-                Debug.LogErrorFormat("smogConfigs has none cfg for curBattleSceneId:{0}", Singteion<DataInstance>.Instance().curBattleSceneId);
+            if (!smogConfigs.ContainsKey(Singleton<DataInstance>.Instance().curBattleSceneId)) {
+                Debug.LogErrorFormat("smogConfigs has none cfg for curBattleSceneId:{0}", Singleton<DataInstance>.Instance().curBattleSceneId);
             }
-            return smogConfigs[Singteion<DataInstance>.Instance().curBattleSceneId];
+            return smogConfigs[Singleton<DataInstance>.Instance().curBattleSceneId];
         }
     }
 
@@ -236,7 +236,7 @@ public class FloorManager
     /// </summary>
     public SmogConfig GetCurGasInfo()
     {       
-        int time = (int)(Singteion<DataInstance>.Instance().serverTime - Singteion<DataInstance>.Instance().matchTime) / 1000;
+        int time = (int)(Singleton<DataInstance>.Instance().serverTime - Singleton<DataInstance>.Instance().matchTime) / 1000;
         for (int i = 0; i < smogConfig.Count; i++)
         {
             SmogConfig config = smogConfig[i];
@@ -272,12 +272,12 @@ public class FloorManager
                     {
                         // Both times are server milliseconds. With gasReadyTimeSum 30 and 12 s
                         // left, the rate is 1 - 12/30 = 0.6.
-                        float time = p.gasReadyTime = (p.gasStartTime - Singteion<DataInstance>.Instance().serverTime) / 1000f;
+                        float time = p.gasReadyTime = (p.gasStartTime - Singleton<DataInstance>.Instance().serverTime) / 1000f;
                         p.gasReadyTimeRote = 1 - time / p.gasReadyTimeSum * 1;
                     }
                     else
                     {
-                        int second = (int)(Singteion<DataInstance>.Instance().serverTime - p.gasStartTime) / 1000;
+                        int second = (int)(Singleton<DataInstance>.Instance().serverTime - p.gasStartTime) / 1000;
                         int gasStoneIndex = second / smog.rate;
                         if (gasStoneIndex < smog.maxrate)
                             p.curGasState = (GasState)gasStoneIndex;
@@ -369,7 +369,7 @@ public class FloorManager
     public void LoadFloorScene(int floorNum)
     {
         GameLogger.DebugLogFormat("LoadFloorScene:{0}", floorNum);       
-        Singteion<DataInstance>.Instance().appManager.StartCoroutine(LoadInfoFloor(floorNum));
+        Singleton<DataInstance>.Instance().appManager.StartCoroutine(LoadInfoFloor(floorNum));
     }
 
     /// <summary>
@@ -380,14 +380,14 @@ public class FloorManager
     public IEnumerator LoadInfoFloor(int floorNum)
     {
         HeroProperty.Instance.curFloorNum = floorNum;
-        if (Singteion<DataInstance>.Instance().isBeginnerMode())//新手模式
+        if (Singleton<DataInstance>.Instance().isBeginnerMode())//新手模式
         {
             while (!SceneLoader.Instance.LoadLocalComplete())
             {
                 yield return null;
             }
         }
-        if (Singteion<DataInstance>.Instance().isNormalMode())//正常模式
+        if (Singleton<DataInstance>.Instance().isNormalMode())//正常模式
         {
             while (!SceneLoader.Instance.LoadLocalComplete() || !SceneLoader.Instance.DownloadComplete())
             {
@@ -397,7 +397,7 @@ public class FloorManager
         FloorInfo f = GetFloorInfo(floorNum);
         if (f != null)
         {
-            Singteion<DataInstance>.Instance().aiManager.Clear();
+            Singleton<DataInstance>.Instance().aiManager.Clear();
             UIController.Instance.ClearUI();
             AudioInstructionsManager.Instance.gunAudioList.Clear();
             AudioInstructionsManager.Instance.runAudioList.Clear();
@@ -433,7 +433,7 @@ public class FloorManager
     /// </summary>
     public IEnumerator LoadCellMap(int floor)
     {
-        int sceneId = Singteion<DataInstance>.Instance().sceneLinkId;
+        int sceneId = Singleton<DataInstance>.Instance().sceneLinkId;
         string filePath = _cellMapView.GetMapFileFullPath(sceneId, floor);
         if (filePath == null)
         {
@@ -778,9 +778,9 @@ public class AirDropInfo {
         get {
             // The position comes from vending-machine config looked up by AirDropModelId, on every
             // get.
-            float x = Singteion<PBConfigReader>.Instance().GetVendingMachineInfoDataById( AirDropModelId).x;
-            float y = Singteion<PBConfigReader>.Instance().GetVendingMachineInfoDataById(AirDropModelId).y;
-            float z = Singteion<PBConfigReader>.Instance().GetVendingMachineInfoDataById(AirDropModelId).z;
+            float x = Singleton<PBConfigReader>.Instance().GetVendingMachineInfoDataById( AirDropModelId).x;
+            float y = Singleton<PBConfigReader>.Instance().GetVendingMachineInfoDataById(AirDropModelId).y;
+            float z = Singleton<PBConfigReader>.Instance().GetVendingMachineInfoDataById(AirDropModelId).z;
             return new Vector3(x,y,z);
         }
     }

@@ -112,9 +112,9 @@ public class FloorNetWork
         }
         enterFloorOkMsg.stairId = FloorManager.Instance.curStairId;
         NetworkManager.Instance.Send(enterFloorOkMsg);
-        Singteion<DataInstance>.Instance().aiManager.Clear();
-        Singteion<DataInstance>.Instance().aiManager.IsRunning = true;
-        Singteion<DataInstance>.Instance().appManager.StartCoroutine(FloorManager.Instance.LoadCellMap(FloorManager.Instance.curFloorNum));
+        Singleton<DataInstance>.Instance().aiManager.Clear();
+        Singleton<DataInstance>.Instance().aiManager.IsRunning = true;
+        Singleton<DataInstance>.Instance().appManager.StartCoroutine(FloorManager.Instance.LoadCellMap(FloorManager.Instance.curFloorNum));
         // Both fog setups read curFloorInfo, so they must run after the current floor is set.
         InitPlaneSmog();
         InitCircleSmogInfo();
@@ -124,7 +124,7 @@ public class FloorNetWork
 
     public void GCPushFloorObj(MessageID messageId, GCPushFloorObj msg)
     {
-        Singteion<DataInstance>.Instance().appManager.StartCoroutine(GCPushFloorObjAsync(messageId, msg));
+        Singleton<DataInstance>.Instance().appManager.StartCoroutine(GCPushFloorObjAsync(messageId, msg));
     }
 
     /// <summary>
@@ -217,7 +217,7 @@ public class FloorNetWork
             yield return initUser;
             // If the battle ended while a user was loading, stop here: no further users are
             // created and nobody is removed.
-            if (Singteion<DataInstance>.Instance().inBattle == false)
+            if (Singleton<DataInstance>.Instance().inBattle == false)
             {
                 yield break;
             }
@@ -292,7 +292,7 @@ public class FloorNetWork
                 if (floorInfo != null)
                 {
                     floorInfo.curGasState = GasState.bio_fog_new_slight;
-                    floorInfo.gasStartTime = Singteion<DataInstance>.Instance().serverTime;
+                    floorInfo.gasStartTime = Singleton<DataInstance>.Instance().serverTime;
                 }
             }
         }
@@ -386,7 +386,7 @@ public class FloorNetWork
             if (floorInfo == null) continue;
             // The time is in seconds and serverTime is in milliseconds. A time of 30 puts the
             // start 30000 ms from now.
-            floorInfo.gasStartTime = Singteion<DataInstance>.Instance().serverTime + msg.smogInfo[i].time * 1000;
+            floorInfo.gasStartTime = Singleton<DataInstance>.Instance().serverTime + msg.smogInfo[i].time * 1000;
             floorInfo.gasReadyTimeSum = msg.smogInfo[i].time;
             floorInfo.curGasState = GasState.begin;
         }
@@ -509,7 +509,7 @@ public class FloorNetWork
         for (int i = 0; i < msg.airBox.Count; i++)
         {
             AirBoxInfo info = msg.airBox[i];
-            TAirDropC4 C4 = AirDropManager.Instance.GetOrCreateC4(Singteion<PBConfigReader>.Instance().GetVendingMachineInfoDataById(info.aidDropId));
+            TAirDropC4 C4 = AirDropManager.Instance.GetOrCreateC4(Singleton<PBConfigReader>.Instance().GetVendingMachineInfoDataById(info.aidDropId));
             if (C4 != null)
             {
                 // Values outside the known states fall through to the default branch.
@@ -522,13 +522,13 @@ public class FloorNetWork
                         break;
                     case AirDropInfoState.BaoZha:
                         C4.c4State.SwitchState(AirDropStateType.C4Boom);
-                        TAirDropBox box = AirDropManager.Instance.GetOrCreateBox(Singteion<PBConfigReader>.Instance().GetVendingMachineInfoDataById(info.aidDropId));
+                        TAirDropBox box = AirDropManager.Instance.GetOrCreateBox(Singleton<PBConfigReader>.Instance().GetVendingMachineInfoDataById(info.aidDropId));
                         box.boxState.SwitchState(AirDropStateType.BoxEcptoma);
 
                         break;
                     case AirDropInfoState.KeShiQu:
                         C4.c4State.SwitchState(AirDropStateType.C4Posun);
-                        TAirDropBox box2 = AirDropManager.Instance.GetOrCreateBox(Singteion<PBConfigReader>.Instance().GetVendingMachineInfoDataById(info.aidDropId));
+                        TAirDropBox box2 = AirDropManager.Instance.GetOrCreateBox(Singleton<PBConfigReader>.Instance().GetVendingMachineInfoDataById(info.aidDropId));
                         box2.boxState.SwitchState(AirDropStateType.BoxIdle);
 
                         break;
@@ -586,7 +586,7 @@ public class FloorNetWork
                     info.AirDropModelId = msg.airBox[i].airBoxInfo[k].aidDropId;
                     info.state = (AirDropInfoState)msg.airBox[i].airBoxInfo[k].state;
                     // A time of 60 seconds gives a deadline of serverTime + 60000 ms.
-                    info.leftTimePoint = (msg.airBox[i].airBoxInfo[k].time * 1000 + Singteion<DataInstance>.Instance().serverTime).MillisecondsToDateTime();
+                    info.leftTimePoint = (msg.airBox[i].airBoxInfo[k].time * 1000 + Singleton<DataInstance>.Instance().serverTime).MillisecondsToDateTime();
                     floorInfo.airDropList.Add(info);
 
                 }

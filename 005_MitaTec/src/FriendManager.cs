@@ -7,7 +7,7 @@ using System;
 /// Holds the friend, search and request lists, pushes changes to whichever windows are initialised,
 /// and formats status values.
 /// </summary>
-public class FriendManager : Singteion<FriendManager> 
+public class FriendManager : Singleton<FriendManager> 
 {
     FriendNetwork network;
     public FriendNetwork NetWork 
@@ -444,7 +444,7 @@ public class FriendManager : Singteion<FriendManager>
     /// </summary>
     static string GetOfflineTime(long offlineTime)
     {
-        DateTime currentTime = Extensions.MillisecondsToDateTime(Singteion<DataInstance>.Instance().serverTime);
+        DateTime currentTime = Extensions.MillisecondsToDateTime(Singleton<DataInstance>.Instance().serverTime);
         DateTime otherTime = Extensions.MillisecondsToDateTime(offlineTime);
         TimeSpan ts = currentTime - otherTime;
         if (ts.Days > 0)

@@ -42,34 +42,34 @@ public class FriendNetwork
 
     void HandleGCPushFriends(MessageID msgId, GCPushFriends msg)
     {
-        Singteion<FriendManager>.Instance().InitFriendsInfo(msg.friendsInfo);
+        Singleton<FriendManager>.Instance().InitFriendsInfo(msg.friendsInfo);
     }
 
     void HandleGCPushFriendDetailedInfo(MessageID msgId, GCPushFriendDetailedInfo msg)
     {
-        Singteion<FriendManager>.Instance().ReceiveFriendDetailInfo(msg.friendInfo, msg.battleNum, msg.chickenNum);
+        Singleton<FriendManager>.Instance().ReceiveFriendDetailInfo(msg.friendInfo, msg.battleNum, msg.chickenNum);
     }
 
     void HandleGCPushRecommendFriends(MessageID msgId, GCPushRecommendFriends msg)
     {
         // Recommendations and search results both fill the same search list, so whichever arrives
         // last replaces the other.
-        Singteion<FriendManager>.Instance().InitSearchInfo(msg.friendsInfo);
+        Singleton<FriendManager>.Instance().InitSearchInfo(msg.friendsInfo);
     }
 
     void HandleGCSearchFriendsResult(MessageID msgId, GCSearchFriendsResult msg)
     {
-        Singteion<FriendManager>.Instance().InitSearchInfo(msg.friendsInfo);
+        Singleton<FriendManager>.Instance().InitSearchInfo(msg.friendsInfo);
     }
 
     void HandleGCFriendApplyResult(MessageID msgId, GCFriendApplyResult msg)
     {
-        Singteion<FriendManager>.Instance().RequestAddFriendRet(msg.result, msg.playerId);
+        Singleton<FriendManager>.Instance().RequestAddFriendRet(msg.result, msg.playerId);
     }
 
     void HandleGCFriendAcceptResult(MessageID msgId, GCFriendAcceptResult msg)
     {
-        Singteion<FriendManager>.Instance().AcceptFriendRet(msg.result, msg.playerId);
+        Singleton<FriendManager>.Instance().AcceptFriendRet(msg.result, msg.playerId);
     }
 
     void HandleGCDelFriendResult(MessageID msgId, GCDelFriendResult msg)
@@ -84,7 +84,7 @@ public class FriendNetwork
         {
             // The friend is removed locally only after the server confirms success, so a failed
             // delete keeps the entry.
-            Singteion<FriendManager>.Instance().RemoveFriend(msg.playerId);
+            Singleton<FriendManager>.Instance().RemoveFriend(msg.playerId);
             TipsManager.Instance.ShowMessageTips(I18NManager.Instance.GetI18NStringById(20569, new string[0]), new string[0]);
         }
     }
@@ -100,13 +100,13 @@ public class FriendNetwork
         else if (msg.result == (int)ChangePlayerCardResultType.eChangePlayerCardResult_Success)
         {
             TipsManager.Instance.ShowMessageTips(I18NManager.Instance.GetI18NStringById(20585, new string[0]), new string[0]);
-            Singteion<FriendManager>.Instance().CardSignSaveSuccess();
+            Singleton<FriendManager>.Instance().CardSignSaveSuccess();
         }
     }
 
     void HandleGCFriendApplyList(MessageID msgId, GCFriendApplyList msg)
     {
-        Singteion<FriendManager>.Instance().InitRequestInfo(msg.friendsInfo);
+        Singleton<FriendManager>.Instance().InitRequestInfo(msg.friendsInfo);
     }
 
     void HandleGCAllowFriendApplyResult(MessageID msgId, GCAllowFriendApplyResult msg)
@@ -124,11 +124,11 @@ public class FriendNetwork
         }
         else if (msg.result == (int)FriendAcceptAllResultType.eFriendAcceptAllResult_AcceptAll)
         {
-            Singteion<FriendManager>.Instance().AcceptRequestAll();
+            Singleton<FriendManager>.Instance().AcceptRequestAll();
         }
         else if (msg.result == (int)FriendAcceptAllResultType.eFriendAcceptAllResult_IgnoreAll)
         {
-            Singteion<FriendManager>.Instance().IgnoreRequestAll();
+            Singleton<FriendManager>.Instance().IgnoreRequestAll();
         }
     }
 
@@ -136,21 +136,21 @@ public class FriendNetwork
     {
         // OnFriendUpdate is only invoked when a subscriber exists, since invoking a null delegate
         // throws; the two manager updates below always run.
-        if (Singteion<FriendManager>.Instance().OnFriendUpdate != null)
+        if (Singleton<FriendManager>.Instance().OnFriendUpdate != null)
         {
-            Singteion<FriendManager>.Instance().OnFriendUpdate(msg.friendInfo);
+            Singleton<FriendManager>.Instance().OnFriendUpdate(msg.friendInfo);
         }
         // Both managers receive the same friendInfo, so friend-list and chat views reflect the new
         // online state from a single push.
-        Singteion<FriendManager>.Instance().OnFriendInfoUpdate(msg.friendInfo);
-        Singteion<ChatManager>.Instance().OnFriendInfoUpdate(msg.friendInfo);
+        Singleton<FriendManager>.Instance().OnFriendInfoUpdate(msg.friendInfo);
+        Singleton<ChatManager>.Instance().OnFriendInfoUpdate(msg.friendInfo);
     }
 
     void HandleGCPushBeRemoveFriend(MessageID msgId, GCPushBeRemoveFriend msg)
     {
         // Being removed by the other player uses the same local removal as a confirmed delete, but
         // shows no tip.
-        Singteion<FriendManager>.Instance().RemoveFriend(msg.playerId);
+        Singleton<FriendManager>.Instance().RemoveFriend(msg.playerId);
     }
 
     #endregion

@@ -27,7 +27,7 @@ public class FriendWindow : UIWindow
         EventTriggerListener.Get(GetElement("RequestPage/acceptAllBtn").gameObject).onClick = OnRequestPageAcceptAllBtnClicked;
         EventTriggerListener.Get(GetElement("RequestPage/ignoreAllBtn").gameObject).onClick = OnRequestPageIgnoreAllBtnClicked;
         Toggle refuseToggle = GetElement<Toggle>("RequestPage/refuseToggle");
-        refuseToggle.isOn = !Singteion<FriendManager>.Instance().bAllowFriendApply;
+        refuseToggle.isOn = !Singleton<FriendManager>.Instance().bAllowFriendApply;
         refuseToggle.onValueChanged.AddListener(OnRequestPageAllowToggleClicked);
         this.friendPagePanel.open();
         this.searchPagePanel.close();
@@ -46,17 +46,17 @@ public class FriendWindow : UIWindow
     {
         // A null list means friends have not been fetched yet. Only a request is sent here, and
         // the page is filled only when the list already exists.
-        if (Singteion<FriendManager>.Instance().friends == null)
+        if (Singleton<FriendManager>.Instance().friends == null)
         {
-            Singteion<FriendManager>.Instance().NetWork.SendCGGetFriends();
+            Singleton<FriendManager>.Instance().NetWork.SendCGGetFriends();
         }
         else
         {
-            this.UpdateFriendPage(Singteion<FriendManager>.Instance().friends);
+            this.UpdateFriendPage(Singleton<FriendManager>.Instance().friends);
         }
         // Requests are read without a null check, so the manager's list must exist before the
         // window opens.
-        this.UpdateRequestPage(Singteion<FriendManager>.Instance().requests);
+        this.UpdateRequestPage(Singleton<FriendManager>.Instance().requests);
         base.OnOpened();
     }
     protected override void OnClosed()
@@ -69,12 +69,12 @@ public class FriendWindow : UIWindow
         // manager's request list, not the panel's items, so an index outside that list does
         // nothing.
         int i = (int)param;
-        if (i >= 0 && i < Singteion<FriendManager>.Instance().requests.Count)
+        if (i >= 0 && i < Singleton<FriendManager>.Instance().requests.Count)
         {
-            InnerMessage.FriendInfo friend = Singteion<FriendManager>.Instance().requests[i];
+            InnerMessage.FriendInfo friend = Singleton<FriendManager>.Instance().requests[i];
             // The second argument is 1 to accept the request; the ignore handler below sends 0 for
             // the same call.
-            Singteion<FriendManager>.Instance().NetWork.SendCGFriendAccept(friend.playerId, 1);
+            Singleton<FriendManager>.Instance().NetWork.SendCGFriendAccept(friend.playerId, 1);
             // The row is removed right away, without waiting for a server reply.
             this.requestPanel.RemoveFriend(i);
         }
@@ -82,27 +82,27 @@ public class FriendWindow : UIWindow
     void OnRequestPanelIgnoreBtnClicked(GameObject btn, object param)
     {
         int i = (int)param;
-        if (i >= 0 && i < Singteion<FriendManager>.Instance().requests.Count)
+        if (i >= 0 && i < Singleton<FriendManager>.Instance().requests.Count)
         {
-            InnerMessage.FriendInfo friend = Singteion<FriendManager>.Instance().requests[i];
-            Singteion<FriendManager>.Instance().NetWork.SendCGFriendAccept(friend.playerId, 0);
+            InnerMessage.FriendInfo friend = Singleton<FriendManager>.Instance().requests[i];
+            Singleton<FriendManager>.Instance().NetWork.SendCGFriendAccept(friend.playerId, 0);
             this.requestPanel.RemoveFriend(i);
         }
     }
     void OnRequestPageAcceptAllBtnClicked(GameObject btn, object param)
     {
         // Accept all and ignore all use the same 1/0 flag as the single-row handlers.
-        Singteion<FriendManager>.Instance().NetWork.SendCGFriendAcceptAll(1);
+        Singleton<FriendManager>.Instance().NetWork.SendCGFriendAcceptAll(1);
     }
     void OnRequestPageIgnoreAllBtnClicked(GameObject btn, object param)
     {
-        Singteion<FriendManager>.Instance().NetWork.SendCGFriendAcceptAll(0);
+        Singleton<FriendManager>.Instance().NetWork.SendCGFriendAcceptAll(0);
     }
     void OnRequestPageAllowToggleClicked(bool notAllowed)
     {
         // The toggle is on when applications are refused, so its value is inverted before it is
         // sent as the allow flag.
-        Singteion<FriendManager>.Instance().NetWork.SendCGAllowFriendApply(!notAllowed);
+        Singleton<FriendManager>.Instance().NetWork.SendCGAllowFriendApply(!notAllowed);
     }
     public void UpdateFriendPage(List<InnerMessage.FriendInfo> list)
     {
@@ -187,10 +187,10 @@ public class FriendWindow : UIWindow
             blackBtn.onValueChanged.AddListener(OnActiveBlackPage);
             requestBtn.onValueChanged.AddListener(OnActiveRequestPage);
             // The red dot starts visible only when there are pending requests.
-            requestTip.enabled = Singteion<FriendManager>.Instance().requests.Count > 0;
+            requestTip.enabled = Singleton<FriendManager>.Instance().requests.Count > 0;
             // A new request lights the dot only while the request page is not showing. Opening
             // that page clears it again.
-            Singteion<FriendManager>.Instance().OnRecvAddFriendMsg += OnRecvAddFriend;
+            Singleton<FriendManager>.Instance().OnRecvAddFriendMsg += OnRecvAddFriend;
         }
 
         private void OnRecvAddFriend()
@@ -202,7 +202,7 @@ public class FriendWindow : UIWindow
 
         public void release()
         {
-            Singteion<FriendManager>.Instance().OnRecvAddFriendMsg -= OnRecvAddFriend;
+            Singleton<FriendManager>.Instance().OnRecvAddFriendMsg -= OnRecvAddFriend;
         }
 
         public void OnActiveFriendPage(bool bActive)
@@ -222,7 +222,7 @@ public class FriendWindow : UIWindow
             if (bActive)
             {
                 // The search page opens with the players the server recommends.
-                Singteion<FriendManager>.Instance().NetWork.SendCGGetRecommendFriends();
+                Singleton<FriendManager>.Instance().NetWork.SendCGGetRecommendFriends();
                 UIController.Instance.friendWindow.searchPagePanel.open();
             }
             else
@@ -301,7 +301,7 @@ public class FriendWindow : UIWindow
         public virtual void SetInfo(long playerid, int headPhoto, string name, int sex, int lv, long lastTime)
         {
             this.playerId = playerid;
-            var pbhead = Singteion<PBConfigReader>.Instance().GetHeadphotoDataById(headPhoto);
+            var pbhead = Singleton<PBConfigReader>.Instance().GetHeadphotoDataById(headPhoto);
             if (pbhead != null)
             {
                 icon.SetIcon(pbhead.photo, false);
@@ -371,7 +371,7 @@ public class FriendWindow : UIWindow
             }
             public void OnChatBtnClicked(long playerid)
             {
-                Singteion<ChatManager>.Instance().OpenChatWindow(playerid);
+                Singleton<ChatManager>.Instance().OpenChatWindow(playerid);
             }
         }
 
@@ -523,7 +523,7 @@ public class FriendWindow : UIWindow
 
             public void OnAddBtnClicked(long playerid)
             {
-                Singteion<FriendManager>.Instance().NetWork.SendCGFriendApply(playerid);
+                Singleton<FriendManager>.Instance().NetWork.SendCGFriendApply(playerid);
             }
         }
         public void init(UIWindow window)
@@ -607,7 +607,7 @@ public class FriendWindow : UIWindow
                 return;
             }
 
-            Singteion<FriendManager>.Instance().NetWork.SendCGSearchFriends(0, 0, searchInput.text);
+            Singleton<FriendManager>.Instance().NetWork.SendCGSearchFriends(0, 0, searchInput.text);
             // The button is disabled before the coroutine starts, and only the coroutine turns it
             // back on. It runs on the window, since the panel class is not a MonoBehaviour.
             searchBtn.interactable = false;
@@ -650,11 +650,11 @@ public class FriendWindow : UIWindow
 
             public void OnAddBtnClicked(long playerid)
             {
-                Singteion<FriendManager>.Instance().NetWork.SendCGFriendAccept(playerid, 1);
+                Singleton<FriendManager>.Instance().NetWork.SendCGFriendAccept(playerid, 1);
             }
             public void OnIgnoreBtnClicked(long playerid)
             {
-                Singteion<FriendManager>.Instance().NetWork.SendCGFriendAccept(playerid, 0);
+                Singleton<FriendManager>.Instance().NetWork.SendCGFriendAccept(playerid, 0);
             }
         }
         List<FriendItem> friendItems = new List<FriendItem>();
@@ -748,12 +748,12 @@ public class FriendWindow : UIWindow
 
         public void OnInfoRemoveBtnClicked()
         {
-            InnerMessage.FriendInfo info = Singteion<FriendManager>.Instance().GetFriendInfoByPlayerId(curSelectPlayerId);
+            InnerMessage.FriendInfo info = Singleton<FriendManager>.Instance().GetFriendInfoByPlayerId(curSelectPlayerId);
             // The delete request is sent only from the confirm callback, and the dialog is closed
             // after sending. The message text takes the friend's name as its argument.
             UIController.Instance.ConfirmWindow.ShowSureCancelPanel(I18NManager.Instance.GetI18NStringById(20598), I18NManager.Instance.GetI18NStringById(20599, info.name), null, () =>
             {
-                Singteion<FriendManager>.Instance().NetWork.SendCGDelFriend(info.playerId);
+                Singleton<FriendManager>.Instance().NetWork.SendCGDelFriend(info.playerId);
                 UIController.Instance.ConfirmWindow.Close();
             }, "cancel", "sure", true);
         }
@@ -762,7 +762,7 @@ public class FriendWindow : UIWindow
         {
             // Details are requested by the stored selection, which is whatever ShowDetailInfo last
             // set or 0 after HideDetailInfo.
-            Singteion<FriendManager>.Instance().NetWork.SendCGGetFriendDetailedInfo(curSelectPlayerId);
+            Singleton<FriendManager>.Instance().NetWork.SendCGGetFriendDetailedInfo(curSelectPlayerId);
         }
         public void HideDetailInfo()
         {
@@ -774,21 +774,21 @@ public class FriendWindow : UIWindow
         {
             // The player is looked up in friends, then requests, then search results. Remove is
             // offered only when the player is a friend.
-            InnerMessage.FriendInfo info = Singteion<FriendManager>.Instance().GetFriendInfoByPlayerId(playerid);
+            InnerMessage.FriendInfo info = Singleton<FriendManager>.Instance().GetFriendInfoByPlayerId(playerid);
             if (info != null)
             {
                 removeBtn.gameObject.SetActive(true);
             }
             else
             {
-                info = Singteion<FriendManager>.Instance().GetRequestInfoByPlayerId(playerid);
+                info = Singleton<FriendManager>.Instance().GetRequestInfoByPlayerId(playerid);
                 if (info != null)
                 {
                     removeBtn.gameObject.SetActive(false);
                 }
                 else
                 {
-                    info = Singteion<FriendManager>.Instance().GetSearchInfoByPlayerId(playerid);
+                    info = Singleton<FriendManager>.Instance().GetSearchInfoByPlayerId(playerid);
                     if (info != null)
                     {
                         removeBtn.gameObject.SetActive(false);
@@ -810,7 +810,7 @@ public class FriendWindow : UIWindow
 
             // With an unknown head photo id the icon keeps whatever image it had before; other
             // fields are always overwritten.
-            var pbhead = Singteion<PBConfigReader>.Instance().GetHeadphotoDataById(info.headPhoto);
+            var pbhead = Singleton<PBConfigReader>.Instance().GetHeadphotoDataById(info.headPhoto);
             if (pbhead != null)
             {
                 icon.SetIcon(pbhead.photo, false);

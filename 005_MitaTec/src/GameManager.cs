@@ -23,23 +23,23 @@ public class GameManager : MonoBehaviour
 
     void EnterBattle()
     {
-        Singteion<DataInstance>.Instance().inBattle = true;
+        Singleton<DataInstance>.Instance().inBattle = true;
         // Captured before the flag is cleared below, so the floor check still sees the original
         // value.
-        bool fromTutorial = Singteion<DataInstance>.Instance().isReNeedSendEnterSceenOK;
-        if (Singteion<DataInstance>.Instance().isReNeedSendEnterSceenOK || Singteion<DataInstance>.Instance().isZombieMode())
+        bool fromTutorial = Singleton<DataInstance>.Instance().isReNeedSendEnterSceenOK;
+        if (Singleton<DataInstance>.Instance().isReNeedSendEnterSceenOK || Singleton<DataInstance>.Instance().isZombieMode())
         {
             CGEnterSceneOk ncMsg = new CGEnterSceneOk();
             ncMsg.playerID = WorldSystem.Instance.PlayerSelfId;
             ncMsg.isTutorial = false;
             NetworkManager.Instance.Send(ncMsg);
-            Singteion<DataInstance>.Instance().isReNeedSendEnterSceenOK = false;
+            Singleton<DataInstance>.Instance().isReNeedSendEnterSceenOK = false;
         }
 
 
 		// In zombie mode, when not arriving through the re-send flag, a negative floor starts at
 		// MaxFloorNum.
-		if(fromTutorial == false && Singteion<DataInstance>.Instance().isZombieMode() && FloorManager.Instance.curFloorNum < 0)
+		if(fromTutorial == false && Singleton<DataInstance>.Instance().isZombieMode() && FloorManager.Instance.curFloorNum < 0)
 		{
 			FloorManager.Instance.curFloorNum = FloorManager.Instance.MaxFloorNum;
 		}
@@ -52,7 +52,7 @@ public class GameManager : MonoBehaviour
     void OnDestroy()
     {
         // Battle data is reset whenever this object is destroyed.
-        Singteion<DataInstance>.Instance().resetGameData();
+        Singleton<DataInstance>.Instance().resetGameData();
     }
 
 }

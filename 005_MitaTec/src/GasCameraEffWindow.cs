@@ -101,7 +101,7 @@ public class GasCameraEffWindow : UIWindow
                     }
                     // At a gas state of -1 or above in beginner mode the stairs tip takes over,
                     // and isShowNearStairs then blocks the trash tip and trash arrow.
-                    if((int)FloorManager.Instance.curFloorInfo.curGasState >= -1 && Singteion<DataInstance>.Instance().isBeginnerMode())
+                    if((int)FloorManager.Instance.curFloorInfo.curGasState >= -1 && Singleton<DataInstance>.Instance().isBeginnerMode())
                     {
                         isShowNearStairs = true;
                         SetNearStairsTips();
@@ -211,7 +211,7 @@ public class GasCameraEffWindow : UIWindow
     {
         if (arrowObj == null || !arrowObj.gameObject.activeInHierarchy)
         {
-            if (FloorManager.Instance.curFloorNum != FloorManager.Instance.birthFloor && Singteion<DataInstance>.Instance().isBeginnerMode())
+            if (FloorManager.Instance.curFloorNum != FloorManager.Instance.birthFloor && Singleton<DataInstance>.Instance().isBeginnerMode())
             {
                 CreateStarisArrow();
             }   
@@ -246,7 +246,7 @@ public class GasCameraEffWindow : UIWindow
 
     void Update()
     {
-        if (!Singteion<DataInstance>.Instance().isBeginnerMode())
+        if (!Singleton<DataInstance>.Instance().isBeginnerMode())
         {
             return;
         }
@@ -270,7 +270,7 @@ public class GasCameraEffWindow : UIWindow
         }
         // The trash tip is shown only away from the birth floor, and SetGasCameraEff above may
         // already have switched to stairs mode.
-        if (FloorManager.Instance.curFloorNum != FloorManager.Instance.birthFloor && Singteion<DataInstance>.Instance().isBeginnerMode())
+        if (FloorManager.Instance.curFloorNum != FloorManager.Instance.birthFloor && Singleton<DataInstance>.Instance().isBeginnerMode())
         {
             SetNearTrashesTips();
         } 

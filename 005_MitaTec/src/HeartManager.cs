@@ -124,7 +124,7 @@ public class HeartManager
 
     private void SetPingShowConfig()
     {
-        config.ConstantConfig constantConfig = Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(2);
+        config.ConstantConfig constantConfig = Singleton<PBConfigReader>.Instance().GetConstantConfigDataById(2);
        
         if (constantConfig != null)
         {
@@ -210,7 +210,7 @@ public class HeartManager
             // to -1 on every check.
             if ((DateTime.Now - _lastReceiveHeartServerTime).TotalMilliseconds > MaxTimeToKillSocket)
             {
-                if (Singteion<DataInstance>.Instance().inBattle)
+                if (Singleton<DataInstance>.Instance().inBattle)
                 {
                     netWorkConnectState = NetWorkConnectState.offLine;
                     UIController.Instance.OffLineWindow.Open();
@@ -249,7 +249,7 @@ public class HeartManager
         }
         SetNetWorkConnectOnLine();
         // Stored as server time minus local time, in milliseconds.
-        Singteion<DataInstance>.Instance().timeDifference = scHeart.time - Utils.TrueTimeInMilliSecs();
+        Singleton<DataInstance>.Instance().timeDifference = scHeart.time - Utils.TrueTimeInMilliSecs();
         if (_pingDict.ContainsKey(scHeart.id))
         {
             // Half the round trip: a reply 120 ms after sending gives 60 ms.

@@ -38,7 +38,7 @@ public class HeroProperty
             }
             if (_instance.levelUpInfoList.Count == 0)
             {
-                List<config.LevelConfig> configLevelList = Singteion<PBConfigReader>.Instance().DataMgr.levelConfig;
+                List<config.LevelConfig> configLevelList = Singleton<PBConfigReader>.Instance().DataMgr.levelConfig;
                 if (configLevelList != null)
                 {
                     foreach (config.LevelConfig config in configLevelList)
@@ -83,7 +83,7 @@ public class HeroProperty
             _vip = value;
             // The flag uses server time at the moment vip is set and does not change as time
             // passes. An end time equal to the server time still counts as VIP.
-            long serverTime = Singteion<DataInstance>.Instance().serverTime;
+            long serverTime = Singleton<DataInstance>.Instance().serverTime;
             if (_vip < serverTime)
             {
                 _bVIP = false;
@@ -127,7 +127,7 @@ public class HeroProperty
 
     public void SetIsFristLoginWithDay()
     {
-        DateTime now = Extensions.MillisecondsToDateTime(Singteion<DataInstance>.Instance().serverTime);
+        DateTime now = Extensions.MillisecondsToDateTime(Singleton<DataInstance>.Instance().serverTime);
         if (PlayerPrefs.HasKey("NearLoginDay"))
         {
             string nearDateStr = PlayerPrefs.GetString("NearLoginDay");
@@ -157,7 +157,7 @@ public class HeroProperty
     {
         get {
             string key = "CHANGE_NAME_COST";
-            config.Constant constant = Singteion<PBConfigReader>.Instance().GetConstantDataById(key);
+            config.Constant constant = Singleton<PBConfigReader>.Instance().GetConstantDataById(key);
             if (constant != null)
             {
                 // A missing constant gives 100. An unparsable value gives 0, because TryParse sets
@@ -325,7 +325,7 @@ public class HeadIconInfo
     {
         get
         {
-            config.Headphoto headphoto = Singteion<PBConfigReader>.Instance().GetHeadphotoDataById(confId);
+            config.Headphoto headphoto = Singleton<PBConfigReader>.Instance().GetHeadphotoDataById(confId);
             if (headphoto != null)
             {
                 return headphoto.photo;

@@ -58,10 +58,10 @@ public class I18NManager
             // Id 0 means no text.
             if (id == 0)
                 return string.Empty;
-            LanguageType langueType = Singteion<PBConfigReader>.Instance().GetLanguageTypeDataById(_curLanguageType);
+            LanguageType langueType = Singleton<PBConfigReader>.Instance().GetLanguageTypeDataById(_curLanguageType);
             Type i18nStringType = typeof(config.I18NString);
             PropertyInfo language = i18nStringType.GetProperty(langueType.fieldName);
-            config.I18NString str = Singteion<PBConfigReader>.Instance().GetI18NStringDataById(id);
+            config.I18NString str = Singleton<PBConfigReader>.Instance().GetI18NStringDataById(id);
             if (str == null)
             {
                 CustomLog.LogError("Can't Find I18String " + id);
@@ -85,10 +85,10 @@ public class I18NManager
     {
         try
         {
-            LanguageType langueType = Singteion<PBConfigReader>.Instance().GetLanguageTypeDataById(_curLanguageType);
+            LanguageType langueType = Singleton<PBConfigReader>.Instance().GetLanguageTypeDataById(_curLanguageType);
             Type i18nStringType = typeof(config.I18NIcon);
             PropertyInfo language = i18nStringType.GetProperty(langueType.fieldName);
-            config.I18NIcon str = Singteion<PBConfigReader>.Instance().GetI18NIconDataById(id);
+            config.I18NIcon str = Singleton<PBConfigReader>.Instance().GetI18NIconDataById(id);
             if (str == null)
             {
                 CustomLog.LogError("Can't Find I18Nicon " + id);

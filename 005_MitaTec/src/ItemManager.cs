@@ -52,7 +52,7 @@ public class ItemManager
             trapModelList = new List<TrapModelInfo>();
         }
 
-        List<config.ItemData> configList = Singteion<PBConfigReader>.Instance().DataMgr.itemData;
+        List<config.ItemData> configList = Singleton<PBConfigReader>.Instance().DataMgr.itemData;
         foreach (config.ItemData config in configList)
         {
             ItemModelInfo itemModel = new ItemModelInfo();
@@ -69,7 +69,7 @@ public class ItemManager
             itemModelList.Add(itemModel);
         }
         {
-            List<config.DefenseEquipment> equipConfigList = Singteion<PBConfigReader>.Instance().DataMgr.defenseEquipment;
+            List<config.DefenseEquipment> equipConfigList = Singleton<PBConfigReader>.Instance().DataMgr.defenseEquipment;
             foreach (config.DefenseEquipment config in equipConfigList)
             {
                 EquipModelInfo equipModel = new EquipModelInfo();
@@ -81,7 +81,7 @@ public class ItemManager
                 equipModelList.Add(equipModel);
             }
             {
-                List<config.TrapConfig> trapConfigList = Singteion<PBConfigReader>.Instance().DataMgr.trapConfig;
+                List<config.TrapConfig> trapConfigList = Singleton<PBConfigReader>.Instance().DataMgr.trapConfig;
                 foreach (config.TrapConfig config in trapConfigList)
                 {
                     TrapModelInfo trapModel = new TrapModelInfo();

@@ -37,7 +37,7 @@ public class LevelUpWindow : UIWindow
     {              
         int level = HeroProperty.Instance.GetPropertyValue(PropertyType.level);
         // This expects a levelConfig row for the current level.
-        config.LevelConfig config = Singteion<PBConfigReader>.Instance().DataMgr.levelConfig.Find((config.LevelConfig p) =>
+        config.LevelConfig config = Singleton<PBConfigReader>.Instance().DataMgr.levelConfig.Find((config.LevelConfig p) =>
         {
             return p.level == level;
         });

@@ -65,7 +65,7 @@ public class LoadManager : MonoBehaviour
         if (string.IsNullOrEmpty(name))
             return;
         string abName = name;
-        abName = modelPath + name + Singteion<DataInstance>.Instance().AssetBundleExtension;
+        abName = modelPath + name + Singleton<DataInstance>.Instance().AssetBundleExtension;
         StartCoroutine(loadModelASync(abName.ToLower(), name.Substring(name.LastIndexOf("/") + 1),_go2op));
 
     }
@@ -112,7 +112,7 @@ public class LoadManager : MonoBehaviour
 
             Initialize(manifestType);
         }
-        bundleName = bundleName.ToLower() + Singteion<DataInstance>.Instance().AssetBundleExtension;
+        bundleName = bundleName.ToLower() + Singleton<DataInstance>.Instance().AssetBundleExtension;
 
         return AssetBundleManager.Instance.LoadAssetBundle(manifestType, bundleName);
     }
@@ -121,7 +121,7 @@ public class LoadManager : MonoBehaviour
         if (AssetBundleManager.Instance.GetAssetBundleManifest(manifestType) == null)
             Initialize(manifestType);
         assetName = assetName.ToLower();
-        bundleName = bundleName.ToLower() + Singteion<DataInstance>.Instance().AssetBundleExtension;
+        bundleName = bundleName.ToLower() + Singleton<DataInstance>.Instance().AssetBundleExtension;
         AssetBundle assetBundle = AssetBundleManager.Instance.LoadAssetBundle(manifestType, bundleName);
 
         if (assetBundle == null)

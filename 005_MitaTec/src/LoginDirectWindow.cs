@@ -28,7 +28,7 @@ public class LoginDirectWindow : UIWindow
         // Frees unused assets and resets game data each time this menu is initialised.
         Resources.UnloadUnusedAssets();
 
-        Singteion<DataInstance>.Instance().resetGameData();
+        Singleton<DataInstance>.Instance().resetGameData();
 
         m_login_btn = TransUIContainer.Find("Play").GetComponent<Button>();
         m_login_btn.onClick.AddListener(OnClickLoginBtn);

@@ -21,19 +21,19 @@ public class LoginManager : MonoBehaviour {
 	private bool SelfLogin { get; set; }
 
 	private void Awake(){ 
-        _loginData = Singteion<DataInstance>.Instance();
+        _loginData = Singleton<DataInstance>.Instance();
 
         this.gameObject.CheckOrAddComponent<LoadManager>();
         this.gameObject.CheckOrAddComponent<AssetBundleManager>();
 
         LoginNetWork.Instance.Init();
         MissionManager.Instance.Init();
-        Singteion<DailyAttendanceManger>.Instance().Init();
+        Singleton<DailyAttendanceManger>.Instance().Init();
         ShopNetWork.Instance.Init();
         TutorialManager.Instance.Init();
         OpenBoxNetWork.Instance.Init();
-        Singteion<FriendManager>.Instance().Init();
-        Singteion<TeamManager>.Instance().Init();
+        Singleton<FriendManager>.Instance().Init();
+        Singleton<TeamManager>.Instance().Init();
 
         AOWWindowController.Instance.InitNetWork();
 
@@ -43,7 +43,7 @@ public class LoginManager : MonoBehaviour {
     {
         GameEntry.Event.Subscribe(EventId.WebRequestSuccess, OnWebRequestSuccess);
         GameEntry.Event.Subscribe(EventId.WebRequestFailure, OnWebRequestFailure);
-        if (Singteion<DataInstance>.Instance().appManager.isLeaveBattle)
+        if (Singleton<DataInstance>.Instance().appManager.isLeaveBattle)
         {
             this.startLogin();
         }
@@ -70,7 +70,7 @@ public class LoginManager : MonoBehaviour {
         }
 
 		// 如果第三方平台登陆了。
-		if (Singteion<DataInstance>.Instance().PlatformLogin && !SelfLogin && _loginData.LoginStep == DataInstance.ELoginStep.NIL) {
+		if (Singleton<DataInstance>.Instance().PlatformLogin && !SelfLogin && _loginData.LoginStep == DataInstance.ELoginStep.NIL) {
 			// 开始旧的登录http服务器
 			HttpRequest ();
 			SelfLogin = true;
@@ -119,9 +119,9 @@ public class LoginManager : MonoBehaviour {
             { "t"         , _loginData.LoginTime.ToString() },
             { "pf"        , _loginData.Platform },
             { "chan"      , _loginData.LoginChan },
-            { "oauth_from", Singteion<DataInstance>.Instance().OauthFrom },
-            { "oauth_id"  , Singteion<DataInstance>.Instance().OauthId },
-            { "oauth_token", Singteion<DataInstance>.Instance().OauthToken },
+            { "oauth_from", Singleton<DataInstance>.Instance().OauthFrom },
+            { "oauth_id"  , Singleton<DataInstance>.Instance().OauthId },
+            { "oauth_token", Singleton<DataInstance>.Instance().OauthToken },
             { "ver_code" , DataInstance.buildCode.ToString() },
         };
 
@@ -210,7 +210,7 @@ public class LoginManager : MonoBehaviour {
             return;
         }
         // check version
-        else if (Application.platform == RuntimePlatform.Android && _loginData.LoginInfo.version > Singteion<DataInstance>.Instance().versionCode)
+        else if (Application.platform == RuntimePlatform.Android && _loginData.LoginInfo.version > Singleton<DataInstance>.Instance().versionCode)
         {
             OnUpdate();
             return;
@@ -304,7 +304,7 @@ public class LoginManager : MonoBehaviour {
 	{
 		string url = string.Format(ClientServerConfigs.httpVersionUrl, 
 			WWW.EscapeURL(
-				Singteion<DataInstance>.Instance().versionCode.ToString()
+				Singleton<DataInstance>.Instance().versionCode.ToString()
 				)
 			);
 		WWW www = new WWW(url);
@@ -314,7 +314,7 @@ public class LoginManager : MonoBehaviour {
 		{
 			try{
                 VersionInfo version = JsonUtility.FromJson<VersionInfo>(www.text);
-				Singteion<DataInstance>.Instance().expansionPath = version.expansion_path;
+				Singleton<DataInstance>.Instance().expansionPath = version.expansion_path;
 			}catch(Exception ex){
 				GameLogger.ErrorLog(ex);
 			}

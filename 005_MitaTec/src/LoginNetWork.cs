@@ -73,7 +73,7 @@ public class LoginNetWork
     //登入请求
     public void CGLogin()
     {
-        DataInstance di = Singteion<DataInstance>.Instance();
+        DataInstance di = Singleton<DataInstance>.Instance();
 
         string appVersion = di.Verstion;
         string country = di.Country;
@@ -115,7 +115,7 @@ public class LoginNetWork
     //创建角色请求
     public void CGCreaePlayer(int roleId,string name)
     {
-        DataInstance di = Singteion<DataInstance>.Instance();
+        DataInstance di = Singleton<DataInstance>.Instance();
 
         string regAppversion = di.Verstion;
         string regCountry = di.Country;
@@ -239,7 +239,7 @@ public class LoginNetWork
                 NativeCaller.triggerEventLoginComplete(0);
 
                 // 设置是否允许别人的好友申请
-                Singteion<FriendManager>.Instance().bAllowFriendApply = msg.roleInfo.allowFriendApply;
+                Singleton<FriendManager>.Instance().bAllowFriendApply = msg.roleInfo.allowFriendApply;
 
 				SDKsHelper.PlatFormHelper.Login();
             }
@@ -365,9 +365,9 @@ public class LoginNetWork
         if (msg.result >= 0)
         {
             roomId = msg.battleId;
-            Singteion<DataInstance>.Instance().curBattleSceneId = msg.battleSceneId;
-			Singteion<TeamManager>.Instance().mTeamMode = (E_TeamMode)msg.teamType;
-			Singteion<TeamManager>.Instance().mTeamId = msg.teamId;
+            Singleton<DataInstance>.Instance().curBattleSceneId = msg.battleSceneId;
+			Singleton<TeamManager>.Instance().mTeamMode = (E_TeamMode)msg.teamType;
+			Singleton<TeamManager>.Instance().mTeamId = msg.teamId;
 
             NetworkManager networkmgr = NetworkManager.Instance;
 
@@ -410,19 +410,19 @@ public class LoginNetWork
         PlayerMessage.CGEnterScene netMsg = new PlayerMessage.CGEnterScene();
         netMsg.playerID = HeroProperty.Instance.id;
         netMsg.roomId = roomId;
-        netMsg.sceneLinkId = Singteion<DataInstance>.Instance().curBattleSceneId;
+        netMsg.sceneLinkId = Singleton<DataInstance>.Instance().curBattleSceneId;
         netMsg.isTutorial = HeroProperty.Instance.tutorial;
-        netMsg.deviceModel = Singteion<DataInstance>.Instance().DeviceId;
+        netMsg.deviceModel = Singleton<DataInstance>.Instance().DeviceId;
 
-		netMsg.teamId = Singteion<TeamManager>.Instance().mTeamId;
+		netMsg.teamId = Singleton<TeamManager>.Instance().mTeamId;
 		Debug.LogWarning("startEnterScene: " + netMsg.teamId);
-		netMsg.type = (int)Singteion<TeamManager>.Instance().mTeamMode;
+		netMsg.type = (int)Singleton<TeamManager>.Instance().mTeamMode;
         NetworkManager.Instance.Send(netMsg);
 
         JSONObject jo = new JSONObject();
         jo.AddField("step", "SendEnterBattle");
         jo.AddField("roomId", roomId.ToString());
-        jo.AddField("sceneLinkId", Singteion<DataInstance>.Instance().curBattleSceneId.ToString());
+        jo.AddField("sceneLinkId", Singleton<DataInstance>.Instance().curBattleSceneId.ToString());
         jo.AddField("isTutorial", HeroProperty.Instance.tutorial.ToString());
         LogUpdateHelper.Instance.LogInfoUpdateToServer(LogAction.battleStart, jo);
     }
@@ -444,7 +444,7 @@ public class LoginNetWork
         // The callback is built once and kept in a static field, so every prompt reuses the same
         // delegate.
         if(yc == null) yc = () => {
-            Singteion<DataInstance>.Instance().appManager.leaveBattleScene();
+            Singleton<DataInstance>.Instance().appManager.leaveBattleScene();
         };
         window.ShowSurePanel(tips1Id, tips2Id, yc, buttonId);
     }
@@ -462,21 +462,21 @@ public class LoginNetWork
 
         // This offset lets local time be turned into server time. For example, a server time of
         // 1,000,500 ms against a local 1,000,000 ms stores 500.
-        Singteion<DataInstance>.Instance().timeDifference = msg.serverTime - Utils.TrueTimeInMilliSecs();
-        Singteion<DataInstance>.Instance().sceneLinkId = msg.sceneLinkId;
-        Singteion<DataInstance>.Instance().curBattleSceneId = msg.sceneLinkId;
+        Singleton<DataInstance>.Instance().timeDifference = msg.serverTime - Utils.TrueTimeInMilliSecs();
+        Singleton<DataInstance>.Instance().sceneLinkId = msg.sceneLinkId;
+        Singleton<DataInstance>.Instance().curBattleSceneId = msg.sceneLinkId;
 
         if (msg.result == 1)
         {
-            Singteion<DataInstance>.Instance().inBattle = true;
-		    Singteion<DataInstance>.Instance().isReconnection = false;
-		    Singteion<DataInstance>.Instance().isReNeedSendEnterSceenOK = false;
+            Singleton<DataInstance>.Instance().inBattle = true;
+		    Singleton<DataInstance>.Instance().isReconnection = false;
+		    Singleton<DataInstance>.Instance().isReNeedSendEnterSceenOK = false;
 		    WorldSystem.Instance.PlayerSelfId = HeroProperty.Instance.id;
 
             JSONObject jo_connect = new JSONObject();
             jo_connect.AddField("step", "RecvEnterBattle");
             jo_connect.AddField("roomId", roomId.ToString());
-            jo_connect.AddField("sceneLinkId", Singteion<DataInstance>.Instance().curBattleSceneId.ToString());
+            jo_connect.AddField("sceneLinkId", Singleton<DataInstance>.Instance().curBattleSceneId.ToString());
             jo_connect.AddField("isTutorial", HeroProperty.Instance.tutorial.ToString());
             LogUpdateHelper.Instance.LogInfoUpdateToServer(LogAction.battleStart, jo_connect);
         // List index i sets floor i+1, so floors are numbered from 1. The three lists are applied
@@ -502,16 +502,16 @@ public class LoginNetWork
             JSONObject jo_connect = new JSONObject();
 			jo_connect.AddField("step", "RecvReEnterBattle");
 			jo_connect.AddField("roomId", roomId.ToString());
-			jo_connect.AddField("sceneLinkId", Singteion<DataInstance>.Instance().curBattleSceneId.ToString());
+			jo_connect.AddField("sceneLinkId", Singleton<DataInstance>.Instance().curBattleSceneId.ToString());
 			jo_connect.AddField("isTutorial", HeroProperty.Instance.tutorial.ToString());
 			jo_connect.AddField("isReLogin", "1");
             LogUpdateHelper.Instance.LogInfoUpdateToServer(LogAction.battleStart, jo_connect);
 
 			// The reconnection flags mark that the battle is being rejoined and that an
 			// enter-scene confirmation must still be sent.
-			Singteion<DataInstance>.Instance().inBattle = true;
-			Singteion<DataInstance>.Instance().isReconnection = true;
-			Singteion<DataInstance>.Instance().isReNeedSendEnterSceenOK = true;
+			Singleton<DataInstance>.Instance().inBattle = true;
+			Singleton<DataInstance>.Instance().isReconnection = true;
+			Singleton<DataInstance>.Instance().isReNeedSendEnterSceenOK = true;
 			WorldSystem.Instance.PlayerSelfId = HeroProperty.Instance.id;
 
             GameLogger.DebugLog("onReceiveEnterScene ReloginSuccess");
@@ -534,7 +534,7 @@ public class LoginNetWork
         }
         else
         {
-            Singteion<DataInstance>.Instance().inBattle = false;
+            Singleton<DataInstance>.Instance().inBattle = false;
             GameLogger.ErrorLogFormat("GCEnterSceneResult:{0}", msg.result);
             OnConnectError(string.Empty);
         }
@@ -565,7 +565,7 @@ public class LoginNetWork
 
     void netRecieveMatchTime(MessageID _msgid, BattleMessage.GCPushStartTime _pack)
     {
-        Singteion<DataInstance>.Instance().matchTime = _pack.beginTime;
+        Singleton<DataInstance>.Instance().matchTime = _pack.beginTime;
     }
 
     /// <summary>
@@ -663,7 +663,7 @@ public class LoginNetWork
             if (m_bNeedRelogin)
             {
                 m_bNeedRelogin = false;
-                Singteion<DataInstance>.Instance().appManager.leaveBattleScene();
+                Singleton<DataInstance>.Instance().appManager.leaveBattleScene();
             }
         }
         else if (msg.errorCode == 1012)
@@ -685,7 +685,7 @@ public class LoginNetWork
         LoginMessage.GCBindInfo info = new LoginMessage.GCBindInfo();
         info.facebookAccount = msg.facebookAccount;
         info.googleAccount = msg.googleAccount;
-        Singteion<DataInstance>.Instance().bindAccountInfo = info;
+        Singleton<DataInstance>.Instance().bindAccountInfo = info;
     }
     #endregion
 

@@ -27,7 +27,7 @@ public class ERewardItemInfo
                     {
                       // Only outfit rewards look up their icon by id; diamond and gold use fixed
                       // paths and ignore id.
-                      DressConfig config=  Singteion<PBConfigReader>.Instance().GetDressConfigDataById(id);
+                      DressConfig config=  Singleton<PBConfigReader>.Instance().GetDressConfigDataById(id);
                         if (config != null)
                         {
                             return config.icon;

@@ -77,12 +77,12 @@ public class MainWindow : UIWindow
             HeroProperty.Instance.isLevelUp = false;
         }
 
-        Singteion<FriendManager>.Instance().NetWork.SendCGGetFriends();
-        Singteion<FriendManager>.Instance().NetWork.SendCGGetFriendApplyList();
+        Singleton<FriendManager>.Instance().NetWork.SendCGGetFriends();
+        Singleton<FriendManager>.Instance().NetWork.SendCGGetFriendApplyList();
 
         RoleModelPanel.Instance().Show();
 
-        heroPanel.chatRedPoint.enabled = Singteion<ChatManager>.Instance().HasUnreadMsg();
+        heroPanel.chatRedPoint.enabled = Singleton<ChatManager>.Instance().HasUnreadMsg();
         // The one-second tick starts immediately and is cancelled in OnClosed. Box countdowns and
         // the minute refresh of friend states depend on it. secCount is never reset, so every 60th
         // tick since the window was first opened runs the minute update.
@@ -252,13 +252,13 @@ public class MainWindow : UIWindow
             HeroProperty.Instance.Bind(PropertyType.level, SetLevel);
             HeroProperty.Instance.OnHeroNameChanged += SetName;
 
-            Singteion<FriendManager>.Instance().OnRecvAddFriendMsg += OnNewFriendRequest;
-            Singteion<FriendManager>.Instance().OnFriendUpdate += OnFriendInfoUpdate;
+            Singleton<FriendManager>.Instance().OnRecvAddFriendMsg += OnNewFriendRequest;
+            Singleton<FriendManager>.Instance().OnFriendUpdate += OnFriendInfoUpdate;
         }
         public void release()
         {
-            Singteion<FriendManager>.Instance().OnFriendUpdate -= OnFriendInfoUpdate;
-            Singteion<FriendManager>.Instance().OnRecvAddFriendMsg -= OnNewFriendRequest;
+            Singleton<FriendManager>.Instance().OnFriendUpdate -= OnFriendInfoUpdate;
+            Singleton<FriendManager>.Instance().OnRecvAddFriendMsg -= OnNewFriendRequest;
 
             HeroProperty.Instance.OnHeroNameChanged -= SetName;
             HeroProperty.Instance.RemoveBind(PropertyType.headId, UpdateAvatarIcon);
@@ -273,9 +273,9 @@ public class MainWindow : UIWindow
             // The loop is quadratic over friends and list items. It refreshes only the state text
             // and colour, because those are derived from loginTime and change as time passes.
             // Sibling order and buttons are left unchanged.
-            for (int i = 0; i < Singteion<FriendManager>.Instance().friends.Count; i++)
+            for (int i = 0; i < Singleton<FriendManager>.Instance().friends.Count; i++)
             {
-                InnerMessage.FriendInfo info = Singteion<FriendManager>.Instance().friends[i];
+                InnerMessage.FriendInfo info = Singleton<FriendManager>.Instance().friends[i];
                 for (int j = 0; j < friendItems.Count; j++)
                 {
                     FriendItem item = friendItems[j];
@@ -326,11 +326,11 @@ public class MainWindow : UIWindow
                 // Friends who are online but not in this hall can be invited. Members can be
                 // removed only when this player owns the team, because IsMyTeam gates the remove
                 // button.
-                if (!Singteion<TeamManager>.Instance().IsHallMember(friendInfo.playerId)) {
+                if (!Singleton<TeamManager>.Instance().IsHallMember(friendInfo.playerId)) {
                     item.SetState(true, false);
                 }
                 else {
-                    if (Singteion<TeamManager>.Instance().IsMyTeam()) {
+                    if (Singleton<TeamManager>.Instance().IsMyTeam()) {
                         item.SetState(false, true);
                     }
                     else {
@@ -345,13 +345,13 @@ public class MainWindow : UIWindow
         public void ResetFriendListState() {
             for (int i = 0; i < friendItems.Count; i++) {
                 long playerId = friendItems[i].PlayerId;
-                InnerMessage.FriendInfo info = Singteion<FriendManager>.Instance().GetFriendInfoByPlayerId(playerId);
+                InnerMessage.FriendInfo info = Singleton<FriendManager>.Instance().GetFriendInfoByPlayerId(playerId);
                 if (info != null) {
                     // Only loginTime 0 allows team actions here. Any other value, and friends no
                     // longer found in FriendManager, get neither button.
                     if (info.loginTime == 0) {
-                        if (Singteion<TeamManager>.Instance().IsHallMember(playerId)) {
-                            if (Singteion<TeamManager>.Instance().IsMyTeam()) {
+                        if (Singleton<TeamManager>.Instance().IsHallMember(playerId)) {
+                            if (Singleton<TeamManager>.Instance().IsMyTeam()) {
                                 friendItems[i].SetState(false, true);
                             }
                             else {
@@ -424,8 +424,8 @@ public class MainWindow : UIWindow
                             friendItems[i].localTrans.SetSiblingIndex(onlineNum++);
                         }
 
-                        if (Singteion<TeamManager>.Instance().IsHallMember(info.playerId)) {
-                            if (Singteion<TeamManager>.Instance().IsMyTeam()) {
+                        if (Singleton<TeamManager>.Instance().IsHallMember(info.playerId)) {
+                            if (Singleton<TeamManager>.Instance().IsMyTeam()) {
                                 friendItems[i].SetState(false, true);
                             }
                             else {
@@ -462,7 +462,7 @@ public class MainWindow : UIWindow
                             onlineNum = 0;
                         }
 
-                        if (Singteion<TeamManager>.Instance().IsHallMember(info.playerId)) {
+                        if (Singleton<TeamManager>.Instance().IsHallMember(info.playerId)) {
                             friendItems[i].SetState(false, true);
                         }
                         else {
@@ -527,7 +527,7 @@ public class MainWindow : UIWindow
 
         public void UpdateAvatarIcon(int headId)
         {
-            var data = Singteion<PBConfigReader>.Instance().GetHeadphotoDataById(headId);
+            var data = Singleton<PBConfigReader>.Instance().GetHeadphotoDataById(headId);
             if (data != null)
             {
                 headBtn.image.SetIcon(data.photo);
@@ -581,7 +581,7 @@ public class MainWindow : UIWindow
             {
                 PlayerId = playerid;
 
-                config.Headphoto data = Singteion<PBConfigReader>.Instance().GetHeadphotoDataById(photoId);
+                config.Headphoto data = Singleton<PBConfigReader>.Instance().GetHeadphotoDataById(photoId);
                 if(data != null) {
                     icon.SetIcon(data.photo);
                 }
@@ -610,11 +610,11 @@ public class MainWindow : UIWindow
             }
             public void OnFriendListRemoveBtnClicked(long playerId)
             {
-                Singteion<TeamManager>.Instance().RemoveFriend(playerId);
+                Singleton<TeamManager>.Instance().RemoveFriend(playerId);
             }
             public void OnFriendListInviteBtnClick(long playerId)
             {
-                Singteion<TeamManager>.Instance().InviteFriend(playerId);
+                Singleton<TeamManager>.Instance().InviteFriend(playerId);
             }
         }
     }
@@ -713,7 +713,7 @@ public class MainWindow : UIWindow
             fashionBtn.onClick.AddListener(OnFashionBtnClicked);
             chatBtn.onClick.AddListener(OnChatBtnClicked);
 
-            Singteion<ChatManager>.Instance().OnRecvChatMsg += OnRecvChatMsg;
+            Singleton<ChatManager>.Instance().OnRecvChatMsg += OnRecvChatMsg;
 
             startBtn.onClick.AddListener(OnStartBtnClicked);
             cancelBtn.onClick.AddListener(OnCancelBtnClicked);
@@ -727,8 +727,8 @@ public class MainWindow : UIWindow
 
             matchToggle.onValueChanged.AddListener((bool bActive) =>
             {
-                Singteion<TeamManager>.Instance().MatchOtherPlayer = bActive;
-                Singteion<TeamManager>.Instance().Network.CGGCChangeAutoAdditional(bActive);
+                Singleton<TeamManager>.Instance().MatchOtherPlayer = bActive;
+                Singleton<TeamManager>.Instance().Network.CGGCChangeAutoAdditional(bActive);
             });
 
             // Outside the tutorial, the lobby starts in duo mode and asks the server to create a
@@ -740,7 +740,7 @@ public class MainWindow : UIWindow
                 // send its own create or change request for Twosome. The explicit send below
                 // follows that.
                 twosomeBtn.active(true);
-                Singteion<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle(1, Singteion<TeamManager>.Instance().GetBattleSceneID(E_TeamMode.Twosome));
+                Singleton<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle(1, Singleton<TeamManager>.Instance().GetBattleSceneID(E_TeamMode.Twosome));
             }
             else
             {
@@ -752,7 +752,7 @@ public class MainWindow : UIWindow
         //注意释放聊天事件
         public void release()
         {
-            Singteion<ChatManager>.Instance().OnRecvChatMsg -= OnRecvChatMsg;
+            Singleton<ChatManager>.Instance().OnRecvChatMsg -= OnRecvChatMsg;
         }
         private void OnClickRankingListBtn()
         {
@@ -788,7 +788,7 @@ public class MainWindow : UIWindow
         }
         public void OnChatBtnClicked()
         {
-            Singteion<ChatManager>.Instance().OpenChatWindow(0);
+            Singleton<ChatManager>.Instance().OpenChatWindow(0);
             chatRedPoint.enabled = false;
         }
         public void OnStartBtnClicked()
@@ -814,7 +814,7 @@ public class MainWindow : UIWindow
                     TipsManager.Instance.ShowMessageTips(10026);
                     return;
                 }
-                E_TeamMode mode = Singteion<TeamManager>.Instance().mTeamMode;
+                E_TeamMode mode = Singleton<TeamManager>.Instance().mTeamMode;
                 if (mode == E_TeamMode.Single)
                 {
                     LoginNetWork.Instance.CGMatchJoin(knockout.EnterType.RANDOM);
@@ -827,13 +827,13 @@ public class MainWindow : UIWindow
                 {
                     // With no team yet, Start creates the room first, so a second press is needed
                     // to match. Once fighting, Start does nothing.
-                    if (Singteion<TeamManager>.Instance().mTeamState == E_TeamState.NONE)
+                    if (Singleton<TeamManager>.Instance().mTeamState == E_TeamState.NONE)
                     {
-                        Singteion<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle((int)mode, Singteion<TeamManager>.Instance().GetBattleSceneID(mode));
+                        Singleton<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle((int)mode, Singleton<TeamManager>.Instance().GetBattleSceneID(mode));
                     }
-                    else if (Singteion<TeamManager>.Instance().mTeamState != E_TeamState.Fighting)
+                    else if (Singleton<TeamManager>.Instance().mTeamState != E_TeamState.Fighting)
                     {
-                        Singteion<TeamManager>.Instance().StartMatch();
+                        Singleton<TeamManager>.Instance().StartMatch();
                     }
                 }
             }
@@ -843,13 +843,13 @@ public class MainWindow : UIWindow
         {
             // For a non-captain, Cancel sends the ready flag for the captain's team: 1 while
             // Inviting and 0 while Preparing. Other states send nothing.
-            switch (Singteion<TeamManager>.Instance().mTeamState)
+            switch (Singleton<TeamManager>.Instance().mTeamState)
             {
                 case E_TeamState.Inviting:
-                    Singteion<TeamManager>.Instance().Network.SendCGMultiBattleReady(Singteion<TeamManager>.Instance().MyTeam.captionId, 1);
+                    Singleton<TeamManager>.Instance().Network.SendCGMultiBattleReady(Singleton<TeamManager>.Instance().MyTeam.captionId, 1);
                     break;
                 case E_TeamState.Preparing:
-                    Singteion<TeamManager>.Instance().Network.SendCGMultiBattleReady(Singteion<TeamManager>.Instance().MyTeam.captionId, 0);
+                    Singleton<TeamManager>.Instance().Network.SendCGMultiBattleReady(Singleton<TeamManager>.Instance().MyTeam.captionId, 0);
                     break;
             }
         }
@@ -885,38 +885,38 @@ public class MainWindow : UIWindow
         }
         public void OnExitBtnClicked()
         {
-            Singteion<TeamManager>.Instance().BDestroyTeamReally = true;
-            if (Singteion<TeamManager>.Instance().mTeamMode != E_TeamMode.Single)
+            Singleton<TeamManager>.Instance().BDestroyTeamReally = true;
+            if (Singleton<TeamManager>.Instance().mTeamMode != E_TeamMode.Single)
             {
-                Singteion<TeamManager>.Instance().QuitTeam();
+                Singleton<TeamManager>.Instance().QuitTeam();
             }
         }
         public void OnModeBtnClickedCallback(E_TeamMode mode)
         {
             // Picking the current mode sends nothing and only collapses the list through
             // OnModeBtnClicked.
-            if (Singteion<TeamManager>.Instance().mTeamMode != mode)
+            if (Singleton<TeamManager>.Instance().mTeamMode != mode)
             {
                 if (mode == E_TeamMode.Single)
                 {
                     // Switching to solo means leaving any existing team. For a duo or squad, the
                     // team type is changed when a team exists, and otherwise a new room is
                     // created.
-                    if (Singteion<TeamManager>.Instance().MyTeam != null)
-                        Singteion<TeamManager>.Instance().QuitTeam();
+                    if (Singleton<TeamManager>.Instance().MyTeam != null)
+                        Singleton<TeamManager>.Instance().QuitTeam();
                 }
                 else//change team-mode
                 {
-                    if (Singteion<TeamManager>.Instance().MyTeam != null)
+                    if (Singleton<TeamManager>.Instance().MyTeam != null)
                     {
-                        Singteion<TeamManager>.Instance().Network.SendCGChangeTeamType((int)mode);
+                        Singleton<TeamManager>.Instance().Network.SendCGChangeTeamType((int)mode);
                     }
                     else
                     {
-                        Singteion<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle((int)mode, Singteion<TeamManager>.Instance().GetBattleSceneID(mode));
+                        Singleton<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle((int)mode, Singleton<TeamManager>.Instance().GetBattleSceneID(mode));
                     }
                 }
-                modeTxt.text = Singteion<TeamManager>.Instance().GetModeName(mode);
+                modeTxt.text = Singleton<TeamManager>.Instance().GetModeName(mode);
             }
 
             OnModeBtnClicked();
@@ -942,7 +942,7 @@ public class MainWindow : UIWindow
                         cancelBtn.gameObject.SetActive(false);
                         // A captain alone in the hall has no one to leave, so Exit appears only
                         // when more than one member is present.
-                        if (Singteion<TeamManager>.Instance().hallMemberNum > 1)
+                        if (Singleton<TeamManager>.Instance().hallMemberNum > 1)
                         {
                             exitBtn.gameObject.SetActive(true);
                         }
@@ -995,7 +995,7 @@ public class MainWindow : UIWindow
 
         public void UpdateHeroPanelModeState(bool bCaptain, E_TeamMode mode)
         {
-            modeTxt.text = Singteion<TeamManager>.Instance().GetModeName(mode);
+            modeTxt.text = Singleton<TeamManager>.Instance().GetModeName(mode);
 
             //mode icon
             switch (mode)
@@ -1007,7 +1007,7 @@ public class MainWindow : UIWindow
                 case E_TeamMode.Twosome:
                     twosomeBtn.setState(true);
                     matchToggle.gameObject.SetActive(true);
-                    matchToggle.isOn = Singteion<TeamManager>.Instance().MatchOtherPlayer;
+                    matchToggle.isOn = Singleton<TeamManager>.Instance().MatchOtherPlayer;
                     if (bCaptain) {
                         matchToggle.interactable = true;
                     }
@@ -1019,7 +1019,7 @@ public class MainWindow : UIWindow
                 case E_TeamMode.Quaternity:
                     squadBtn.setState(true);
                     matchToggle.gameObject.SetActive(true);
-                    matchToggle.isOn = Singteion<TeamManager>.Instance().MatchOtherPlayer;
+                    matchToggle.isOn = Singleton<TeamManager>.Instance().MatchOtherPlayer;
                     if (bCaptain) {
                         matchToggle.interactable = true;
                     }
@@ -1038,7 +1038,7 @@ public class MainWindow : UIWindow
                 // Modes smaller than the current hall size are disabled. Two members rule out
                 // solo, and three or four leave only squad. Other counts leave the enable state as
                 // it was.
-                switch (Singteion<TeamManager>.Instance().hallMemberNum)
+                switch (Singleton<TeamManager>.Instance().hallMemberNum)
                 {
                     case 1://单人
                         singleBtn.enable(true);
@@ -1090,7 +1090,7 @@ public class MainWindow : UIWindow
             public void active(bool bActive) {
                 // Choosing a mode clears BDestroyTeamReally, which OnExitBtnClicked sets. The team
                 // manager can then tell a mode change apart from a real exit.
-                Singteion<TeamManager>.Instance().BDestroyTeamReally = false;
+                Singleton<TeamManager>.Instance().BDestroyTeamReally = false;
                 setState(bActive);
                 // Toggles also fire with false when another toggle in the group is selected. Only
                 // the newly selected mode runs the callback, so each switch sends one request.
@@ -1161,11 +1161,11 @@ public class MainWindow : UIWindow
                 // leftTime until the server moves them to Ready, and CanOpen boxes have nothing
                 // left to count.
                 if (box != null&&(!box.isEmpty)&&(box.boxState==BoxState.Ready)) {
-                    if (box.arriveTime > Singteion<DataInstance>.Instance().serverTime) {
+                    if (box.arriveTime > Singleton<DataInstance>.Instance().serverTime) {
                         // arriveTime and serverTime are compared in milliseconds, and the division
                         // by 1000 turns the remaining time into whole seconds, truncated. For
                         // example, 90500 ms left shows 90 s.
-                        int leftTime = (int)((box.arriveTime - Singteion<DataInstance>.Instance().serverTime)/1000);
+                        int leftTime = (int)((box.arriveTime - Singleton<DataInstance>.Instance().serverTime)/1000);
                         box.leftTime = leftTime;
                     }
                     else {
@@ -1633,7 +1633,7 @@ public class MainWindow : UIWindow
             // between 1 and 3. Slot 0 is never shown here.
             members[index - 1].localTrans.gameObject.SetActive(true);
             members[index - 1].localTrans.localPosition = pos;
-            members[index - 1].FuncActive(Singteion<TeamManager>.Instance().IsMyTeam(), Singteion<FriendManager>.Instance().GetFriendInfoByPlayerId(playerid) != null);
+            members[index - 1].FuncActive(Singleton<TeamManager>.Instance().IsMyTeam(), Singleton<FriendManager>.Instance().GetFriendInfoByPlayerId(playerid) != null);
             members[index - 1].SetName(playerName);
         }
 
@@ -1703,9 +1703,9 @@ public class MainWindow : UIWindow
                 // The panel's index is 0-based, and RoleModelPanel counts slots from 1, so 1 is
                 // added. A player id of 0 or less means the slot is empty.
                 long player = RoleModelPanel.Instance().GetPlayerIdByIndex(index + 1);
-                if (player > 0 && Singteion<FriendManager>.Instance().GetFriendInfoByPlayerId(player) == null)
+                if (player > 0 && Singleton<FriendManager>.Instance().GetFriendInfoByPlayerId(player) == null)
                 {
-                    Singteion<FriendManager>.Instance().NetWork.SendCGFriendApply(player);
+                    Singleton<FriendManager>.Instance().NetWork.SendCGFriendApply(player);
                 }
             }
             private void OnInfoBtnClicked()
@@ -1713,17 +1713,17 @@ public class MainWindow : UIWindow
                 long player = RoleModelPanel.Instance().GetPlayerIdByIndex(index + 1);
                 if (player > 0)
                 {
-                    Singteion<FriendManager>.Instance().NetWork.SendCGGetFriendDetailedInfo(player);
+                    Singleton<FriendManager>.Instance().NetWork.SendCGGetFriendDetailedInfo(player);
                 }
             }
             private void OnKickBtnClicked()
             {
                 long player = RoleModelPanel.Instance().GetPlayerIdByIndex(index + 1);
-                if (player > 0 && Singteion<TeamManager>.Instance().IsMyTeam())
+                if (player > 0 && Singleton<TeamManager>.Instance().IsMyTeam())
                 {
                     // Kicking goes through TeamManager.RemoveFriend, the same call the friend
                     // list's remove button uses. It is only sent when this player owns the team.
-                    Singteion<TeamManager>.Instance().RemoveFriend(player);                    
+                    Singleton<TeamManager>.Instance().RemoveFriend(player);                    
                 }
             }
             private void OnBtnClicked()

@@ -44,7 +44,7 @@ public class MainWindowManager
     {
         get
         {
-            DataInstance data = Singteion<DataInstance>.Instance();
+            DataInstance data = Singleton<DataInstance>.Instance();
             if (data.matchTime <= 0)
             {
                 return -1;

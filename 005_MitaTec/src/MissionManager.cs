@@ -160,7 +160,7 @@ public class MissionManager
         mTaskInfo.Clear();
         foreach (InnerMessage.TaskInfo task in info.taskInfo)
         {
-            DailyConfig missionConfigData = Singteion<PBConfigReader>.Instance().GetDailyConfigDataById(task.taskId);
+            DailyConfig missionConfigData = Singleton<PBConfigReader>.Instance().GetDailyConfigDataById(task.taskId);
             if (missionConfigData != null)
             {
                 CALROREXTaskInfo taskInfo = new CALROREXTaskInfo();
@@ -265,7 +265,7 @@ public class MissionManager
         mAchievementInfo.Clear();
         foreach (AchievementInfo achievement in info.achievementInfo)
         {
-            AchievementConfig achievementConfigData = Singteion<PBConfigReader>.Instance().GetAchievementConfigDataById(achievement.achievementId);
+            AchievementConfig achievementConfigData = Singleton<PBConfigReader>.Instance().GetAchievementConfigDataById(achievement.achievementId);
             if (achievementConfigData != null)
             {
                 CALROREXAchievementInfo achievementInfo = new CALROREXAchievementInfo();
@@ -397,7 +397,7 @@ public class MissionManager
     /// </summary>
     public static List<RewardItemConfig> ParseRewardFromDailyConfig(int id)
     {
-        DailyConfig dailyConfig = Singteion<PBConfigReader>.Instance().GetDailyConfigDataById(id);
+        DailyConfig dailyConfig = Singleton<PBConfigReader>.Instance().GetDailyConfigDataById(id);
         if (dailyConfig != null)
         {
             return ParseRewardItems(dailyConfig.reward);
@@ -410,7 +410,7 @@ public class MissionManager
     /// </summary>
     public static List<RewardItemConfig> ParseRewardFromAchievementConfig(int id)
     {
-        AchievementConfig achievementConfig = Singteion<PBConfigReader>.Instance().GetAchievementConfigDataById(id);
+        AchievementConfig achievementConfig = Singleton<PBConfigReader>.Instance().GetAchievementConfigDataById(id);
         if (achievementConfig != null)
         {
             return ParseRewardItems(achievementConfig.reward);
@@ -444,7 +444,7 @@ public class MissionManager
                     System.Int32.TryParse(subStrReward[1], out num);
                     int rewardId = 0;
                     System.Int32.TryParse(subStrReward[0], out rewardId);
-                    Reward reward = Singteion<PBConfigReader>.Instance().GetRewardDataById(rewardId);
+                    Reward reward = Singleton<PBConfigReader>.Instance().GetRewardDataById(rewardId);
                     if (reward == null)
                         continue;
                     if (reward.gold > 0)
@@ -473,7 +473,7 @@ public class MissionManager
                         if (System.Int32.Parse(itemInfo[0]) == 6)
                         {
                             //只开放衣服
-                            DressConfig dress = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(System.Int32.Parse(itemInfo[1]));
+                            DressConfig dress = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(System.Int32.Parse(itemInfo[1]));
                             // A clothing reward is shown only if the dress sex matches the current
                             // role's sex, so the same config can give different lists for
                             // different roles.

@@ -285,19 +285,19 @@ public class NativeCallback : MonoBehaviour
         var googleGmail = json.GetField("Email").str;
 
         Debug.LogWarning("gmail : "  + googleGmail);
-        Singteion<DataInstance>.Instance().OauthFrom = "google_plus";
-        Singteion<DataInstance>.Instance().OauthId = googleGmail;
-        Singteion<DataInstance>.Instance().OauthToken = googleId;
-        Singteion<DataInstance>.Instance().PlatformLogin = true;
+        Singleton<DataInstance>.Instance().OauthFrom = "google_plus";
+        Singleton<DataInstance>.Instance().OauthId = googleGmail;
+        Singleton<DataInstance>.Instance().OauthToken = googleId;
+        Singleton<DataInstance>.Instance().PlatformLogin = true;
     }
 
     public void onGoogleLoginFailed()
     {
         Debug.LogWarning("onGoogleLoginFailed --");
-        Singteion<DataInstance>.Instance().OauthFrom = string.Empty;
-        Singteion<DataInstance>.Instance().OauthId = string.Empty;
-        Singteion<DataInstance>.Instance().OauthToken = string.Empty;
-        Singteion<DataInstance>.Instance().PlatformLogin = true;
+        Singleton<DataInstance>.Instance().OauthFrom = string.Empty;
+        Singleton<DataInstance>.Instance().OauthId = string.Empty;
+        Singleton<DataInstance>.Instance().OauthToken = string.Empty;
+        Singleton<DataInstance>.Instance().PlatformLogin = true;
     }
 
     public void onGooglePayMessage(string msg)

@@ -109,7 +109,7 @@ public class NewLoadingWindow : UIWindow
     {
         List<int> idList = new List<int>();
         // Id6  配置了ID 
-        config.ConstantConfig constantConfig = Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(6);
+        config.ConstantConfig constantConfig = Singleton<PBConfigReader>.Instance().GetConstantConfigDataById(6);
         
 
         // Constant 6 holds tip IDs as comma-separated integers. A non-numeric entry makes

@@ -298,10 +298,10 @@ public class NewMiniMapWindow :UIWindow
 
                         // The countdown shows only while the drop time is still ahead of server
                         // time. The seconds are truncated, so 4.9 s left displays as "4s".
-                        if (curFloorInfo.airDropList[i].leftTimePoint > Singteion<DataInstance>.Instance().serverTime.MillisecondsToDateTime())
+                        if (curFloorInfo.airDropList[i].leftTimePoint > Singleton<DataInstance>.Instance().serverTime.MillisecondsToDateTime())
                         {
                             nIconInfo.leftTime.gameObject.SetActive(true);
-                            var spendTime = curFloorInfo.airDropList[i].leftTimePoint - Singteion<DataInstance>.Instance().serverTime.MillisecondsToDateTime();
+                            var spendTime = curFloorInfo.airDropList[i].leftTimePoint - Singleton<DataInstance>.Instance().serverTime.MillisecondsToDateTime();
                             nIconInfo.leftTime.text = ((int)(spendTime.TotalSeconds)).ToString() + 's';
                         }
                         else
@@ -324,12 +324,12 @@ public class NewMiniMapWindow :UIWindow
         // with no live character. Unused slots are parked at (-20, 20) instead of being hidden.
         // memIndex assumes at most three other members can pass the checks, because memberPos has
         // exactly three entries.
-        if (Singteion<TeamManager>.Instance().MyTeam != null)
+        if (Singleton<TeamManager>.Instance().MyTeam != null)
         {
             int memIndex = 0;
-            for (int i = 0; i < Singteion<TeamManager>.Instance().MyTeam.memberNum; ++i)
+            for (int i = 0; i < Singleton<TeamManager>.Instance().MyTeam.memberNum; ++i)
             {
-                InnerMessage.PlayerInfo info = Singteion<TeamManager>.Instance().MyTeam.memberInfo[i];
+                InnerMessage.PlayerInfo info = Singleton<TeamManager>.Instance().MyTeam.memberInfo[i];
                 if (info != null && info.playerID != HeroProperty.Instance.id)
                 {
                     CharacterInfo character = WorldSystem.Instance.GetCharacterById(info.playerID);

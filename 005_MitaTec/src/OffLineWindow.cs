@@ -49,7 +49,7 @@ public class OffLineWindow : UIWindow
 
                 UIController.Instance.ConfirmWindow.ShowSurePanel(10153, 10154, () =>
                     {
-                        Singteion<DataInstance>.Instance().appManager.leaveBattleScene();
+                        Singleton<DataInstance>.Instance().appManager.leaveBattleScene();
                     }, 10155);
             }
             else
@@ -82,7 +82,7 @@ public class OffLineWindow : UIWindow
         long uid = HeroProperty.Instance.id;
         int floor = FloorManager.Instance.curFloorNum;
         long roomid = LoginNetWork.Instance.roomId;
-        string deviceId = Singteion<DataInstance>.Instance().DeviceId;
+        string deviceId = Singleton<DataInstance>.Instance().DeviceId;
 
         ReloginNetWork.Instance.CGRequestRelogin(uid, floor, roomid, deviceId);
     }
@@ -99,7 +99,7 @@ public class OffLineWindow : UIWindow
 
             UIController.Instance.ConfirmWindow.ShowSurePanel(10153, 10154, () =>
                 {
-                    Singteion<DataInstance>.Instance().appManager.leaveBattleScene();
+                    Singleton<DataInstance>.Instance().appManager.leaveBattleScene();
                 }, 10155);
         }
     }

@@ -82,7 +82,7 @@ public class OpenBoxManager
             box.arriveTime = info.time;
             if (box.boxModelInfo == null || box.boxModelInfo.ID != info.boxId)
             {
-                box.boxModelInfo = info.boxId == 0 ? null : Singteion<PBConfigReader>.Instance().GetToolBoxConfigDataById(info.boxId);
+                box.boxModelInfo = info.boxId == 0 ? null : Singleton<PBConfigReader>.Instance().GetToolBoxConfigDataById(info.boxId);
                 FillContentLists(box);
             }
             box.boxState = (BoxState)info.state;
@@ -109,7 +109,7 @@ public class OpenBoxManager
             case BoxState.NotOpen:
                 return box.boxModelInfo.opentime * 60;
             case BoxState.Ready:
-                long left = box.arriveTime - Singteion<DataInstance>.Instance().serverTime;
+                long left = box.arriveTime - Singleton<DataInstance>.Instance().serverTime;
                 return left > 0 ? (int)(left / 1000) : 0;
             default:
                 return 0;
@@ -179,7 +179,7 @@ public class OpenBoxManager
             {
                 continue;
             }
-            config.DressConfig dress = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(id);
+            config.DressConfig dress = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(id);
             if (dress == null || (role != null && dress.sex != role.sex))
             {
                 continue;

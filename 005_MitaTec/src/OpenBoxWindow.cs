@@ -41,7 +41,7 @@ public class OpenBoxWindow : UIWindow
     public void PlayBoxAnimById(int sid, int gold, List<InnerMessage.BoxGoodsInfo> boxGoodsInfo)
     {
         Open();
-        config.ToolBoxConfig cfg = Singteion<PBConfigReader>.Instance().GetToolBoxConfigDataById(sid);
+        config.ToolBoxConfig cfg = Singleton<PBConfigReader>.Instance().GetToolBoxConfigDataById(sid);
         if (cfg != null)
         {
             boxIcon.SetIcon(cfg.icon);
@@ -70,7 +70,7 @@ public class OpenBoxWindow : UIWindow
         switch ((RewardItemType)goods.type)
         {
             case RewardItemType.fashion:
-                config.DressConfig dress = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(goods.id);
+                config.DressConfig dress = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(goods.id);
                 if (dress != null)
                 {
                     icon.SetIcon(dress.icon);

@@ -35,7 +35,7 @@ public class OperationInfo
         m_endDate = msg.endDate;
         m_recieveEndDate = msg.recieveEndDate;
         curActivityInfo = new PayActivityInfo(msg.recharge);
-        foreach (config.OperationConfig cfg in Singteion<PBConfigReader>.Instance().GetOperationConfigDict().Values)
+        foreach (config.OperationConfig cfg in Singleton<PBConfigReader>.Instance().GetOperationConfigDict().Values)
         {
             if (cfg.activeId == id)
             {
@@ -54,7 +54,7 @@ public class OperationInfo
     {
         get
         {
-            long now = Singteion<DataInstance>.Instance().serverTime;
+            long now = Singleton<DataInstance>.Instance().serverTime;
             return now >= m_startDate && now <= System.Math.Max(m_endDate, m_recieveEndDate);
         }
     }
@@ -64,7 +64,7 @@ public class OperationInfo
     /// </summary>
     public OperationState opState
     {
-        get { return Singteion<DataInstance>.Instance().serverTime > m_endDate ? OperationState.closeAndReward : OperationState.open; }
+        get { return Singleton<DataInstance>.Instance().serverTime > m_endDate ? OperationState.closeAndReward : OperationState.open; }
     }
 
     public bool isChecked

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// per table, keyed by that table's primary key, so game code can look up records without scanning
 /// lists.
 /// </summary>
-class PBConfigReader : Singteion<PBConfigReader>
+class PBConfigReader : Singleton<PBConfigReader>
 {
     /// <summary>
     /// Starts as an empty DataMan, so DataMgr is never null before LoadData runs. LoadData replaces

@@ -298,7 +298,7 @@ public class PersonalDataWindow : UIWindow
 
     void SetHeadIcon(int headId)
     {
-        var headConfig = Singteion<PBConfigReader>.Instance().GetHeadphotoDataById(headId);
+        var headConfig = Singleton<PBConfigReader>.Instance().GetHeadphotoDataById(headId);
         if (headConfig != null)
         {
             roleInfoPanel.headIcon.SetIcon(headConfig.photo);
@@ -398,7 +398,7 @@ public class PersonalDataWindow : UIWindow
         int level = HeroProperty.Instance.GetPropertyValue(PropertyType.level);
         // levelConfig needs a row for the hero's current level; the lines below read from the
         // match.
-        var levelData = Singteion<PBConfigReader>.Instance().DataMgr.levelConfig.Find((p) =>
+        var levelData = Singleton<PBConfigReader>.Instance().DataMgr.levelConfig.Find((p) =>
         {
             return p.level == level;
         });

@@ -43,16 +43,16 @@ public class ReloginNetWork {
             //和服务器当前楼层一致，销毁场景后重新请求楼层信息
             if (FloorManager.Instance.curFloorNum == msg.floorId) {
                 //销毁场景
-                Singteion<DataInstance>.Instance().appManager.DestroySceneSprite(OnDestroyFinished);
+                Singleton<DataInstance>.Instance().appManager.DestroySceneSprite(OnDestroyFinished);
             }
             //和服务器当前楼层不一致，退出战斗场景
             else {
-                Singteion<DataInstance>.Instance().appManager.leaveBattleScene();
+                Singleton<DataInstance>.Instance().appManager.leaveBattleScene();
             }
         }
         //退出游戏回到游戏主界面
         else {
-            Singteion<DataInstance>.Instance().appManager.leaveBattleScene();
+            Singleton<DataInstance>.Instance().appManager.leaveBattleScene();
         }
     }
 

@@ -19,7 +19,7 @@ public class RewardInfo
     {
         get
         {
-            return Singteion<PBConfigReader>.Instance().GetRewardDataById(rewardId);
+            return Singleton<PBConfigReader>.Instance().GetRewardDataById(rewardId);
         }
     }
 
@@ -59,7 +59,7 @@ public class RewardInfo
                             string[] arg = reward.item[i].Split(',');
                             if (int.Parse(arg[0])==(int) ItemType.CTFashion)
                             {
-                                DressConfig dressConfig = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(int.Parse(arg[1]));
+                                DressConfig dressConfig = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(int.Parse(arg[1]));
                                 RoleModelInfo roleInfo = CreateRoleManager.Instance.GetRoleModelInfoById(HeroProperty.Instance.GetPropertyValue(PropertyType.roleId));
                                 if (dressConfig.sex == roleInfo.sex)
                                 {

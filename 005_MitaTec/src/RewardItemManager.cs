@@ -119,7 +119,7 @@ public class RewardItemInfo
             switch (rewardItemType)
             {
                 case RewardItemType.fashion:
-                    config.DressConfig dressC = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(fashionId);
+                    config.DressConfig dressC = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(fashionId);
                     if (dressC != null)
                         return dressC.icon;
 
@@ -143,7 +143,7 @@ public class RewardItemInfo
         {
             // Looks up the dress config regardless of rewardItemType; RewardWindow reads it only
             // for fashion items.
-            config.DressConfig dressC = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(fashionId);
+            config.DressConfig dressC = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(fashionId);
             if (dressC != null)
                 return ShopSystem.ShopManager.Instance.GetFashionQualityIconPath((FashionQualityType)dressC.quality);
 

@@ -41,7 +41,7 @@ public class RoleHealth : MonoBehaviour {
         anim = GetComponentInChildren<Animator>();
 
 		bloodText = BattleSceneMananger.Instance.PreIns.bloodText;
-		if (Owner.charType == CharType.SELF_PLAYER && Singteion<DataInstance>.Instance().hasfog)
+		if (Owner.charType == CharType.SELF_PLAYER && Singleton<DataInstance>.Instance().hasfog)
         {
             fogx = GameObject.Find("circle").GetComponent<FogOfWar>();
         }
@@ -75,7 +75,7 @@ public class RoleHealth : MonoBehaviour {
 		}
         // The showing flag keeps a second out-of-zone flash from starting while one is running, so
         // the effect fires at most once per fade cycle rather than every step.
-        if (Owner.charType == CharType.SELF_PLAYER && !showing && Singteion<DataInstance>.Instance().hasfog)
+        if (Owner.charType == CharType.SELF_PLAYER && !showing && Singleton<DataInstance>.Instance().hasfog)
         {
             // Squared distances avoid a square root; with visRange 10, any squared offset above
             // 100 counts as outside the safe zone.

@@ -81,7 +81,7 @@ public class SceneLoader : MonoBehaviour {
 		JSONObject data = new JSONObject();
 		data.AddField("scene", m_Name);
 		data.AddField("step", "start");
-		data.AddField("link", Singteion<DataInstance>.Instance().sceneLinkId);
+		data.AddField("link", Singleton<DataInstance>.Instance().sceneLinkId);
 		LogUpdateHelper.Instance.LogInfoUpdateToServer(LogAction.enterScene,data);	
 
 		return SceneManager.LoadSceneAsync(name);
@@ -112,7 +112,7 @@ public class SceneLoader : MonoBehaviour {
 
 	public System.Collections.IEnumerator LoadSceneAssetBundleCo() {
 		// The bundle version is part of the URL, so wait one frame at a time until it is set.
-		while(string.IsNullOrEmpty(Singteion<DataInstance>.Instance().expansionPath)){
+		while(string.IsNullOrEmpty(Singleton<DataInstance>.Instance().expansionPath)){
 			yield return null;
 		}
 
@@ -120,8 +120,8 @@ public class SceneLoader : MonoBehaviour {
 		UIController.Instance.aIHelperWindow.startShowDownload();
 
 		string platform = "android";
-		string clientVersion = Singteion<DataInstance>.Instance().versionCode.ToString();
-		string bundleVersion = Singteion<DataInstance>.Instance().expansionPath;
+		string clientVersion = Singleton<DataInstance>.Instance().versionCode.ToString();
+		string bundleVersion = Singleton<DataInstance>.Instance().expansionPath;
 		string url = "https://cdn.gamecontent.example/" + platform + "/ab/" + clientVersion + "/" + bundleVersion + "/Levels_Battle.unity3d";
 
 		Debug.Log("download from : " + url);

@@ -42,7 +42,7 @@ public class SelectLanguageWindow : UIWindow
     /// </summary>
     private List<config.LanguageType> GetLanguages()
     {
-        List<config.LanguageType> languages = new List<config.LanguageType>(Singteion<PBConfigReader>.Instance().GetLanguageTypeDict().Values);
+        List<config.LanguageType> languages = new List<config.LanguageType>(Singleton<PBConfigReader>.Instance().GetLanguageTypeDict().Values);
         languages.Sort((a, b) => a.ID.CompareTo(b.ID));
         return languages;
     }

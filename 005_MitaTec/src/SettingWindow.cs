@@ -274,7 +274,7 @@ public class SettingWindow : UIWindow
 	/// </summary>
 	private void SetQuitBtnVisible()
 	{
-		if (Singteion<DataInstance>.Instance().inBattle)
+		if (Singleton<DataInstance>.Instance().inBattle)
 		{
 			quitBtn.gameObject.SetActive(true);
 		}

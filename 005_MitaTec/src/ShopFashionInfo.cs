@@ -21,7 +21,7 @@ public class ShopFashionInfo{
         {
             // This searches the dress config list on every read; a fashionId with no config gives
             // an empty name.
-            List<config.DressConfig> conf_list = Singteion<PBConfigReader>.Instance().DataMgr.dressConfig;
+            List<config.DressConfig> conf_list = Singleton<PBConfigReader>.Instance().DataMgr.dressConfig;
             config.DressConfig conf = conf_list.Find((config.DressConfig p) => { return p.ID == fashionId; });
             if (conf != null)
             {
@@ -35,7 +35,7 @@ public class ShopFashionInfo{
     {
         get
         {
-            List<config.DressConfig> conf_list = Singteion<PBConfigReader>.Instance().DataMgr.dressConfig;
+            List<config.DressConfig> conf_list = Singleton<PBConfigReader>.Instance().DataMgr.dressConfig;
             // A fashionId with no config reads as none, which shows the white quality image.
             config.DressConfig conf = conf_list.Find((config.DressConfig p) => { return p.ID == fashionId; });
             if (conf != null)
@@ -77,7 +77,7 @@ public class ShopFashionInfo{
         {
             // This looks the config up by ID instead of searching the list; a missing config gives
             // UNKNOWN.
-            config.DressConfig itemConf = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(fashionId);
+            config.DressConfig itemConf = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(fashionId);
             if (itemConf != null)
             {
                 return (FashionSystem.FashionType)itemConf.part;

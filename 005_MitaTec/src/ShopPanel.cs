@@ -125,7 +125,7 @@ public class ShopPanel : ShopBaseWindow
         List<int> list = new List<int>();
         list.Add(shopId);
         // Only ids found in shop config pay a diamond price; other ids send a price of zero.
-        config.ShopConfig shopInfo = Singteion<PBConfigReader>.Instance().GetShopConfigDataById(shopId);
+        config.ShopConfig shopInfo = Singleton<PBConfigReader>.Instance().GetShopConfigDataById(shopId);
         if (shopInfo != null)//购买宝箱需要：钻石+金条
         {
             ShopManager.Instance.BuyItem(list, 0, shopInfo.diamond);
@@ -224,7 +224,7 @@ public class ShopPanel : ShopBaseWindow
     {
         // The grid scroll resets to the top so each preview starts at the first reward.
         boxPreviewPanel.itemListGrid.rectTransform().anchoredPosition = Vector2.zero;
-        config.ShopConfig shopConfig = Singteion<PBConfigReader>.Instance().GetShopConfigDataById(shopId);
+        config.ShopConfig shopConfig = Singleton<PBConfigReader>.Instance().GetShopConfigDataById(shopId);
         if (shopConfig != null)
         {
             int sId = shopConfig.sid;

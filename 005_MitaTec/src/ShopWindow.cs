@@ -54,7 +54,7 @@ public class ShopWindow : UIWindow
 					DressRefresh tempCfg = null;
 					// Only the first entry of the refresh config dictionary is read. If the
 					// dictionary is empty, the price falls back to 240.
-					foreach(var pair in Singteion<PBConfigReader>.Instance().GetDressRefreshDict()) {
+					foreach(var pair in Singleton<PBConfigReader>.Instance().GetDressRefreshDict()) {
 						tempCfg = pair.Value;
 						break;
 					}

@@ -22,7 +22,7 @@ public class ShoppinngCartItemInfo {
     {
         get
         {
-            return Singteion<PBConfigReader>.Instance().GetShopConfigDataById(shopId);
+            return Singleton<PBConfigReader>.Instance().GetShopConfigDataById(shopId);
         }
     }
 

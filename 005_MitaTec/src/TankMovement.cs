@@ -174,7 +174,7 @@ public class TankMovement : MonoBehaviour
 			// 装备音效
 			m_equipAudio = Instantiate(Resources.Load<GameObject>("perfabs/equipaudio"),transform).GetComponent<AudioSource>();
 
-			config.BuffConfig buffconfig = Singteion<PBConfigReader>.Instance().GetBuffConfigDataById(10);
+			config.BuffConfig buffconfig = Singleton<PBConfigReader>.Instance().GetBuffConfigDataById(10);
 			// The buff config stores effect as a percent and time in milliseconds. For example, 20
 			// and 10000 give ×1.2 for 10 s.
 			speedMult = 1 + buffconfig.effect*0.01f;
@@ -725,7 +725,7 @@ public class TankMovement : MonoBehaviour
 		// Aim assist applies only in attack mode 2, with a target that is not practically on top
 		// of the player, no manual look input, and a weapon whose distanceType is non-zero. It
 		// aims at the neck bone when the target is a humanoid.
-		if (Singteion<DataInstance>.Instance().attackMode == 2 && !inReloading && m_playerInfo.target != null && m_movex1 == 0 && m_movey1 == 0 && m_playerInfo.nowWeapon.distanceType != 0)
+		if (Singleton<DataInstance>.Instance().attackMode == 2 && !inReloading && m_playerInfo.target != null && m_movex1 == 0 && m_movey1 == 0 && m_playerInfo.nowWeapon.distanceType != 0)
 		{
 			Vector3 tarPos = m_playerInfo.target.position + new Vector3(0, 1.4f,0);
 			Animator ta = m_playerInfo.target.GetComponentInChildren<Animator>();
@@ -1001,7 +1001,7 @@ public class TankMovement : MonoBehaviour
 				{
 					nearDist = distTemp;
 					// In the guide, the trash box that holds the player's first gun is offered too.
-					if ((t1.gameObject.name.Contains("airClone_") && !Singteion<DataInstance>.Instance().airBoxState.ContainsKey(int.Parse(t1.gameObject.name.Substring(9))) || TutorialManager.Instance.isInGuide() && t1.gameObject.name.StartsWith("trashClone_")) && canSeeThrough(transform, t1))
+					if ((t1.gameObject.name.Contains("airClone_") && !Singleton<DataInstance>.Instance().airBoxState.ContainsKey(int.Parse(t1.gameObject.name.Substring(9))) || TutorialManager.Instance.isInGuide() && t1.gameObject.name.StartsWith("trashClone_")) && canSeeThrough(transform, t1))
 					{
 						ifin = true;
 						trashTemp = t1;
@@ -1016,15 +1016,15 @@ public class TankMovement : MonoBehaviour
 	/// 查找死亡队友
 	/// </summary>
 	private void checkDeadingMember(){
-		if (Singteion<TeamManager>.Instance().MyTeam == null)
+		if (Singleton<TeamManager>.Instance().MyTeam == null)
 		{
 			return;
 		}
 		bool ifCanAid = false;
 		Rect showArea = new Rect(new Vector2(0.2f,-0.2f),new Vector2(0.6f,1.6f));
-		for (int i = 0; i < Singteion<TeamManager>.Instance().MyTeam.memberNum;i++)
+		for (int i = 0; i < Singleton<TeamManager>.Instance().MyTeam.memberNum;i++)
 		{
-			long _othid = Singteion<TeamManager>.Instance().MyTeam.memberInfo[i].playerID;
+			long _othid = Singleton<TeamManager>.Instance().MyTeam.memberInfo[i].playerID;
 			if (_othid == WorldSystem.Instance.PlayerSelfId)
 				continue;
 			UserInfo user = WorldSystem.Instance.UserManager.GetUserInfo(_othid);
@@ -1032,7 +1032,7 @@ public class TankMovement : MonoBehaviour
 			{
 				Vector3 deadPoint = user.GetMovementStateInfo().GetPosition3D();
 				Vector3 delta = (deadPoint - transform.position);
-				config.ConstantConfig conf = Singteion<PBConfigReader>.Instance().GetConstantConfigDataById(9);
+				config.ConstantConfig conf = Singleton<PBConfigReader>.Instance().GetConstantConfigDataById(9);
 				float _rescureRange = 0.0f;
 				// The revive range comes from constant config 9 as text. If it fails to parse, the
 				// range stays 0 and no revive prompt appears. Only the first downed teammate in

@@ -101,7 +101,7 @@ public class TankShooting : MonoBehaviour
 	{
 		m_weaponInfo = m_playerInfo.nowWeapon;
 
-		List<config.BaseSet> sets = Singteion<PBConfigReader>.Instance ().DataMgr.baseSet;
+		List<config.BaseSet> sets = Singleton<PBConfigReader>.Instance ().DataMgr.baseSet;
 		foreach (var item in sets) {
 			// Dictionary.Add throws if baseSet holds the same ID twice.
 			baseset.Add (item.ID, item.value);
@@ -212,7 +212,7 @@ public class TankShooting : MonoBehaviour
 				// attackMode 1 picks the target with a ray along the camera. Other modes use the
 				// screen window in autoAim. Both clear m_targetPlayer first, so the target is
 				// picked again every frame.
-				if (Singteion<DataInstance>.Instance ().attackMode == 1) {
+				if (Singleton<DataInstance>.Instance ().attackMode == 1) {
 					checkHitStatus (); 
 				} else {
 					autoAim ();   //瞄准逻辑 
@@ -221,12 +221,12 @@ public class TankShooting : MonoBehaviour
 					UIController.Instance.BattleAimWindow.setPosition (Camera.main.WorldToScreenPoint (m_targetPlayer.getGameObject ().transform.position + shootHighPos));
 					// targetUid is reset every frame. It is set only for a player target other
 					// than this character.
-					Singteion<DataInstance>.Instance ().targetUid = 0;
+					Singleton<DataInstance>.Instance ().targetUid = 0;
 					if (m_playerInfo.target != null && m_targetPlayer.isPlayer () && m_targetPlayer.getPlayerId () != m_playerInfo.GetId ()) {
-						Singteion<DataInstance>.Instance ().targetUid = m_targetPlayer.getPlayerId ();
+						Singleton<DataInstance>.Instance ().targetUid = m_targetPlayer.getPlayerId ();
 					}
 				} else {
-					Singteion<DataInstance>.Instance ().targetUid = 0;
+					Singleton<DataInstance>.Instance ().targetUid = 0;
 					UIController.Instance.BattleAimWindow.ResetPositon ();
 					m_playerInfo.target = null;
 				}
@@ -374,8 +374,8 @@ public class TankShooting : MonoBehaviour
 		// is not a team member. The first shot of a burst needs attackPreTime (0.2 s) of steady
 		// hold. Once attackTimes > 0, meaning the last shot was within intervalDef, it fires at
 		// once. Any break in the conditions restarts the 0.2 s count.
-		if (Singteion<DataInstance>.Instance ().attackMode == 1 && padFire && m_targetPlayer != null) {
-			if (Singteion<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
+		if (Singleton<DataInstance>.Instance ().attackMode == 1 && padFire && m_targetPlayer != null) {
+			if (Singleton<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
 				return false;
 			}
 			if (attackTimes < 1) {
@@ -760,7 +760,7 @@ public class TankShooting : MonoBehaviour
 				if (TutorialManager.Instance.isInGuide()) {
 					NotificationCenter.Instance.postNotification ("GUIDE_AIM_PLAYER", tempUser); 
 				}
-				if (Singteion<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
+				if (Singleton<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
 					UIController.Instance.BattleAimWindow.SetShootMember (true);
 				} else {
 					UIController.Instance.BattleAimWindow.SetShootMember (false);
@@ -781,7 +781,7 @@ public class TankShooting : MonoBehaviour
 			ray.origin = transform.position+(!stand?shootLowPos:shootHighPos);
 			RaycastHit _hit; 
 			float _dis = m_weaponInfo.distance;
-			if (m_targetPlayer != null && m_targetPlayer.isPlayer() && !Singteion<TeamManager>.Instance().IsTeamMember(m_targetPlayer.getPlayerId())) {
+			if (m_targetPlayer != null && m_targetPlayer.isPlayer() && !Singleton<TeamManager>.Instance().IsTeamMember(m_targetPlayer.getPlayerId())) {
 				CharacterInfo _characterInfo = m_targetPlayer.getGameObject ().GetComponent<TankMovement> ().m_playerInfo; 
 				if (_characterInfo.GetId() != m_playerInfo.GetId()) {
 					ray.direction = m_targetPlayer.getGameObject ().transform.position 
@@ -847,7 +847,7 @@ public class TankShooting : MonoBehaviour
 		if (m_playerInfo.charType == CharType.SELF_PLAYER && fireState < 1) {
 			attackTimes++;
 			if (m_weaponInfo.distanceType != WEAPON_POS_TYPE.NEAD && fireState < 1) {
-				if (Singteion<DataInstance>.Instance ().attackMode == 2) {
+				if (Singleton<DataInstance>.Instance ().attackMode == 2) {
 					StartCoroutine (shakeCam ());
 				} else {
 					if (bonceCor != null) {
@@ -863,7 +863,7 @@ public class TankShooting : MonoBehaviour
 			showLine (!randomInfo[fireState].isHit);
 		} else if (m_weaponInfo.distanceType == WEAPON_POS_TYPE.NEAD) {
 			if (m_targetPlayer != null && m_targetPlayer.isPlayer () && m_targetPlayer.getPlayerId () != m_playerInfo.GetId ()) {
-				if (!Singteion<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
+				if (!Singleton<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
 					UserInfo _cuser = MitaTec.WorldSystem.Instance.UserManager.GetUserInfo (m_targetPlayer.getPlayerId ());
 					if (_cuser != null) {
 						if (_cuser.IsNormal ()) {
@@ -885,7 +885,7 @@ public class TankShooting : MonoBehaviour
 		}
 		if (m_targetPlayer != null && m_targetPlayer.isPlayer () && m_targetPlayer.getPlayerId () != m_playerInfo.GetId ()) {
 			if ((m_weaponInfo.distanceType != WEAPON_POS_TYPE.NEAD && randomInfo [fireState].isHit) || m_weaponInfo.distanceType == WEAPON_POS_TYPE.NEAD) {
-				if (!Singteion<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
+				if (!Singleton<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
 					TankMovement tempTank = m_targetPlayer.getGameObject ().GetComponent<TankMovement> ();
 					tempTank.showHurtAnimator ();
 				}
@@ -991,7 +991,7 @@ public class TankShooting : MonoBehaviour
 			if (m_targetPlayer.isPlayer ()) {
 				// For a team member, targetPos and targetType are still sent but targetId keeps
 				// its default.
-				if (!Singteion<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
+				if (!Singleton<TeamManager>.Instance ().IsTeamMember (m_targetPlayer.getPlayerId ())) {
 					_cga.targetId = m_targetPlayer.getPlayerId ();
 				}
 			} else {
@@ -1014,7 +1014,7 @@ public class TankShooting : MonoBehaviour
 				randomInfo [i].percent = 100;
                 // The hit zone from checkHitStatus is sent only in attackMode 1. Other modes
                 // always send 2.
-                randomInfo[i].hitPos = Singteion<DataInstance>.Instance().attackMode != 1 ?  2 : HitPos;
+                randomInfo[i].hitPos = Singleton<DataInstance>.Instance().attackMode != 1 ?  2 : HitPos;
 			}
 			_cga.bulletInfo.Add (randomInfo [i]);
 		}
@@ -1177,7 +1177,7 @@ public class TankShooting : MonoBehaviour
         
             UIController.Instance.BattleAimWindow.setAimAutoRange(0.3f);
 			//开枪间隔
-			foreach (var item in Singteion<PBConfigReader>.Instance().GetCrossHairDict().Values) {
+			foreach (var item in Singleton<PBConfigReader>.Instance().GetCrossHairDict().Values) {
 				if (item.type.Contains (m_weaponInfo.gunType)) {
 					// colddowntime is in milliseconds: 800 gives 0.8 s. The first crosshair entry
 					// listing this gunType wins, and without a match the previous value stays.
@@ -1232,7 +1232,7 @@ public class TankShooting : MonoBehaviour
 		weapon = _wp;
 		if (m_weaponInfo.gunType == 14 || m_weaponInfo.gunType == 15) {
 			Grenade _gg = _weaponob.CheckOrAddComponent<Grenade> ();
-			_gg._cfg = Singteion<PBConfigReader>.Instance ().GetThrowingItemConfigDataById (m_weaponInfo.id);
+			_gg._cfg = Singleton<PBConfigReader>.Instance ().GetThrowingItemConfigDataById (m_weaponInfo.id);
 			_gg.drawSimPath = m_playerInfo.isSelfPlayer ();
 			_gg.CameraRig = cameraTf;
 			// otherPlayerStartAttack uses this object when a grenade path arrives.
@@ -1310,7 +1310,7 @@ public class TankShooting : MonoBehaviour
 				BattleSceneMananger.Instance.melleBloodPool.Add (_showHit);
 			} 
 		} else {
-			foreach (GameObject _p in Singteion<DataInstance>.Instance ().hitBloods) {
+			foreach (GameObject _p in Singleton<DataInstance>.Instance ().hitBloods) {
 				if (!_p.activeSelf) {
 					_showHit = _p;
 					break;
@@ -1320,7 +1320,7 @@ public class TankShooting : MonoBehaviour
 			}
 			if (null == _showHit) {
 				_showHit = (GameObject)Instantiate (_hitTemp);
-				Singteion<DataInstance>.Instance ().hitBloods.Add (_showHit);
+				Singleton<DataInstance>.Instance ().hitBloods.Add (_showHit);
 			} 
 		}
 		_showHit.SetActive (true);
@@ -1335,7 +1335,7 @@ public class TankShooting : MonoBehaviour
 
 		GameObject _showHit = null;
 		GameObject _hitTemp = null;
-		foreach (GameObject _p in Singteion<DataInstance>.Instance ().hitBricks) {
+		foreach (GameObject _p in Singleton<DataInstance>.Instance ().hitBricks) {
 			if (!_p.activeSelf) {
 				_showHit = _p;
 				break;
@@ -1345,7 +1345,7 @@ public class TankShooting : MonoBehaviour
 		}
 		if (null == _showHit) {
 			_showHit = (GameObject)Instantiate (_hitTemp);
-			Singteion<DataInstance>.Instance ().hitBricks.Add (_showHit);
+			Singleton<DataInstance>.Instance ().hitBricks.Add (_showHit);
 		} 
 
 		_showHit.SetActive (true);
@@ -1354,7 +1354,7 @@ public class TankShooting : MonoBehaviour
 
 		Vector3 rb = Vector3.zero; 
 		// The bullet hole is jittered by up to ±0.1 in attackMode 2 or for gunType 3.
-		if (Singteion<DataInstance>.Instance ().attackMode == 2 || m_weaponInfo.gunType == 3) {
+		if (Singleton<DataInstance>.Instance ().attackMode == 2 || m_weaponInfo.gunType == 3) {
 			rb = new Vector3 (UnityEngine.Random.Range (-0.1f, 0.1f), UnityEngine.Random.Range (-0.1f, 0.1f), 0f);
 		} 
 		BattleSceneMananger.Instance.showBulletHole (_point + rb, _showHit.transform.rotation, Vector3.zero);

@@ -169,7 +169,7 @@ public class TaskGenMonster : TutorialTask
         {
             PlayerMessage.GCPushNpcDead _msg = new PlayerMessage.GCPushNpcDead();
             _msg.npcId = _npc.GetId();
-            Singteion<DataInstance>.Instance().aiManager.GuideOnNpcDead(_msg);
+            Singleton<DataInstance>.Instance().aiManager.GuideOnNpcDead(_msg);
 
             // The task ends only when all three slots are null, whatever order the monsters died
             // in.

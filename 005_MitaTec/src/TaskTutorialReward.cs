@@ -40,7 +40,7 @@ public class TaskTutorialReward : TutorialTask
         TutorialManager.Instance.clearAllGuide();
 
         // Leaving the battle scene comes only after the server confirms the flag.
-        Singteion<DataInstance>.Instance().appManager.leaveBattleScene();
+        Singleton<DataInstance>.Instance().appManager.leaveBattleScene();
 
     }
 }

@@ -160,7 +160,7 @@ public class TeamBalanceWindow : UIWindow
 							memberScore[i].localTrans.gameObject.SetActive(true);
 							// The returned player is used without a null check, so every listed
 							// member must be known to the team manager.
-							PlayerInfo player = Singteion<TeamManager>.Instance().GetMemeberInfo(infos[i].playerId);
+							PlayerInfo player = Singleton<TeamManager>.Instance().GetMemeberInfo(infos[i].playerId);
 							memberScore[i].SetInfo(player.name, infos[i].killNum.ToString());
 						}
 						else
@@ -264,7 +264,7 @@ public class TeamBalanceWindow : UIWindow
 	/// </summary>
 	protected override void OnClosed()
 	{
-        Singteion<DataInstance>.Instance().appManager.leaveBattleScene();
+        Singleton<DataInstance>.Instance().appManager.leaveBattleScene();
 		base.OnClosed();
 	}
 
@@ -355,7 +355,7 @@ public class TeamBalanceWindow : UIWindow
             {
                 PlayWinAnim();
 
-                if (Singteion<DataInstance>.Instance().isZombieMode())
+                if (Singleton<DataInstance>.Instance().isZombieMode())
                 {
                     groupPanel.resultPanel.winTipTxt.SetText(I18NManager.Instance.GetI18NStringById(10322));
                     groupPanel.rewardPanel.winTipTxt.SetText(I18NManager.Instance.GetI18NStringById(10322));
@@ -370,7 +370,7 @@ public class TeamBalanceWindow : UIWindow
             {
                 PlayLostAnim();
 
-                if (Singteion<DataInstance>.Instance().isZombieMode())
+                if (Singleton<DataInstance>.Instance().isZombieMode())
                 {
                     groupPanel.resultPanel.lostTipsTxt.SetText(I18NManager.Instance.GetI18NStringById(10321));
                     groupPanel.rewardPanel.lostTipsTxt.SetText(I18NManager.Instance.GetI18NStringById(10321));
@@ -392,7 +392,7 @@ public class TeamBalanceWindow : UIWindow
             groupPanel.rewardPanel.expSlider.fillAmount = 1.0f * HeroProperty.Instance.GetPropertyValue(PropertyType.exp)/HeroProperty.Instance.levelUpNeedExp;
             groupPanel.rewardPanel.expTxt.text = "+"+gameOver.exp;
 
-            if (Singteion<DataInstance>.Instance().isZombieMode())
+            if (Singleton<DataInstance>.Instance().isZombieMode())
             {
                 groupPanel.rewardPanel.gameMode.text = I18NManager.Instance.GetI18NStringById(10312, I18NManager.Instance.GetI18NStringById(10323));
             }
@@ -400,10 +400,10 @@ public class TeamBalanceWindow : UIWindow
             {
                 // For model 0 the mode name comes from the team manager's current mode. Any other
                 // model leaves the mode text empty.
-                groupPanel.rewardPanel.gameMode.text = gameOver.model == 0 ? I18NManager.Instance.GetI18NStringById(10312, Singteion<TeamManager>.Instance().GetModeName(Singteion<TeamManager>.Instance().mTeamMode)) : string.Empty;
+                groupPanel.rewardPanel.gameMode.text = gameOver.model == 0 ? I18NManager.Instance.GetI18NStringById(10312, Singleton<TeamManager>.Instance().GetModeName(Singleton<TeamManager>.Instance().mTeamMode)) : string.Empty;
             }
 
-            if (Singteion<DataInstance>.Instance().isZombieMode())
+            if (Singleton<DataInstance>.Instance().isZombieMode())
             {
                 groupPanel.rewardPanel.allPeople.gameObject.SetActive(false);
             }
@@ -417,7 +417,7 @@ public class TeamBalanceWindow : UIWindow
             groupPanel.rewardPanel.survivalTime.text = I18NManager.Instance.GetI18NStringById(10316, gameOver.survivalTime.SecondsToShortString());
             // Looks up the reward box by ID. When no config entry matches, the whole box is hidden
             // instead of showing stale data.
-            ToolBoxConfig toolBoxItem = Singteion<PBConfigReader>.Instance().DataMgr.toolBoxConfig.Find(p => p.ID == gameOver.toolBoxId);
+            ToolBoxConfig toolBoxItem = Singleton<PBConfigReader>.Instance().DataMgr.toolBoxConfig.Find(p => p.ID == gameOver.toolBoxId);
             if (toolBoxItem != null)
             {
                 groupPanel.rewardPanel.boxObj.SetActive(true);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using InnerMessage;
 using config;
 
-public class TeamManager : Singteion<TeamManager>
+public class TeamManager : Singleton<TeamManager>
 {
     public const int MAX_QUAR_MEM_NUMBER = 4;
     public const int MAX_DUAL_MEM_NUMBER = 2;
@@ -125,7 +125,7 @@ public class TeamManager : Singteion<TeamManager>
             myTeam.memberInfo = new PlayerInfo[MAX_QUAR_MEM_NUMBER];
             //队伍里添加自己
             hallMemberNum = 1;
-            Singteion<TeamManager>.Instance().MatchOtherPlayer = autoMatch;
+            Singleton<TeamManager>.Instance().MatchOtherPlayer = autoMatch;
 
             if (UIController.Instance.MainWindow.IsInited)
             {
@@ -155,9 +155,9 @@ public class TeamManager : Singteion<TeamManager>
         }
         else if (mTeamState == E_TeamState.Inviting || mTeamState == E_TeamState.Preparing)
         {//邀请模式，邀请人并加入模式
-            if (Singteion<TeamManager>.Instance().MyTeam != null)
+            if (Singleton<TeamManager>.Instance().MyTeam != null)
             {
-                Network.SendCGInviteMultiBattle(playerid, Singteion<TeamManager>.Instance().MyTeam.captionId);
+                Network.SendCGInviteMultiBattle(playerid, Singleton<TeamManager>.Instance().MyTeam.captionId);
             }
         }
     }
@@ -213,7 +213,7 @@ public class TeamManager : Singteion<TeamManager>
     /// <param name="playerId">Player identifier.</param>
     public void OnInviteTimeout(long playerId)
     {
-        FriendInfo info = Singteion<FriendManager>.Instance().GetFriendInfoByPlayerId(playerId);
+        FriendInfo info = Singleton<FriendManager>.Instance().GetFriendInfoByPlayerId(playerId);
         if (info != null)
         {
             TipsManager.Instance.ShowMessageTips(I18NManager.Instance.GetI18NStringById(20617, info.name));
@@ -305,7 +305,7 @@ public class TeamManager : Singteion<TeamManager>
                 // the same length and in the same order.
                 PlayerModelInfo modelInfo = modelInfos[i];
                 RoleModelInfo roleModelInfo = new RoleModelInfo();
-                PlayerConfig config = Singteion<PBConfigReader>.Instance().GetPlayerConfigDataById(modelInfo.roleId);
+                PlayerConfig config = Singleton<PBConfigReader>.Instance().GetPlayerConfigDataById(modelInfo.roleId);
                 if (config != null)
                 {
                     roleModelInfo.id = modelInfo.roleId;
@@ -338,8 +338,8 @@ public class TeamManager : Singteion<TeamManager>
         }
         if (UIController.Instance.MainWindow.IsInited)
         {
-            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelTeamState(Singteion<TeamManager>.Instance().IsMyTeam(), Singteion<TeamManager>.Instance().mTeamState);
-            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelModeState(Singteion<TeamManager>.Instance().IsMyTeam(), Singteion<TeamManager>.Instance().mTeamMode);
+            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelTeamState(Singleton<TeamManager>.Instance().IsMyTeam(), Singleton<TeamManager>.Instance().mTeamState);
+            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelModeState(Singleton<TeamManager>.Instance().IsMyTeam(), Singleton<TeamManager>.Instance().mTeamMode);
             UIController.Instance.MainWindow.titleInfoPanel.ResetFriendListState();
         }
 
@@ -364,8 +364,8 @@ public class TeamManager : Singteion<TeamManager>
 
         if (UIController.Instance.MainWindow.IsInited)
         {
-            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelTeamState(Singteion<TeamManager>.Instance().IsMyTeam(), Singteion<TeamManager>.Instance().mTeamState);
-            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelModeState(Singteion<TeamManager>.Instance().IsMyTeam(), Singteion<TeamManager>.Instance().mTeamMode);
+            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelTeamState(Singleton<TeamManager>.Instance().IsMyTeam(), Singleton<TeamManager>.Instance().mTeamState);
+            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelModeState(Singleton<TeamManager>.Instance().IsMyTeam(), Singleton<TeamManager>.Instance().mTeamMode);
             UIController.Instance.MainWindow.titleInfoPanel.ResetFriendListState();
         }
     }
@@ -393,14 +393,14 @@ public class TeamManager : Singteion<TeamManager>
     public void OnDestoryTeam(long captainId, string captainName)
     {
         // The mode is read before Reset, because Reset sets it back to Single.
-        E_TeamMode lastTeamMode = Singteion<TeamManager>.Instance().mTeamMode;
+        E_TeamMode lastTeamMode = Singleton<TeamManager>.Instance().mTeamMode;
         Reset();
 
         // When set, a new team of the same mode is requested at once, using the scene id from
         // GetBattleSceneID.
         if (BDestroyTeamReally)
         {
-            Network.SendCGCreateMultiplayerBattle((int)lastTeamMode, Singteion<TeamManager>.Instance().GetBattleSceneID(lastTeamMode));
+            Network.SendCGCreateMultiplayerBattle((int)lastTeamMode, Singleton<TeamManager>.Instance().GetBattleSceneID(lastTeamMode));
         }
     }
 
@@ -488,12 +488,12 @@ public class TeamManager : Singteion<TeamManager>
     /// </summary>
     public void OnTeamTypeChange(int mode)
     {
-        Singteion<TeamManager>.Instance().mTeamMode = (E_TeamMode)mode;
+        Singleton<TeamManager>.Instance().mTeamMode = (E_TeamMode)mode;
         if (UIController.Instance.MainWindow.IsInited)
         {
             // Always shows the Inviting state, whatever mTeamState holds.
-            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelTeamState(Singteion<TeamManager>.Instance().IsMyTeam(), E_TeamState.Inviting);
-            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelModeState(Singteion<TeamManager>.Instance().IsMyTeam(), Singteion<TeamManager>.Instance().mTeamMode);
+            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelTeamState(Singleton<TeamManager>.Instance().IsMyTeam(), E_TeamState.Inviting);
+            UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelModeState(Singleton<TeamManager>.Instance().IsMyTeam(), Singleton<TeamManager>.Instance().mTeamMode);
         }
     }
 

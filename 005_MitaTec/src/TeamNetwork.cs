@@ -122,27 +122,27 @@ public class TeamNetwork
         // manager is passed zero and false instead of the message fields.
         if (msg.result == (int)E_ResultTpye.SUCCEED)
         {
-            Singteion<TeamManager>.Instance().OnCreateResult(true, msg.type, msg.autoAdditional == (int)E_AutoAdditional_Type.REQUEST_ADDITIONAL);
+            Singleton<TeamManager>.Instance().OnCreateResult(true, msg.type, msg.autoAdditional == (int)E_AutoAdditional_Type.REQUEST_ADDITIONAL);
         }
         else
         {
-            Singteion<TeamManager>.Instance().OnCreateResult(false, 0, false);
+            Singleton<TeamManager>.Instance().OnCreateResult(false, 0, false);
         }
     }
 
     void HandleGCInviteMultiBattleResult(MessageID msgId, MultiplayerMessage.GCInviteMultiBattleResult msg)
     {
-        Singteion<TeamManager>.Instance().OnInviteFriendRet(msg.playerId);
+        Singleton<TeamManager>.Instance().OnInviteFriendRet(msg.playerId);
     }
 
     void HandleGCPushInviteMultiBattle(MessageID msgId, MultiplayerMessage.GCPushInviteMultiBattle msg)
     {
-        Singteion<TeamManager>.Instance().OnRecvInvition(msg.playerId, msg.playerName, msg.time, msg.type);
+        Singleton<TeamManager>.Instance().OnRecvInvition(msg.playerId, msg.playerName, msg.time, msg.type);
     }
 
     void HandleGCInviteMultiBattleTimeout(MessageID msgId, MultiplayerMessage.GCInviteMultiBattleTimeout msg)
     {
-        Singteion<TeamManager>.Instance().OnInviteTimeout(msg.playerId);
+        Singleton<TeamManager>.Instance().OnInviteTimeout(msg.playerId);
     }
 
     void HandleGCAcceptMultiBattleInviteResult(MessageID msgId, MultiplayerMessage.GCAcceptMultiBattleInviteResult msg)
@@ -152,7 +152,7 @@ public class TeamNetwork
         if (msg.result == (int)E_ResultTpye.SUCCEED)
         {
             bool bAdditional = (msg.autoAdditional == (int)E_AutoAdditional_Type.REQUEST_ADDITIONAL);
-            Singteion<TeamManager>.Instance().OnAcceptInveitRet(msg.playerId, msg.accept, msg.type,bAdditional);
+            Singleton<TeamManager>.Instance().OnAcceptInveitRet(msg.playerId, msg.accept, msg.type,bAdditional);
         }
         else
         {
@@ -177,11 +177,11 @@ public class TeamNetwork
         // as a member joining.
         if (msg.type == (int)E_Member_Change_Type.LEAVE) //成员离开
         {
-            Singteion<TeamManager>.Instance().OnFrinedLeave(msg.memberInfo);
+            Singleton<TeamManager>.Instance().OnFrinedLeave(msg.memberInfo);
         }
         else //成员进入
         {
-            Singteion<TeamManager>.Instance().OnFriendEnter(msg.memberInfo, msg.playerModelInfo);
+            Singleton<TeamManager>.Instance().OnFriendEnter(msg.memberInfo, msg.playerModelInfo);
         }
     }
 
@@ -191,13 +191,13 @@ public class TeamNetwork
         // A failed quit is ignored, so the local team state stays as it was.
         if (bQuitSuccess)
         {
-            Singteion<TeamManager>.Instance().OnQuitTeam(msg.playerId);
+            Singleton<TeamManager>.Instance().OnQuitTeam(msg.playerId);
         }
     }
 
     void HandleGCPushTeamDisband(MessageID msgId, MultiplayerMessage.GCPushTeamDisband msg)
     {
-        Singteion<TeamManager>.Instance().OnDestoryTeam(msg.playerId, msg.playerName);
+        Singleton<TeamManager>.Instance().OnDestoryTeam(msg.playerId, msg.playerName);
     }
 
     void HandleGCRemoveTeamMemberResult(MessageID msgId, MultiplayerMessage.GCRemoveTeamMemberResult msg)
@@ -207,7 +207,7 @@ public class TeamNetwork
         {
             return;
         }
-        Singteion<TeamManager>.Instance().OnRemoveMemberRet(msg.playerId);
+        Singleton<TeamManager>.Instance().OnRemoveMemberRet(msg.playerId);
     }
 
     /// <summary>
@@ -217,8 +217,8 @@ public class TeamNetwork
     /// </summary>
     void HandleGCPushRemoveFromTeam(MessageID msgId, MultiplayerMessage.GCPushRemoveFromTeam msg)
     {
-        Singteion<TeamManager>.Instance().Reset();
-        SendCGCreateMultiplayerBattle((int)E_Create_Team_Type.SULTAN, Singteion<TeamManager>.Instance().GetBattleSceneID(E_TeamMode.Twosome));
+        Singleton<TeamManager>.Instance().Reset();
+        SendCGCreateMultiplayerBattle((int)E_Create_Team_Type.SULTAN, Singleton<TeamManager>.Instance().GetBattleSceneID(E_TeamMode.Twosome));
     }
 
     void HandleGCMultiBattleReadyResult(MessageID msgId, MultiplayerMessage.GCMultiBattleReadyResult msg)
@@ -231,13 +231,13 @@ public class TeamNetwork
             if (msg.type == (int)E_Trun_Ready_Type.STATE_READY)//暂时不用此状态
             {
                 long id = msg.playerId;
-                Singteion<TeamManager>.Instance().mTeamState = E_TeamState.Preparing;
+                Singleton<TeamManager>.Instance().mTeamState = E_TeamState.Preparing;
                 UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelTeamState(false, E_TeamState.Preparing);
             }
             else if (msg.type == (int)E_Trun_Ready_Type.STATE_UNREADY)
             {
                 long id = msg.playerId;
-                Singteion<TeamManager>.Instance().mTeamState = E_TeamState.Inviting;
+                Singleton<TeamManager>.Instance().mTeamState = E_TeamState.Inviting;
                 UIController.Instance.MainWindow.heroPanel.UpdateHeroPanelTeamState(false, E_TeamState.Inviting);
             }
         }
@@ -268,13 +268,13 @@ public class TeamNetwork
                     delegate()
                     {
                         //点击取消
-                        SendCGMultiBattleMatchConfirm(Singteion<TeamManager>.Instance().MyTeam.captionId, (int)E_Confirm_Match_Type.SELECT_CANCEL);
+                        SendCGMultiBattleMatchConfirm(Singleton<TeamManager>.Instance().MyTeam.captionId, (int)E_Confirm_Match_Type.SELECT_CANCEL);
                         UIController.Instance.ConfirmWindow.Close();
                     },
                     delegate()
                     {
                         //点击本轮加入
-                        SendCGMultiBattleMatchConfirm(Singteion<TeamManager>.Instance().MyTeam.captionId, (int)E_Confirm_Match_Type.SELECT_JOIN);
+                        SendCGMultiBattleMatchConfirm(Singleton<TeamManager>.Instance().MyTeam.captionId, (int)E_Confirm_Match_Type.SELECT_JOIN);
                         UIController.Instance.ConfirmWindow.Close(); 
                     },
                     I18NManager.Instance.GetI18NStringById(20620),
@@ -307,7 +307,7 @@ public class TeamNetwork
     {
         if (msg.result == (int)E_ResultTpye.SUCCEED)
         {
-            Singteion<TeamManager>.Instance().OnMatchResult(true);
+            Singleton<TeamManager>.Instance().OnMatchResult(true);
             // The waiting page runs for 15 seconds with string 20624. The match push below opens
             // it with the same values, so both paths look the same to the player.
             UIController.Instance.waitingPage.OpenWithInTime(15f,20624);
@@ -317,7 +317,7 @@ public class TeamNetwork
             // String 20643 is the same text that errorMap uses for a refused match, with the
             // refusing player's name filled in.
             TipsManager.Instance.ShowMessageTips(I18NManager.Instance.GetI18NStringById(20643,msg.playerName));
-            Singteion<TeamManager>.Instance().OnMatchResult(false);
+            Singleton<TeamManager>.Instance().OnMatchResult(false);
             UIController.Instance.waitingPage.Close();
         }
     }
@@ -331,12 +331,12 @@ public class TeamNetwork
     {
         // ToArray copies the member list, so the manager never holds the protobuf message's own
         // list.
-        Singteion<TeamManager>.Instance().UpdateBattleTeamMemberEnter(msg.teamId, msg.players.ToArray());
+        Singleton<TeamManager>.Instance().UpdateBattleTeamMemberEnter(msg.teamId, msg.players.ToArray());
     }
 
     void HandleGCUpdateTeamHp(MessageID msgId, MultiplayerMessage.GCUpdateTeamHp msg)
     {
-        Singteion<TeamManager>.Instance().OnMemberInfoUpdate(msg.playerID,msg.nowHp,msg.killId,msg.killName,msg.weaponId,msg.deltaHp,msg.survivalState,msg.nowGroundHp,msg.deltaGroundHp);
+        Singleton<TeamManager>.Instance().OnMemberInfoUpdate(msg.playerID,msg.nowHp,msg.killId,msg.killName,msg.weaponId,msg.deltaHp,msg.survivalState,msg.nowGroundHp,msg.deltaGroundHp);
     }
 
     void HandleGCStartHelpTeamMemberResult(MessageID msgId, MultiplayerMessage.GCStartHelpTeamMemberResult msg)
@@ -387,7 +387,7 @@ public class TeamNetwork
 
     void HandleGCPushTeamTypeChange(MessageID msgId, MultiplayerMessage.GCPushTeamTypeChange msg)
     {
-        Singteion<TeamManager>.Instance().OnTeamTypeChange(msg.type);
+        Singleton<TeamManager>.Instance().OnTeamTypeChange(msg.type);
     }
 
     void HandleGCTeamPushGameOver(MessageID msgId, MultiplayerMessage.GCTeamPushGameOver msg)
@@ -422,7 +422,7 @@ public class TeamNetwork
     void HandleGCChangeAutoAdditionalResult(MessageID msgId, MultiplayerMessage.GCChangeAutoAdditionalResult msg)
     {
         bool bMatch = (msg.autoAdditional == (int)E_AutoAdditional_Type.REQUEST_ADDITIONAL);
-        Singteion<TeamManager>.Instance().MatchOtherPlayer = bMatch;
+        Singleton<TeamManager>.Instance().MatchOtherPlayer = bMatch;
         // The toggle is only set when the main window is initialised. Otherwise only
         // MatchOtherPlayer holds the value, and the panel has to read it from there later.
         if(UIController.Instance.MainWindow.IsInited)
@@ -441,7 +441,7 @@ public class TeamNetwork
         }
 
         bool bMatch = (msg.autoAdditional == (int)E_AutoAdditional_Type.REQUEST_ADDITIONAL);
-        Singteion<TeamManager>.Instance().MatchOtherPlayer = bMatch;
+        Singleton<TeamManager>.Instance().MatchOtherPlayer = bMatch;
         if (UIController.Instance.MainWindow.IsInited)
         {
             UIController.Instance.MainWindow.heroPanel.matchToggle.isOn = bMatch; ;
@@ -503,7 +503,7 @@ public class TeamNetwork
         MultiplayerMessage.CGMultiBattleMatch msg = new MultiplayerMessage.CGMultiBattleMatch();
         // The current MatchOtherPlayer setting is sent with each match request, so a change made
         // only in the local state still takes effect here.
-        msg.autoAdditional = Singteion<TeamManager>.Instance().MatchOtherPlayer ? (int)E_AutoAdditional_Type.REQUEST_ADDITIONAL : (int)E_AutoAdditional_Type.REQUEST_NOADDITIONAL;
+        msg.autoAdditional = Singleton<TeamManager>.Instance().MatchOtherPlayer ? (int)E_AutoAdditional_Type.REQUEST_ADDITIONAL : (int)E_AutoAdditional_Type.REQUEST_NOADDITIONAL;
         NetworkManager.Instance.Send(msg);
     }
 

@@ -138,13 +138,13 @@ public class TeamSubWindow
         // The param is the playerId that SetEventTriggerListener bound to the button, so the
         // unboxing cast to long must match that type.
         long playerid = (long)param;
-        Singteion<TeamManager>.Instance().RemoveFriend(playerid);
+        Singleton<TeamManager>.Instance().RemoveFriend(playerid);
     }
 
     public void OnFriendListInviteBtnClicked(GameObject obj, object param)
     {
         long playerid = (long)param;
-        Singteion<TeamManager>.Instance().InviteFriend(playerid);
+        Singleton<TeamManager>.Instance().InviteFriend(playerid);
     }
 
     public void ResetFriendListState(bool bCaptain)
@@ -230,7 +230,7 @@ public class TeamSubWindow
 
                     // Only the captain reads the mode from TeamManager. Black marks the mode that
                     // is not selected.
-                    selectedDoubleMode = Singteion<TeamManager>.Instance().mTeamMode ==  E_TeamMode.Twosome;
+                    selectedDoubleMode = Singleton<TeamManager>.Instance().mTeamMode ==  E_TeamMode.Twosome;
 
                 if (selectedDoubleMode)
                 {
@@ -312,23 +312,23 @@ public class TeamSubWindow
 	{
         // From Single, a new team is created. The 1 and 2 passed here and to SendCGChangeTeamType
         // go with two-person and four-person mode in this file.
-        if (Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Single)
+        if (Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Single)
 		{
-            Singteion<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle(1,Singteion<TeamManager>.Instance().GetBattleSceneID(E_TeamMode.Twosome));
+            Singleton<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle(1,Singleton<TeamManager>.Instance().GetBattleSceneID(E_TeamMode.Twosome));
 		}
-        else if (Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Twosome)
+        else if (Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Twosome)
 		{
 			TipsManager.Instance.ShowMessageTips("您已经在双人组了。");
 		}
-        else if (Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Quaternity)
+        else if (Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Quaternity)
 		{
             // The switch to two-person mode is offered only while the hall has fewer than three
             // members, so no more than two are in the team.
-            if (Singteion<TeamManager>.Instance().hallMemberNum < 3)
+            if (Singleton<TeamManager>.Instance().hallMemberNum < 3)
 			{
 				UIController.Instance.ConfirmWindow.ShowSureCancelPanel("切换组队","你确定要切换到两人组吗？",null,()=>
                 {
-                    Singteion<TeamManager>.Instance().Network.SendCGChangeTeamType(1);
+                    Singleton<TeamManager>.Instance().Network.SendCGChangeTeamType(1);
 					UIController.Instance.ConfirmWindow.Close();
 				},"cancel","sure");
 			}
@@ -341,19 +341,19 @@ public class TeamSubWindow
 	
     void OnClickMultiModeBtn()
 	{
-        if (Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Single)
+        if (Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Single)
 		{
-            Singteion<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle(2, Singteion<TeamManager>.Instance().GetBattleSceneID(E_TeamMode.Quaternity));
+            Singleton<TeamManager>.Instance().Network.SendCGCreateMultiplayerBattle(2, Singleton<TeamManager>.Instance().GetBattleSceneID(E_TeamMode.Quaternity));
 		}
-        else if (Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Twosome)
+        else if (Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Twosome)
 		{
             // Same guard as the two-person button, although going to four slots cannot overfill
             // the team.
-            if (Singteion<TeamManager>.Instance().hallMemberNum < 3)
+            if (Singleton<TeamManager>.Instance().hallMemberNum < 3)
 			{
 				UIController.Instance.ConfirmWindow.ShowSureCancelPanel("切换组队","你确定要切换到四人组吗？",null,()=>
 				{
-                    Singteion<TeamManager>.Instance().Network.SendCGChangeTeamType(2);
+                    Singleton<TeamManager>.Instance().Network.SendCGChangeTeamType(2);
 					UIController.Instance.ConfirmWindow.Close();
 				},"cancel","sure");
 			}
@@ -362,7 +362,7 @@ public class TeamSubWindow
                 TipsManager.Instance.ShowMessageTips("您的队伍人数已经超过了2人，不能切换组队。");
 			}		
 		}
-        else if (Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Quaternity)
+        else if (Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Quaternity)
 		{
             TipsManager.Instance.ShowMessageTips("您已经在四人组了。");
 		}
@@ -373,19 +373,19 @@ public class TeamSubWindow
         bool bCaptain = false;
 
         // MyTeam is checked for null, as in OnTeamStateChange.
-        if (Singteion<TeamManager>.Instance().MyTeam != null && Singteion<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
+        if (Singleton<TeamManager>.Instance().MyTeam != null && Singleton<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
         {
             bCaptain = true;
         }
 
         if (bCaptain)
         {
-            switch(Singteion<TeamManager>.Instance().mTeamState)
+            switch(Singleton<TeamManager>.Instance().mTeamState)
             {
                 case E_TeamState.NONE:
                 break;
                 case E_TeamState.Inviting:
-                Singteion<TeamManager>.Instance().StartMatch();
+                Singleton<TeamManager>.Instance().StartMatch();
                 break;
                 case E_TeamState.Matching:
                 break;
@@ -395,15 +395,15 @@ public class TeamSubWindow
         }
         else
         {
-            switch(Singteion<TeamManager>.Instance().mTeamState)
+            switch(Singleton<TeamManager>.Instance().mTeamState)
             {
                 case E_TeamState.Inviting:
                 // A non-captain toggles ready: 1 to ready while Inviting, 0 to cancel while
                 // Preparing.
-                Singteion<TeamManager>.Instance().Network.SendCGMultiBattleReady(Singteion<TeamManager>.Instance().MyTeam.captionId,1);
+                Singleton<TeamManager>.Instance().Network.SendCGMultiBattleReady(Singleton<TeamManager>.Instance().MyTeam.captionId,1);
                 break;
                 case E_TeamState.Preparing:
-                Singteion<TeamManager>.Instance().Network.SendCGMultiBattleReady(Singteion<TeamManager>.Instance().MyTeam.captionId,0);
+                Singleton<TeamManager>.Instance().Network.SendCGMultiBattleReady(Singleton<TeamManager>.Instance().MyTeam.captionId,0);
                 break;
             }
         }
@@ -415,7 +415,7 @@ public class TeamSubWindow
     /// </summary>
     public void OnClickExitBtn()
     {
-        switch(Singteion<TeamManager>.Instance().mTeamState)
+        switch(Singleton<TeamManager>.Instance().mTeamState)
         {
             case E_TeamState.NONE:
             if (exitTeamBtnClicked != null)
@@ -425,7 +425,7 @@ public class TeamSubWindow
             break;
             case E_TeamState.Preparing:
             case E_TeamState.Inviting:
-            Singteion<TeamManager>.Instance().QuitTeam();
+            Singleton<TeamManager>.Instance().QuitTeam();
             if (exitTeamBtnClicked != null)
             {
                 exitTeamBtnClicked();
@@ -440,7 +440,7 @@ public class TeamSubWindow
 
     public void OnTeamStateChange(E_TeamState state)
     {
-        if (Singteion<TeamManager>.Instance().MyTeam != null && Singteion<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
+        if (Singleton<TeamManager>.Instance().MyTeam != null && Singleton<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
         {
             SetTeamPanelState(true,state);
         }
@@ -482,7 +482,7 @@ public class TeamSubWindow
         {
             if (friendItems[i].playerId == playerid)
             {
-                if (Singteion<TeamManager>.Instance().MyTeam != null && Singteion<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
+                if (Singleton<TeamManager>.Instance().MyTeam != null && Singleton<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
                 {
                     friendItems[i].SetState(true, true);
                 }
@@ -493,7 +493,7 @@ public class TeamSubWindow
             }
         }
 
-        SetMemberNum(Singteion<TeamManager>.Instance().hallMemberNum);
+        SetMemberNum(Singleton<TeamManager>.Instance().hallMemberNum);
     }
 
     public void OnPlayerLeaveTeam(long playerId)
@@ -502,7 +502,7 @@ public class TeamSubWindow
         {
             if (friendItems[i].playerId == playerId)
             {
-                 if (Singteion<TeamManager>.Instance().MyTeam != null && Singteion<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
+                 if (Singleton<TeamManager>.Instance().MyTeam != null && Singleton<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
                 {
                     friendItems[i].SetState(true, false);
                 }
@@ -513,7 +513,7 @@ public class TeamSubWindow
             }
         }
 
-        SetMemberNum(Singteion<TeamManager>.Instance().hallMemberNum);
+        SetMemberNum(Singleton<TeamManager>.Instance().hallMemberNum);
     }
 
     /// <summary>
@@ -522,7 +522,7 @@ public class TeamSubWindow
     /// </summary>
     public void SetMemberNum(int num)
     {
-        if (Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Twosome)
+        if (Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Twosome)
         {
             memberToggle[0].gameObject.SetActive(true);
             memberToggle[1].gameObject.SetActive(true);
@@ -531,7 +531,7 @@ public class TeamSubWindow
             memberToggle[0].isOn = true;
             memberToggle[1].isOn = false;
         }
-        else if (Singteion<TeamManager>.Instance().mTeamMode == E_TeamMode.Quaternity)
+        else if (Singleton<TeamManager>.Instance().mTeamMode == E_TeamMode.Quaternity)
         {
             memberToggle[0].gameObject.SetActive(true);
             memberToggle[1].gameObject.SetActive(true);
@@ -583,7 +583,7 @@ public class TeamSubWindow
                         friendItems[i].localTrans.SetSiblingIndex(onlineNum++);
                     }
 
-                    if (Singteion<TeamManager>.Instance().MyTeam != null && Singteion<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
+                    if (Singleton<TeamManager>.Instance().MyTeam != null && Singleton<TeamManager>.Instance().MyTeam.captionId == HeroProperty.Instance.id)
                     {
                         friendItems[i].SetState(true, false);
                     }
@@ -667,7 +667,7 @@ public class TeamSubWindow
             this.playerId = playerId;
             this.online = online;
 
-            config.Headphoto data = Singteion<PBConfigReader>.Instance().GetHeadphotoDataById(headPhoto);
+            config.Headphoto data = Singleton<PBConfigReader>.Instance().GetHeadphotoDataById(headPhoto);
 
             if(data != null)
             {

@@ -8,6 +8,6 @@ public static class TimeUtility
     /// </summary>
     public static long GetServerMilliseconds()
     {
-        return Singteion<DataInstance>.Instance().serverTime;
+        return Singleton<DataInstance>.Instance().serverTime;
     }
 }

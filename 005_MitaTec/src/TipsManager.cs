@@ -29,7 +29,7 @@ public class TipsManager
     /// </summary>
     private TipsManager()
     {
-        List<Messages> _messagesList = Singteion<PBConfigReader>.Instance().DataMgr.messages;
+        List<Messages> _messagesList = Singleton<PBConfigReader>.Instance().DataMgr.messages;
         foreach (Messages mess in _messagesList)
         {
             MessageTipsInfo tmeass = new MessageTipsInfo();
@@ -157,7 +157,7 @@ public class TipsManager
     public void ShowLoopMessage(string msg)
     {
         // Unimportant broadcasts are dropped, not queued, while the player is in battle.
-        if (Singteion<DataInstance>.Instance().isPlayerInBattle())
+        if (Singleton<DataInstance>.Instance().isPlayerInBattle())
             return;
 
         GameBroadCastMessge t;

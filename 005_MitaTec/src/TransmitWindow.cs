@@ -241,7 +241,7 @@ public class TransmitWindow : UIWindow
         MitaTec.UserInfo userInfo = MitaTec.WorldSystem.Instance.GetPlayerSelf();
         // In zombie mode only the down stairs are offered; at or below the lowest floor its label
         // uses a different text.
-        if (Singteion<DataInstance>.Instance().isZombieMode())
+        if (Singleton<DataInstance>.Instance().isZombieMode())
         {
             stairsFloorPanel.upStairsBtn.gameObject.SetActive(false);
             stairsFloorPanel.DownStairsBtn.gameObject.SetActive(true);

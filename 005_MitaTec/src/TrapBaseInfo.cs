@@ -21,7 +21,7 @@ public class TrapBaseInfo{
         this.id = _id;
         this.itemInfo = ItemManager.Instance.GetItemInfoById(this.id);
 
-        TrapConfig config = Singteion<PBConfigReader>.Instance().GetTrapConfigDataById(_id);
+        TrapConfig config = Singleton<PBConfigReader>.Instance().GetTrapConfigDataById(_id);
         if (config != null)
         {
             this.triggerDistance = config.triggerdistance;

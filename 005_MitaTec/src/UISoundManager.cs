@@ -30,7 +30,7 @@ public class UISoundManager
             UIController.UIAudioSource.Stop();
             return;
         }
-        var cfg = (Music)Singteion<PBConfigReader>.Instance().GetMusicDataById(id);
+        var cfg = (Music)Singleton<PBConfigReader>.Instance().GetMusicDataById(id);
         AudioClip clip = LoadManager.Instance.LoadAudioClip(cfg.path);
         // Without a clip, whatever the shared source was playing continues.
         if (clip != null)

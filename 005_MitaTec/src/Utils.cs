@@ -33,7 +33,7 @@ public static class Utils
     /// </summary>
     public static string GetAudioPathByID(int id)
     {
-        config.Music music = Singteion<PBConfigReader>.Instance().GetMusicDataById(id);
+        config.Music music = Singleton<PBConfigReader>.Instance().GetMusicDataById(id);
         if (music == null)
         {
             GameLogger.ErrorLog("no sound with id " + id);

@@ -160,7 +160,7 @@ public class WeaponBaseInfo
     /// </summary>
     public WeaponBaseInfo(int _id)
     {
-        this.m_itemConfig = Singteion<PBConfigReader>.Instance().GetEquipmentDataById(_id);
+        this.m_itemConfig = Singleton<PBConfigReader>.Instance().GetEquipmentDataById(_id);
         this.id = this.m_itemConfig.ID;
         this.name = this.m_itemConfig.name;
         this.icon = this.m_itemConfig.icon;
@@ -192,7 +192,7 @@ public class WeaponBaseInfo
         this.hitShow = m_itemConfig.hitShow;
         this.bulletTypeStr = m_itemConfig.bulletType;
 
-        BonceParam bonceParam = Singteion<PBConfigReader>.Instance().GetBonceParamDataById(_id);
+        BonceParam bonceParam = Singleton<PBConfigReader>.Instance().GetBonceParamDataById(_id);
 
         bonceData = bonceParam;
     }

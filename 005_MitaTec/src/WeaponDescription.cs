@@ -13,7 +13,7 @@ public class WeaponDescription
     private WeaponDescription(int id)
     {
         m_id = id;
-        m_cfg = Singteion<PBConfigReader>.Instance().GetDressTypeDataById(id);
+        m_cfg = Singleton<PBConfigReader>.Instance().GetDressTypeDataById(id);
 
         if (m_cfg == null)
         {

@@ -11,13 +11,13 @@ public class WorldFogManager : MonoBehaviour {
     {
         // Resets the shared usable range to 300 on every Start, even when there is no fog. The fog
         // circle uses that range, centred on this object's position.
-        Singteion<DataInstance>.Instance().m_usingRange = 300f;
-        if (Singteion<DataInstance>.Instance().hasfog)
+        Singleton<DataInstance>.Instance().m_usingRange = 300f;
+        if (Singleton<DataInstance>.Instance().hasfog)
         {
             GameObject cir = GameObject.Instantiate(Resources.Load<GameObject>("effect/circle"), new Vector3(), new Quaternion());
             cir.name = "circle";
             m_fog = cir.AddComponent<FogOfWar>();
-            m_fog.visRange = Singteion<DataInstance>.Instance().m_usingRange;
+            m_fog.visRange = Singleton<DataInstance>.Instance().m_usingRange;
             m_fog.safePos = this.transform.position;
         }
     }

@@ -173,7 +173,7 @@ namespace AI
                 {
                     continue;
                 }
-                long key = WorldSystem.Instance.ExCreateNpcEntityWithPos(Singteion<DataInstance>.Instance().sceneLinkId, info.unitId, info.npcId, info.curPosX, info.curPosY, info.curPosZ, info.faceDirection);
+                long key = WorldSystem.Instance.ExCreateNpcEntityWithPos(Singleton<DataInstance>.Instance().sceneLinkId, info.unitId, info.npcId, info.curPosX, info.curPosY, info.curPosZ, info.faceDirection);
                 NpcView npcViewById = EntityManager.Instance.GetNpcViewById(key);
                 if (npcViewById != null)
                 {

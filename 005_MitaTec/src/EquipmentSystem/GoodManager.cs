@@ -19,7 +19,7 @@ namespace EquipmentSystem
         /// </summary>
         public GoodsConfig(int _id)
         {
-            var dict = Singteion<PBConfigReader>.Instance().GetItemDataDict();
+            var dict = Singleton<PBConfigReader>.Instance().GetItemDataDict();
             if (dict.ContainsKey(_id))
             {
                 m_cfg = dict[_id];
@@ -63,7 +63,7 @@ namespace EquipmentSystem
         /// </summary>
         public GoodsModelConfig(int id)
         {
-            var dict = Singteion<PBConfigReader>.Instance().GetArticleBoneDict();
+            var dict = Singleton<PBConfigReader>.Instance().GetArticleBoneDict();
             if (dict.ContainsKey(id))
             {
                 m_cfg = dict[id];

@@ -92,7 +92,7 @@ namespace FashionSystem
             get
             {
                 if (_cfg != null && _cfg.level < _cfg.maxlevel
-                    && _cfg.nextlevelid != 0 && Singteion<PBConfigReader>.Instance().GetDressConfigDict().ContainsKey(_cfg.nextlevelid))
+                    && _cfg.nextlevelid != 0 && Singleton<PBConfigReader>.Instance().GetDressConfigDict().ContainsKey(_cfg.nextlevelid))
                 {
                     return true;
                 }
@@ -121,9 +121,9 @@ namespace FashionSystem
             get
             {
                 if (_cfg != null && _cfg.level < _cfg.maxlevel
-                    && _cfg.nextlevelid != 0 && Singteion<PBConfigReader>.Instance().GetDressConfigDict().ContainsKey(_cfg.nextlevelid))
+                    && _cfg.nextlevelid != 0 && Singleton<PBConfigReader>.Instance().GetDressConfigDict().ContainsKey(_cfg.nextlevelid))
                 {
-                    return Singteion<PBConfigReader>.Instance().GetDressConfigDataById(_cfg.nextlevelid).level;
+                    return Singleton<PBConfigReader>.Instance().GetDressConfigDataById(_cfg.nextlevelid).level;
                 }
                 return 0;
             }
@@ -178,9 +178,9 @@ namespace FashionSystem
             // earlier values.
             m_Properties.Clear();
 
-            if (Singteion<PBConfigReader>.Instance().GetDressConfigDict().ContainsKey(m_id))
+            if (Singleton<PBConfigReader>.Instance().GetDressConfigDict().ContainsKey(m_id))
             {
-                _cfg = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(m_id);
+                _cfg = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(m_id);
                 m_Properties = genProperties(_cfg);
                 _type = _cfg.type;
             }
@@ -222,9 +222,9 @@ namespace FashionSystem
         {
             Dictionary<int, FashionEffectBase> dict = new Dictionary<int, FashionEffectBase>();
             if (_cfg != null && _cfg.level < _cfg.maxlevel
-                    && _cfg.nextlevelid != 0 && Singteion<PBConfigReader>.Instance().GetDressConfigDict().ContainsKey(_cfg.nextlevelid))
+                    && _cfg.nextlevelid != 0 && Singleton<PBConfigReader>.Instance().GetDressConfigDict().ContainsKey(_cfg.nextlevelid))
             {
-                config.DressConfig cfg = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(_cfg.nextlevelid);
+                config.DressConfig cfg = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(_cfg.nextlevelid);
 
                 for (int i = 0; i < System.Math.Min(cfg.effect.Count, cfg.effectvalue.Count); i++)
                 {

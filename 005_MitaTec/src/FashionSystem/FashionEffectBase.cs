@@ -22,9 +22,9 @@ namespace FashionSystem
             m_propertyStr = value;
             // An effect id that is not in config leaves _cfg null, which makes valid false.
             // Callers skip such effects.
-            if (Singteion<PBConfigReader>.Instance().GetDressEffectDict().ContainsKey(effectId))
+            if (Singleton<PBConfigReader>.Instance().GetDressEffectDict().ContainsKey(effectId))
             {
-                _cfg = Singteion<PBConfigReader>.Instance().GetDressEffectDataById(effectId);
+                _cfg = Singleton<PBConfigReader>.Instance().GetDressEffectDataById(effectId);
             }
         }
         /// <summary>

@@ -489,7 +489,7 @@ namespace FashionSystem
         {
             // Matches by outfit type, so any owned level of the same outfit is found, not only
             // this exact id.
-            DressConfig dressCfg = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(fashionId);
+            DressConfig dressCfg = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(fashionId);
             if (dressCfg != null)
             {
                 FashionBase fb = GetFashionWithTypeID(dressCfg.type);
@@ -504,7 +504,7 @@ namespace FashionSystem
         /// <returns></returns>
         public FashionModelCfg GetFashionModelCfgWithFashionID(int id)
         {
-            Dictionary<int, DressConfig> dic = Singteion<PBConfigReader>.Instance().GetDressConfigDict();
+            Dictionary<int, DressConfig> dic = Singleton<PBConfigReader>.Instance().GetDressConfigDict();
             if (dic.ContainsKey(id))
             {
                 return new FashionModelCfg(dic[id].type);
@@ -536,7 +536,7 @@ namespace FashionSystem
         public static List<FashionProperty> GetProperties(int id)
         {
             List<FashionProperty> properties = new List<FashionProperty>();
-            DressConfig dressCfg = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(id);
+            DressConfig dressCfg = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(id);
 			
 			if (dressCfg != null)
 			{
@@ -544,9 +544,9 @@ namespace FashionSystem
 				{
 					FashionProperty property = new FashionProperty();
 
-					if (Singteion<PBConfigReader>.Instance().GetDressEffectDict().ContainsKey(dressCfg.effect[i]))
+					if (Singleton<PBConfigReader>.Instance().GetDressEffectDict().ContainsKey(dressCfg.effect[i]))
 					{
-						DressEffect cfg = Singteion<PBConfigReader>.Instance().GetDressEffectDataById(dressCfg.effect[i]);
+						DressEffect cfg = Singleton<PBConfigReader>.Instance().GetDressEffectDataById(dressCfg.effect[i]);
 						property.descript = I18NManager.Instance.GetI18NStringById(cfg.effectdescribe);
 						property.id = cfg.ID;
 						property.value = dressCfg.effectvalue[i];
@@ -565,12 +565,12 @@ namespace FashionSystem
         /// <returns></returns>
         public static int GetFashionMaxLevel(int id)
         {
-            DressConfig cfg = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(id);
+            DressConfig cfg = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(id);
             if (cfg != null)
             {
                 // Max throws when the list is empty. The list always includes cfg itself when
                 // dressConfig contains it, so it is not empty in that case.
-                List<DressConfig> cfgs = Singteion<PBConfigReader>.Instance().DataMgr.dressConfig.FindAll(p => p.type == cfg.type);
+                List<DressConfig> cfgs = Singleton<PBConfigReader>.Instance().DataMgr.dressConfig.FindAll(p => p.type == cfg.type);
                 int maxLevel = cfgs.Max(p => p.level);
                 // Returns the config ID of the highest level of this outfit type. When several
                 // entries share that level, the first one is used.

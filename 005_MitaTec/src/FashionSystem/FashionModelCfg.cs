@@ -14,7 +14,7 @@ namespace FashionSystem
         public FashionModelCfg(int id)
         {
             m_id = id;
-            Dictionary<int, config.DressColor> mList = Singteion<PBConfigReader>.Instance().GetDressColorDict();
+            Dictionary<int, config.DressColor> mList = Singleton<PBConfigReader>.Instance().GetDressColorDict();
             if (mList.ContainsKey(id))
             {
                 m_cfg = mList[id];

@@ -23,7 +23,7 @@ namespace MitaTec
         /// </summary>
         public NpcInfo(long id, int unitId) : base(id)
         {
-            config.NpcConfig cfg = Singteion<PBConfigReader>.Instance().GetNpcConfigDataById(unitId);
+            config.NpcConfig cfg = Singleton<PBConfigReader>.Instance().GetNpcConfigDataById(unitId);
             if (cfg != null)
             {
                 m_Name = cfg.Name;

@@ -53,7 +53,7 @@ namespace MitaTec
         /// </summary>
         public void LoadData()
         {
-            config.DataMan dm = Singteion<PBConfigReader>.Instance().DataMgr;
+            config.DataMan dm = Singleton<PBConfigReader>.Instance().DataMgr;
             ItemConfigProvider.Instance.Clear();
             ItemConfigProvider.Instance.Load(dm);
             AttemptTollgateConfigProvider.Instance.Load(dm);

@@ -7,7 +7,7 @@ public class Fashion :Commodity {
 
 	//物品目前只有时装，物品种类是DressConfig对象
 	public Fashion(int id,int price, int validNumber){
-		m_cfg = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(id);
+		m_cfg = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(id);
 		if(m_cfg == null) {
 			CustomLog.LogError("Fashion Not Found " + id);
 		}

@@ -13,9 +13,9 @@ namespace ShopSystem
         /// </summary>
         public GeneralGoods(int id)
         {
-            if (Singteion<PBConfigReader>.Instance().GetShopConfigDict().ContainsKey(id))
+            if (Singleton<PBConfigReader>.Instance().GetShopConfigDict().ContainsKey(id))
             {
-                mCfg = Singteion<PBConfigReader>.Instance().GetShopConfigDataById(id);
+                mCfg = Singleton<PBConfigReader>.Instance().GetShopConfigDataById(id);
             }
 
             mPrices[WealthType.Diamond] = cfg.diamond;            

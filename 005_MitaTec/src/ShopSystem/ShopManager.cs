@@ -72,7 +72,7 @@ namespace ShopSystem
         /// </summary>
         public void InitShopList()
         {
-            List<ShopConfig> shopList = Singteion<PBConfigReader>.Instance().DataMgr.shopConfig;
+            List<ShopConfig> shopList = Singleton<PBConfigReader>.Instance().DataMgr.shopConfig;
             for (int i = 0; i < shopList.Count; i++)
             {
                 if (shopList[i].type == 6)
@@ -89,7 +89,7 @@ namespace ShopSystem
 
                     itemInfo._isCanBuy = shopList[i].purchasing;
 
-                    DressConfig dressConfig = Singteion<PBConfigReader>.Instance().GetDressConfigDataById(itemInfo.fashionId);
+                    DressConfig dressConfig = Singleton<PBConfigReader>.Instance().GetDressConfigDataById(itemInfo.fashionId);
                     RoleModelInfo roleInfo = CreateRoleManager.Instance.GetRoleModelInfoById(HeroProperty.Instance.GetPropertyValue(PropertyType.roleId));
                     // dressConfig is used with no null check, unlike the head icon branch, so a
                     // shop row whose sid has no dress config throws here.
@@ -120,7 +120,7 @@ namespace ShopSystem
                 }
                 else if (shopList[i].type == 11)
                 {
-                    Headphoto config = Singteion<PBConfigReader>.Instance().GetHeadphotoDataById(shopList[i].sid);
+                    Headphoto config = Singleton<PBConfigReader>.Instance().GetHeadphotoDataById(shopList[i].sid);
                     RoleModelInfo roleInfo = CreateRoleManager.Instance.GetRoleModelInfoById(HeroProperty.Instance.GetPropertyValue(PropertyType.roleId));
                     // Head icons of the other sex, or with no config, are skipped without a
                     // message.
@@ -402,9 +402,9 @@ namespace ShopSystem
             // For each box, itemtype, itemquality, itembag and itemfrequency are '|' lists read by
             // the same index j. A shorter list throws IndexOutOfRange, and a non-number throws
             // FormatException, which stops Init.
-            for (int i = 0; i < Singteion<PBConfigReader>.Instance().DataMgr.toolBoxConfig.Count; i++)
+            for (int i = 0; i < Singleton<PBConfigReader>.Instance().DataMgr.toolBoxConfig.Count; i++)
             {
-                ToolBoxConfig config = Singteion<PBConfigReader>.Instance().DataMgr.toolBoxConfig[i];
+                ToolBoxConfig config = Singleton<PBConfigReader>.Instance().DataMgr.toolBoxConfig[i];
                 string[] itemtypes = config.itemtype.Split('|');
                 string[] itemqualitys = config.itemquality.Split('|');
                 string[] itembags = config.itembag.Split('|');
@@ -492,9 +492,9 @@ namespace ShopSystem
             //读取角色的性别
             int roleSex = CreateRoleManager.Instance.GetRoleModelInfoById(HeroProperty.Instance.GetPropertyValue(PropertyType.roleId)).sex;
 
-            for (int i = 0; i < Singteion<PBConfigReader>.Instance().DataMgr.dressConfig.Count; i++)
+            for (int i = 0; i < Singleton<PBConfigReader>.Instance().DataMgr.dressConfig.Count; i++)
             {
-                DressConfig item = Singteion<PBConfigReader>.Instance().DataMgr.dressConfig[i];
+                DressConfig item = Singleton<PBConfigReader>.Instance().DataMgr.dressConfig[i];
 
                 if (item.sex != roleSex) continue;
 
@@ -611,7 +611,7 @@ namespace ShopSystem
                 {
                     mGeneralGoods = new List<GeneralGoods>();
 
-                    foreach (var cfg in Singteion<PBConfigReader>.Instance().GetShopConfigDict())
+                    foreach (var cfg in Singleton<PBConfigReader>.Instance().GetShopConfigDict())
                     {
                         GeneralGoods goods = new GeneralGoods(cfg.Key);
                         mGeneralGoods.Add(goods);

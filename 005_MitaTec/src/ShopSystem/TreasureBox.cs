@@ -12,10 +12,10 @@ namespace ShopSystem
         /// </summary>
         public TreasureBox(int boxID)
         {
-            mBaseCfg = Singteion<PBConfigReader>.Instance().GetShopConfigDataById(boxID);
+            mBaseCfg = Singleton<PBConfigReader>.Instance().GetShopConfigDataById(boxID);
             if (mBaseCfg != null)
             {
-                mBoxCfg = Singteion<PBConfigReader>.Instance().GetToolBoxConfigDataById(mBaseCfg.sid);
+                mBoxCfg = Singleton<PBConfigReader>.Instance().GetToolBoxConfigDataById(mBaseCfg.sid);
                 if (mBoxCfg == null)
                 {
                     CustomLog.LogWarning("ToolBox Config Not Have " + mBaseCfg.sid);

@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// One shared instance of T, made on the first call to Instance() and kept for the whole run.
 /// </summary>
-public class Singteion<T> where T : class
+public class Singleton<T> where T : class
 {
     private static T s_instance;
 
