@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using static EquipmentSystem.Velmedor.DropGoods;
+using static EquipmentSystem.EquipHandle.DropGoods;
 
 /// <summary>
 /// Bag screen: grid of carried items with a details popup for using or discarding, plus

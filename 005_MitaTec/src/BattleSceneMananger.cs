@@ -579,7 +579,7 @@ public class BattleSceneMananger : MonoBehaviour
         daiJi.transform.SetParent(user.m_Instance.transform);
         daiJi.transform.localPosition = new Vector3();
         daiJi.transform.localRotation = new Quaternion();
-        user.equipHandle = new Velmedor(daiJi, user.roleInfo.sex);
+        user.equipHandle = new EquipHandle(daiJi, user.roleInfo.sex);
     }
 
     /// <summary>

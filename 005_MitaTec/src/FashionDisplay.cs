@@ -3,7 +3,7 @@ using FashionSystem;
 using UnityEngine;
 using UnityEngine.UI;
 using EquipmentSystem;
-using DropGoodsType = EquipmentSystem.Velmedor.DropGoods.DropGoodsType;
+using DropGoodsType = EquipmentSystem.EquipHandle.DropGoods.DropGoodsType;
 
 /// <summary>
 /// The preview of the hero shown in the lobby windows: one current display holding one player
@@ -15,7 +15,7 @@ public class FashionDisplay
     private static FashionDisplay s_Current;
 
     private GameObject m_Studio;
-    private Velmedor m_Equipment;
+    private EquipHandle m_Equipment;
     private RawImage m_Target;
     private bool m_RenderEnable;
 
@@ -70,7 +70,7 @@ public class FashionDisplay
         t.SetParent(GetStudio().transform, false);
         t.localPosition = Vector3.zero;
         t.localRotation = Quaternion.identity;
-        m_Equipment = new Velmedor(player.gameObject, player.RoleInfo != null ? player.RoleInfo.sex : 0);
+        m_Equipment = new EquipHandle(player.gameObject, player.RoleInfo != null ? player.RoleInfo.sex : 0);
     }
 
     /// <summary>

@@ -90,8 +90,8 @@ public class RoleModelPanel : MonoBehaviour
         if (HeroProperty.Instance.GetPropertyItem(PropertyType.roleId) != null)
         {
             RoleModelInfo roleInfo = CreateRoleManager.Instance.GetRoleModelInfoById(HeroProperty.Instance.GetPropertyItem(PropertyType.roleId).Value);
-            // The Velmedor object is not stored; only its constructor runs against the character.
-            Velmedor heroVelmedor = new Velmedor(mainChar.gameObject, roleInfo.sex);
+            // The EquipHandle object is not stored; only its constructor runs against the character.
+            EquipHandle heroEquipHandle = new EquipHandle(mainChar.gameObject, roleInfo.sex);
         }
         mainChar.gameObject.transform.SetParent(roleTrans[0]);
         mainChar.gameObject.transform.localPosition = Vector3.zero;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using EquipmentSystem;
 using UnityEngine;
-using DropGoodsType = EquipmentSystem.Velmedor.DropGoods.DropGoodsType;
+using DropGoodsType = EquipmentSystem.EquipHandle.DropGoods.DropGoodsType;
 
 namespace MitaTec
 {
@@ -43,7 +43,7 @@ namespace MitaTec
 
         public TankMovement m_Movement;
         public TankShooting m_Shooting;
-        public Velmedor equipHandle;
+        public EquipHandle equipHandle;
 
         public UserInfo(long id, int roleId) : base(id)
         {

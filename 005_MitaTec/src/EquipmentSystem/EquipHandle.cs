@@ -7,7 +7,7 @@ namespace EquipmentSystem
     /// <summary>
     /// Tracks one mounted model per equipment slot on a player model, keyed by slot.
     /// </summary>
-    public class Velmedor
+    public class EquipHandle
     {
         public class DropGoods
         {
@@ -53,7 +53,7 @@ namespace EquipmentSystem
         private int m_sex;
         private Dictionary<DropGoods.DropGoodsType, DropGoods> mGoodsDict = new Dictionary<DropGoods.DropGoodsType, DropGoods>();
 
-        public Velmedor(GameObject player, int sex = 0)
+        public EquipHandle(GameObject player, int sex = 0)
         {
             mPlayerObj = player;
             if (mPlayerObj == null)
