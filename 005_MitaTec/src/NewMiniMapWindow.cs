@@ -792,6 +792,11 @@ public class NewMiniMapWindow :UIWindow
     /// </summary>
     protected override void OnOpened()
     {
+        // The map size is read only here, when the window opens, and every position conversion
+        // uses it. A map rect of 400 by 300 gives mapRectWidht 400 and mapRectLong 300, with any
+        // fraction cut off by the int cast.
+        mapPanel.mapRectWidht = (int) mapPanel.mapRect.sizeDelta.x;
+        mapPanel.mapRectLong = (int) mapPanel.mapRect.sizeDelta.y;
         if (FloorManager.Instance.curFloorInfo != null)
         {
             SetMapIcon();
@@ -799,11 +804,6 @@ public class NewMiniMapWindow :UIWindow
             CreateAirDropIcon();
             SetBanStairsIcon();
         }
-        // The map size is read only here, when the window opens, and every position conversion
-        // uses it. A map rect of 400 by 300 gives mapRectWidht 400 and mapRectLong 300, with any
-        // fraction cut off by the int cast.
-        mapPanel.mapRectWidht = (int) mapPanel.mapRect.sizeDelta.x;
-        mapPanel.mapRectLong = (int) mapPanel.mapRect.sizeDelta.y;
 
         RefreshGasUI();
         SetLastGasMapVisible();

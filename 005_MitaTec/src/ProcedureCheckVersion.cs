@@ -9,7 +9,7 @@ using UnityGameFramework.Runtime;
 
 public class ProcedureCheckVersion: ProcedureBase
 {
-    private const string            ResourceServer = "http://login.example/l2s_res";
+    private const string            ResourceServer = "https://login.example/l2s_res";
 
     private VersionData m_VersionData;
     private IFsm<IProcedureManager> m_Owner;
